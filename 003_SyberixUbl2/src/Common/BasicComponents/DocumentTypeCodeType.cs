@@ -1,0 +1,46 @@
+namespace Syberix.Ubl2.Common.BasicComponents
+{
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// A code signifying the type of the document. A loose code list is supplied here and 
+    /// additional sector specific code lists should also be used.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName = "DocumentTypeCodeType", Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class DocumentTypeCodeType : Syberix.Ubl2.Types.UnqualifiedData.CodeType
+    {
+        /// <summary>
+        /// Parameterless constructor kept public because XmlSerializer needs one to create the
+        /// instance during deserialisation.
+        /// </summary>
+        public DocumentTypeCodeType()
+        {
+        }
+
+        /// <summary>
+        /// Hides the base method rather than overriding it; calls through a CodeType reference run
+        /// only the base version.
+        /// </summary>
+        public void MakeSchemaCompliant()
+        {
+            base.MakeSchemaCompliant();
+        }
+
+        /// <summary>
+        /// Static event: a handler added here fires for every DocumentTypeCodeType instance until
+        /// removed.
+        /// </summary>
+        public static event Syberix.Ubl2.DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+
+        public void DepthFirstTraversal(object parent, object context)
+        {
+            // Raised before the base walk, so handlers see this node first.
+            if (DepthFirstTraversalEvent != null)
+                DepthFirstTraversalEvent(this, parent, context);
+            base.DepthFirstTraversal(parent, context);
+        }
+    }
+}

@@ -1,0 +1,98 @@
+namespace Syberix.Ubl2.Common.BasicComponents
+{
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// An estimate of the time that the shipment will depart. Difference to ScheduledDespatchTime 
+    /// is that the EstimatedDespatchTime could change.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName = "EstimatedDespatchTimeType", Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class EstimatedDespatchTimeType
+    {
+
+        /// <summary>
+        /// An estimate of the time that the shipment will depart. Difference to ScheduledDespatchTime 
+        /// is that the EstimatedDespatchTime could change.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute(DataType = "time")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.DateTime __MixedValue;
+
+        /// <summary>
+        /// Gets or sets a value indicating whether the MixedValue property is specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public bool __MixedValueSpecified;
+
+        /// <summary>
+        /// An estimate of the time that the shipment will depart. Difference to ScheduledDespatchTime 
+        /// is that the EstimatedDespatchTime could change.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public System.DateTime MixedValue
+        {
+            // Returns the raw field even when __MixedValueSpecified is false, which is then
+            // DateTime's default value.
+            get
+            {
+                return this.__MixedValue;
+            }
+            set
+            {
+                this.__MixedValue = value;
+                // Any assignment, even of the default value, marks the value as specified.
+                this.__MixedValueSpecified = true;
+            }
+        }
+
+        /// <summary>
+        /// An estimate of the time that the shipment will depart. Difference to ScheduledDespatchTime 
+        /// is that the EstimatedDespatchTime could change.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public System.DateTime MixedValueUtc
+        {
+            get
+            {
+                // Only the time of day is serialised, but the conversion uses the full stored
+                // DateTime, so the date part decides daylight-saving offsets.
+                return this.__MixedValue.ToUniversalTime();
+            }
+            set
+            {
+                // Stored as local time; a UTC input of 23:30 at UTC+2 becomes 01:30 the next day,
+                // and only 01:30 is written.
+                this.__MixedValue = value.ToLocalTime();
+                this.__MixedValueSpecified = true;
+            }
+        }
+
+        public EstimatedDespatchTimeType()
+        {
+        }
+
+        /// <summary>
+        /// No base class and no checks, so this does nothing.
+        /// </summary>
+        public void MakeSchemaCompliant()
+        {
+        }
+
+        /// <summary>
+        /// Static event: a handler added here fires for every EstimatedDespatchTimeType instance
+        /// until removed.
+        /// </summary>
+        public static event Syberix.Ubl2.DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+
+        public void DepthFirstTraversal(object parent, object context)
+        {
+            // No children, so the walk ends at this node after raising the event.
+            if (DepthFirstTraversalEvent != null)
+                DepthFirstTraversalEvent(this, parent, context);
+        }
+    }
+}

@@ -1,0 +1,71 @@
+namespace Syberix.Ubl2.Common.BasicComponents
+{
+    using System;
+    using System.ComponentModel;
+    using System.Xml.Schema;
+    using System.Xml.Serialization;
+	using System.Xml.Serialization;
+	using System.Runtime.Remoting.Messaging;
+	using System.Runtime.CompilerServices;
+
+    /// <summary>
+    /// An identifier for the issuer of an instrument.
+    /// 
+    /// 
+    /// An identifier for the issuer of an instrument.
+    /// </summary>
+	[Serializable()]
+	[XmlType("IssuerIDType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+	[EditorBrowsable(EditorBrowsableState.Advanced)]
+    public partial class IssuerIDType : Syberix.Ubl2.Types.UnqualifiedData.IdentifierType
+    {
+        #region Events Code
+
+        /// <summary>
+        /// Static handler list shared by all IssuerIDType instances, separate from the
+        /// IdentifierType event.
+        /// </summary>
+        private static DepthFirstTraversalDelegate DepthFirstTraversalEvent_ = null;
+
+        public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent
+        {
+            // The type-level lock serializes handler changes.
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                DepthFirstTraversalEvent_ += value;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                DepthFirstTraversalEvent_ -= value;
+            }
+        }
+
+        #endregion Events Code
+
+        public IssuerIDType() : base()
+        {
+        }
+
+
+        /// <summary>
+        /// Clean-up is delegated to IdentifierType.
+        /// </summary>
+        public void MakeSchemaCompliant()
+        {
+            base.MakeSchemaCompliant();	
+		}
+
+        /// <summary>
+        /// Raises this class's event first, then walks the base.
+        /// </summary>
+        public void DepthFirstTraversal(object parent, object context)
+        {
+			if (DepthFirstTraversalEvent_ != null)
+			    DepthFirstTraversalEvent_(this, parent, context);
+            base.DepthFirstTraversal( parent, context);
+		}
+    }
+}

@@ -1,0 +1,70 @@
+using System;
+using System.Xml;
+using Syberix.Ubl2.Common.ExtensionComponents;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using Syberix.Ubl2.Cac.Common;
+using Syberix.Ubl2.Types.UnqualifiedData;
+using Syberix.Ubl2.Types.QualifiedData;
+
+namespace Syberix.Ubl2.Common.BasicComponents
+{
+    /// <summary>
+    /// Has no base class, and the element text is the boolean itself.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName = "PreCarriageIndicatorType", Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+    [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)]
+    public class PreCarriageIndicatorType
+    {
+        [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)]
+        [System.Xml.Serialization.XmlTextAttribute(DataType = "boolean")]
+        public bool __MixedValue;
+
+        /// <summary>
+        /// This tells an explicit false apart from no value, since __MixedValue defaults to false
+        /// either way.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)]
+        public bool __MixedValueSpecified;
+
+        /// <summary>
+        /// Any assignment, even false, marks the value as set. This property offers no way back to
+        /// unset.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public bool MixedValue { set { this.__MixedValue=value; this.__MixedValueSpecified = true ; }
+            get {return this.__MixedValue;}}
+
+        public PreCarriageIndicatorType()
+        {
+        }
+
+        /// <summary>
+        /// Nothing to adjust, since a bool has no out-of-range values.
+        /// </summary>
+        public void MakeSchemaCompliant()
+        {
+        }
+
+        #region Depth First Traversal
+        /// <summary>
+        /// Occurs when the DepthFirstTraversal of the IDocumentStructure occurs.
+        /// </summary>        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+
+        /// <summary>
+        /// Performs a Depth First Traversal of the partial Document Structure
+        /// </summary>
+        public void DepthFirstTraversal(object parent, object context) {
+            // The event is shared by all instances. The local copy guards against an unsubscribe
+            // racing the null check.
+            var handler = DepthFirstTraversalEvent;
+            if (handler != null) handler(this,parent,context);
+        }
+        #endregion
+
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+using System.Xml;
+using Syberix.Ubl2.Common.ExtensionComponents;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using Syberix.Ubl2.Cac.Common;
+using Syberix.Ubl2.Types.UnqualifiedData;
+using Syberix.Ubl2.Types.QualifiedData;
+
+namespace Syberix.Ubl2.Common.BasicComponents
+{
+    /// <summary>
+    /// Adds no members to CodeType. The class gives the element its own schema type name and
+    /// nothing more.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName = "PreferenceCriterionCodeType", Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+    [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)]
+    public class PreferenceCriterionCodeType : Syberix.Ubl2.Types.UnqualifiedData.CodeType
+    {
+
+        public PreferenceCriterionCodeType()
+        {
+        }
+
+        /// <summary>
+        /// This is hidden, not overridden, so a call through a CodeType reference runs only the
+        /// base version.
+        /// </summary>
+        public new void MakeSchemaCompliant()
+        {
+            base.MakeSchemaCompliant();
+
+        }
+
+        #region Depth First Traversal
+        /// <summary>
+        /// Occurs when the DepthFirstTraversal of the IDocumentStructure occurs.
+        /// </summary>        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        public new static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+
+        /// <summary>
+        /// Performs a Depth First Traversal of the partial Document Structure
+        /// </summary>
+        new public void DepthFirstTraversal(object parent, object context) {
+            // The local copy keeps an unsubscribe between the check and the call from invoking
+            // null.
+            var handler = DepthFirstTraversalEvent;
+            if (handler != null) handler(this,parent,context);
+            // Runs after this type's event, so handlers see this level before the base one.
+            base.DepthFirstTraversal(parent, context);
+
+        }
+        #endregion
+
+    }
+}

@@ -1,0 +1,66 @@
+namespace Syberix.Ubl2.Common.BasicComponents {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Boolean schema type without a base class; the value is the element's text.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="RefrigerationOnIndicatorType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.SerializableAttribute()]
+    public class RefrigerationOnIndicatorType {
+        
+        [System.Xml.Serialization.XmlTextAttribute(DataType="boolean")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public bool __MixedValue;
+        
+        /// <summary>
+        /// Becomes true only through the MixedValue setter; a fresh instance or a direct write to
+        /// __MixedValue leaves it false.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public bool __MixedValueSpecified;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MixedValue {
+            get {
+                return this.__MixedValue;
+            }
+            set {
+                this.__MixedValue = value;
+                this.__MixedValueSpecified = true;
+            }
+        }
+        
+        public RefrigerationOnIndicatorType() {
+        }
+
+        /// <summary>
+        /// Empty since there is no base class and no member to adjust.
+        /// </summary>
+        public void MakeSchemaCompliant() {
+        }
+        
+        private static DepthFirstTraversalDelegate DepthFirstTraversalDelegate;
+        
+        public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent { 
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                DepthFirstTraversalDelegate += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                DepthFirstTraversalDelegate -= value;
+            }
+        }
+        
+        /// <summary>
+        /// Leaf type: no base traversal follows the event.
+        /// </summary>
+        public void DepthFirstTraversal(object parent, object context) {
+            if ((DepthFirstTraversalDelegate != null))
+                DepthFirstTraversalDelegate(this, parent, context);
+        }
+    }
+}

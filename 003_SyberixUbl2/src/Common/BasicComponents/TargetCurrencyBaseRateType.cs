@@ -1,0 +1,74 @@
+using System;
+using System.Xml;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using Syberix.Ubl2.Types;
+using Syberix.Ubl2.Types.UnqualifiedData;
+using Syberix.Ubl2.Types.QualifiedData;
+
+namespace Syberix.Ubl2.Common.BasicComponents
+{
+  /*++++++++*/
+  /// <summary>
+  /// 
+  /// The divisor/multiplier used to calculate the amount in the target currency given the amount in the source currency.
+  ///
+  /// </summary>
+  /*++++++++*/
+  [System.Xml.Serialization.XmlTypeAttribute(TypeName = "TargetCurrencyBaseRateType", Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+  [Serializable()]
+  [EditorBrowsable(EditorBrowsableState.Advanced)]
+  public class TargetCurrencyBaseRateType
+  {
+    /// <summary>
+    /// Written as xsd:decimal element text. No range check is made, so zero and negative values are
+    /// serialized unchanged.
+    /// </summary>
+    [System.Xml.Serialization.XmlTextAttribute(DataType="decimal")]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public decimal __MixedValue;
+
+    /// <summary>
+    /// Only the MixedValue setter sets this flag. Writing the field directly does not.
+    /// </summary>
+    [XmlIgnore(), EditorBrowsable(EditorBrowsableState.Advanced)]
+    public bool __MixedValueSpecified;
+    [XmlIgnore()]
+    public decimal MixedValue
+    {
+      get { return __MixedValue; }
+      // Any assignment, including zero, marks the rate as present.
+      set { this.__MixedValue = value; this.__MixedValueSpecified = true; }
+    }
+
+    
+
+    public TargetCurrencyBaseRateType()
+    {
+    }
+
+    /// <summary>
+    /// 
+    /// This functions will set all mandatory attributes and force specific values.
+    /// You do not need to call it explicitly, because Save(), XSDValidate(),
+    /// and RNGValidate() call it implicitly (if mandatory attributes are missing).
+    ///
+    /// </summary>
+    public void MakeSchemaCompliant()
+    {
+    }
+
+
+    /// <summary>
+    /// A static event, so a single handler sees every instance.
+    /// </summary>
+    public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+    public void DepthFirstTraversal(Object parent, Object context)
+    {
+      // Raised only when a handler exists. Nothing else is traversed.
+      if (DepthFirstTraversalEvent != null)
+        DepthFirstTraversalEvent(this, parent, context);
+    }
+  }
+
+}
