@@ -201,9 +201,9 @@ namespace LicenseManager
 		private void ShowAssemblyDetails()
 		{
 			// Version details come from the assembly that holds Invoice, the first type validated.
-			Version assemblyVersion = System.Reflection.Assembly.GetAssembly(typeof(Syberix.Composer.Ubl2.Invoice)).GetName().Version;
+			Version assemblyVersion = System.Reflection.Assembly.GetAssembly(typeof(Syberix.Ubl2.Invoice.Invoice)).GetName().Version;
 
-			System.Diagnostics.FileVersionInfo fileVersionInfo = System.Diagnostics.FileVersionInfo.GetVersionInfo(System.Reflection.Assembly.GetAssembly(typeof(Syberix.Composer.Ubl2.Invoice)).Location);
+			System.Diagnostics.FileVersionInfo fileVersionInfo = System.Diagnostics.FileVersionInfo.GetVersionInfo(System.Reflection.Assembly.GetAssembly(typeof(Syberix.Ubl2.Invoice.Invoice)).Location);
 			
 			_lblProductName.Text = "Syberix " + fileVersionInfo.ProductName;
 			_lblVersion.Text = "v" + assemblyVersion.Major + "." + assemblyVersion.Minor + "." + assemblyVersion.Revision + " Build " + assemblyVersion.Build + " (file version " + fileVersionInfo.FileVersion + ")";
@@ -250,10 +250,10 @@ namespace LicenseManager
 			
 			try
 			{
-				_license = SecureLicenseManager.Validate(null, typeof(Syberix.Composer.Ubl2.Invoice), requestInfo);
+				_license = SecureLicenseManager.Validate(null, typeof(Syberix.Ubl2.Invoice.Invoice), requestInfo);
 				// Set only after Validate returns, so the type always matches the licence it
 				// produced.
-				_typeUsedToValidate = typeof(Syberix.Composer.Ubl2.Invoice);
+				_typeUsedToValidate = typeof(Syberix.Ubl2.Invoice.Invoice);
 			}
 			catch (NoLicenseException)
 			{
@@ -263,8 +263,8 @@ namespace LicenseManager
 			{
 				if (_license == null || _license.IsTrial)
 				{
-					_license = SecureLicenseManager.Validate(null, typeof(Syberix.Composer.Ubl2.ApplicationResponse), requestInfo);
-					_typeUsedToValidate = typeof(Syberix.Composer.Ubl2.ApplicationResponse);
+					_license = SecureLicenseManager.Validate(null, typeof(Syberix.Ubl2.ApplicationResponse.ApplicationResponse), requestInfo);
+					_typeUsedToValidate = typeof(Syberix.Ubl2.ApplicationResponse.ApplicationResponse);
 				}
 			}
 			catch (NoLicenseException)
@@ -275,8 +275,8 @@ namespace LicenseManager
 			// propagates.
 			if (_license == null || _license.IsTrial)
 			{
-				_license = SecureLicenseManager.Validate(null, typeof(Syberix.Composer.Ubl2.Order), requestInfo);
-				_typeUsedToValidate = typeof(Syberix.Composer.Ubl2.Order);
+				_license = SecureLicenseManager.Validate(null, typeof(Syberix.Ubl2.Order.Order), requestInfo);
+				_typeUsedToValidate = typeof(Syberix.Ubl2.Order.Order);
 			}
 
 			// Enable Transfer button if the activated license can be deactivated

@@ -1,0 +1,8 @@
+// Stand-in for the vendor's Infragistics.Win.AlphaBlendMode, written from MainForm's calls.
+namespace Infragistics.Win
+{
+	public enum AlphaBlendMode
+	{
+		Disabled
+	}
+}
