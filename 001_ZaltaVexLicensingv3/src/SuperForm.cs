@@ -416,9 +416,14 @@ namespace ZaltaVex.Licensing.v3
 				try
 				{
 					// Hiding goes through the non-public Control.SetState instead of the base
-					// method. If the reflection fails, the error is shown and the normal hide is
-					// used.
+					// method. Where there is no such method (Mono) the normal hide is used; if the
+					// call fails, the error is shown and the normal hide is used.
 					MethodInfo method = typeof(Control).GetMethod("SetState", BindingFlags.Instance | BindingFlags.NonPublic);
+					if (method == null)
+					{
+						base.SetVisibleCore(value);
+						return;
+					}
 					method.Invoke(this, new object[]
 					{
 						2,

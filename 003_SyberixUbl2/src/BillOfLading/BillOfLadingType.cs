@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 using AggregateComponents = Syberix.Ubl2.Common.AggregateComponents;
 using BasicComponents = Syberix.Ubl2.Common.BasicComponents;
 using ExtensionComponents = Syberix.Ubl2.Common.ExtensionComponents;
+using Syberix.Ubl2.Common.AggregateComponents;
 namespace Syberix.Ubl2.BillOfLading {
     /// <summary>
     /// <para>XML schema type (urn:oasis:names:specification:ubl:schema:xsd:BillOfLading-2)</para>

@@ -1,5 +1,6 @@
 using System;
 using System.Xml;
+using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Collections;
 using System.ComponentModel;

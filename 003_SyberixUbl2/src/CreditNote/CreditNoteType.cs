@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using Syberix.Ubl2;
-using Syberix.Ubl2.Xml;
 using Syberix.Ubl2.Common.ExtensionComponents;
 using Syberix.Ubl2.Common.BasicComponents;
 using Syberix.Ubl2.Common.AggregateComponents;

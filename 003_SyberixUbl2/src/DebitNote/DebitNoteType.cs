@@ -13,6 +13,7 @@ namespace Syberix.Ubl2.DebitNote
 	using System.ComponentModel;
 	using System.Xml.Serialization;
 	using System.Xml.Schema;
+	using Syberix.Ubl2.Common.AggregateComponents;
 	
 	/// <summary>
 	///A debit note is a note related to debits being claimed. A debit note identifies the reason(s) why the Debit Note was issued.

@@ -1,4 +1,5 @@
 namespace Syberix.Ubl2.FreightInvoice {
+    using Syberix.Ubl2.Common.AggregateComponents;
     
     
     /// <summary>

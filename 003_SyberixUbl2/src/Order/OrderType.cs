@@ -6,6 +6,7 @@ namespace Syberix.Ubl2.Order
 	using System.Xml.Serialization;
 	using System.Xml.Schema;
 	using System.ComponentModel ; 
+	using Syberix.Ubl2.Common.AggregateComponents;
 	
 
 	/// <summary>

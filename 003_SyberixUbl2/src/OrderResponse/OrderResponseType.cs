@@ -1,4 +1,5 @@
 namespace Syberix.Ubl2.OrderResponse {
+    using Syberix.Ubl2.Common.AggregateComponents;
     /// <remarks/>
     [System.Serializable]
     [System.Xml.Serialization.XmlType(TypeName="OrderResponseType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:OrderResponse-2")]

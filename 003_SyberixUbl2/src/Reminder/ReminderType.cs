@@ -1,6 +1,7 @@
 using System; 
 using System.ComponentModel; 
 using System.Xml.Serialization; 
+using Syberix.Ubl2.Common.AggregateComponents;
 
 namespace Syberix.Ubl2.Reminder
 {

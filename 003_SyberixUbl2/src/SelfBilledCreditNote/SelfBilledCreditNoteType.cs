@@ -3,7 +3,6 @@ using Syberix.Ubl2.Common.BasicComponents;
 using Syberix.Ubl2.Common.ExtensionComponents;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using Syberix.Maxkit;
 using System;
 using System.Runtime.CompilerServices;
 using ZaltaVex.Licensing.v3;

@@ -1,4 +1,5 @@
 using System;
+using Syberix.Ubl2.Common.AggregateComponents;
 
 namespace Syberix.Ubl2.SelfBilledInvoice
 {

@@ -1042,7 +1042,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents
 
         // all visitor support
 
-        public static event Syberix.Ubl2.Common.DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+        public static event Syberix.Ubl2.DepthFirstTraversalDelegate DepthFirstTraversalEvent;
 
         #region Added DepthFirstTraversal for type ShipmentType
         /// <summary>

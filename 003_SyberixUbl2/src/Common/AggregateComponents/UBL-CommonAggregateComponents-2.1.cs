@@ -4,11 +4,6 @@ using System.Xml.Schema;
 using Syberix.Ubl2.Common.BasicComponents;
 using Syberix.Ubl2.Common;
 using BIE = Syberix.Ubl2.Common.BasicComponents;
-using COR = Syberix.Ubl2.Common.CoreComponents;
-using COT = Syberix.Ubl2.Common.CoreComponentTypes;
-using SDT = Syberix.Ubl2.Common.SpecializedDatatypes;
-using UDT = Syberix.Ubl2.Common.UnqualifiedDatatypes;
-using CCT = Syberix.Ubl2.Common.CoreComponentTypes;
 
 namespace Syberix.Ubl2.Common.AggregateComponents {
     [System.SerializableAttribute()]

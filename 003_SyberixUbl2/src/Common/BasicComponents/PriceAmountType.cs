@@ -3,7 +3,6 @@ using System.Xml;
 using Syberix.Ubl2.Common.ExtensionComponents;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using Syberix.Ubl2.Cac.Common;
 using Syberix.Ubl2.Types.UnqualifiedData;
 using Syberix.Ubl2.Types.QualifiedData;
 

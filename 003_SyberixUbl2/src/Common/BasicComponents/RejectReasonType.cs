@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using Syberix.Ubl2.Attributes.AttributeComponents;
-using Syberix.Ubl2.Attributes.AttributeDataTypes;
 using Syberix.Ubl2.Types.UnqualifiedData;
 
 namespace Syberix.Ubl2.Common.BasicComponents

@@ -1,10 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using Syberix.Ubl2.Attributes.AttributeComponents;
-using Syberix.Ubl2.Attributes.AttributeDataTypes;
 using Syberix.Ubl2.Types.QualifiedData;
-using Syberix.Ubl2.Types.CoreComponentParameters.Identifiers;
 
 namespace Syberix.Ubl2.Common.BasicComponents
 {

@@ -2,8 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using Syberix.Ubl2.Attributes.AttributeComponents;
-using Syberix.Ubl2.Attributes.AttributeDataTypes;
 
 namespace Syberix.Ubl2.Common.BasicComponents
 {

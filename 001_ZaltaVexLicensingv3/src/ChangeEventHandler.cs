@@ -1,0 +1,7 @@
+namespace ZaltaVex.Licensing.v3
+{
+	/// <summary>
+	/// Signature for events that carry ChangeEventArgs.
+	/// </summary>
+	public delegate void ChangeEventHandler(object sender, ChangeEventArgs e);
+}

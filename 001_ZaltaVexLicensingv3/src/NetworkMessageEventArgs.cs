@@ -1,0 +1,11 @@
+using System;
+
+namespace ZaltaVex.Licensing.v3
+{
+	/// <summary>
+	/// Carried by NetworkMessageEventHandler.
+	/// </summary>
+	public class NetworkMessageEventArgs : EventArgs
+	{
+	}
+}
