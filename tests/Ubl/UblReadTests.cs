@@ -74,7 +74,7 @@ namespace Tests.Ubl
             Assert.Equal(expected.Select(Name), actual.Select(Name));
             for (int i = 0; i < expected.Length; i++)
             {
-                if (actual[i].HasChildNodes && !actual[i].ChildNodes.OfType<XmlElement>().Any())
+                if (!expected[i].ChildNodes.OfType<XmlElement>().Any())
                     Assert.Equal(expected[i].InnerText, SameTime(expected[i].InnerText, actual[i].InnerText));
                 Assert.Equal(Attributes(expected[i]), Attributes(actual[i]));
             }

@@ -56,7 +56,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="boolean")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public bool __MixedValue;
+        public bool __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private bool __value;
         
         /// <summary>
         /// Specifies whether the __MixedValue property needs to be serialized.
@@ -113,8 +114,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
             }
             set {
                 this.__MixedValue = value;
-                // Only setting through the property marks the value for output. Assigning
-                // __MixedValue directly leaves the flag as it was.
+                // Setting through the property marks the value for output. Assigning
+                // __MixedValue directly does too.
                 this.__MixedValueSpecified = true;
             }
         }

@@ -56,7 +56,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.DateTime __MixedValue;
+        public System.DateTime __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private System.DateTime __value;
         
         /// <summary>
         /// Specifies whether the __MixedValue property needs to be serialized.
@@ -113,8 +114,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
             }
             set {
                 this.__MixedValue = value;
-                // Marking the value specified is what makes the serializer write it. A plain field
-                // assignment leaves the flag unchanged.
+                // Marking the value specified is what makes the serializer write it. A direct
+                // __MixedValue assignment does too.
                 this.__MixedValueSpecified = true;
             }
         }

@@ -55,7 +55,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="time")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.DateTime __MixedValue;
+        public System.DateTime __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private System.DateTime __value;
         
         /// <summary>
         /// Specifies whether the __MixedValue property needs to be serialized.
@@ -113,8 +114,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
             }
             set {
                 this.__MixedValue = value;
-                // Setting through the property is what causes the value to be written. Writing the
-                // field directly does not touch the flag.
+                // Setting through the property is what causes the value to be written. Writing
+                // __MixedValue directly does too.
                 this.__MixedValueSpecified = true;
             }
         }

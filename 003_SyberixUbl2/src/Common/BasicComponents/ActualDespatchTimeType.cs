@@ -55,7 +55,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="time")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.DateTime __MixedValue;
+        public System.DateTime __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private System.DateTime __value;
         
         /// <summary>
         /// Specifies whether the __MixedValue property needs to be serialized.
@@ -113,8 +114,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
             }
             set {
                 this.__MixedValue = value;
-                // Only this setter marks the value for output. A direct field assignment keeps the
-                // previous flag.
+                // This setter marks the value for output. A direct __MixedValue assignment does
+                // too.
                 this.__MixedValueSpecified = true;
             }
         }

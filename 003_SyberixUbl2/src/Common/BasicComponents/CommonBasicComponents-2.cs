@@ -116,7 +116,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
     {
         /// <summary>
         /// Excluded from serialization so the value is written only once, through __MixedValue. Set
-        /// the value here rather than on the field so the flag is kept in step.
+        /// the value here or on __MixedValue; either keeps the flag in step.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool MixedValue
@@ -126,7 +126,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
                 return __MixedValue;
             }
             // Setting false also marks the value as specified, so false gets written out just as
-            // true does. Writing __MixedValue directly leaves the flag as it was.
+            // true does. Writing __MixedValue directly does too.
             set
             {
                 __MixedValue = value;
@@ -141,11 +141,12 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType = "boolean")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public bool __MixedValue;
+        public bool __MixedValue { get { return __value; } set { __value = value; __MixedValueSpecified = true; } }
+        private bool __value;
 
         /// <summary>
         /// XmlSerializer pairs this flag with __MixedValue because the name is the member name plus
-        /// "Specified". Renaming either field breaks that pairing. While the flag is false the
+        /// "Specified". Renaming either member breaks that pairing. While the flag is false the
         /// getter still returns false, so through MixedValue an unset value and an explicit false
         /// look the same. Check this flag to tell them apart.
         /// </summary>
@@ -327,7 +328,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         [System.Xml.Serialization.XmlTextAttribute(DataType = "boolean")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public bool __MixedValue;
+        public bool __MixedValue { get { return __value; } set { __value = value; __MixedValueSpecified = true; } }
+        private bool __value;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -447,7 +449,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         [System.Xml.Serialization.XmlTextAttribute(DataType = "boolean")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public bool __MixedValue;
+        public bool __MixedValue { get { return __value; } set { __value = value; __MixedValueSpecified = true; } }
+        private bool __value;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -546,7 +549,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         [System.Xml.Serialization.XmlTextAttribute(DataType = "boolean")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public bool __MixedValue;
+        public bool __MixedValue { get { return __value; } set { __value = value; __MixedValueSpecified = true; } }
+        private bool __value;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -14,11 +14,12 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="decimal")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public decimal __MixedValue;
+        public decimal __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private decimal __value;
         
         /// <summary>
-        /// Set only through MixedValue; writing __MixedValue directly leaves it false, so a value
-        /// stored straight in the field still reads as unset.
+        /// Set through MixedValue or __MixedValue, so only a value never assigned reads as
+        /// unset.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

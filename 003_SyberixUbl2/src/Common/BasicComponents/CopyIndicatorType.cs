@@ -15,11 +15,12 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="boolean")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public bool __MixedValue;
+        public bool __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private bool __value;
         
         /// <summary>
-        /// Only the MixedValue setter turns this on, so it separates "set to false" from "never
-        /// set".
+        /// The MixedValue and __MixedValue setters turn this on, so it separates "set to false" from
+        /// "never set".
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -15,10 +15,11 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="decimal")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public decimal __MixedValue;
+        public decimal __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private decimal __value;
         
         /// <summary>
-        /// Turned on only by the MixedValue setter, so a rate stored straight in the field is still
+        /// Turned on by the MixedValue and __MixedValue setters, so only a rate never assigned is
         /// treated as unset.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]

@@ -16,11 +16,11 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="boolean")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public bool __MixedValue;
+        public bool __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private bool __value;
         
         /// <summary>
-        /// Set only by the MixedValue setter; writing __MixedValue directly leaves the value marked
-        /// unset.
+        /// Set by the MixedValue setter; writing __MixedValue directly sets it too.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -15,7 +15,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
-        public System.DateTime __MixedValue;
+        public System.DateTime __MixedValue { get { return __value; } set { __value = value; __MixedValueSpecified = true; } }
+        private System.DateTime __value;
         
         /// <summary>
         /// Specifies whether the __MixedValue element (or attribute) translated to this property will be serialized by XmlSerializer
@@ -48,7 +49,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
                 // and day, so any time of day is dropped.
                 __MixedValue = value;
                 // Setting the flag marks the value as present. Writing __MixedValue directly
-                // leaves the flag unchanged.
+                // does too.
                 __MixedValueSpecified = true;
             }
         }

@@ -15,7 +15,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
-        public System.DateTime __MixedValue;
+        public System.DateTime __MixedValue { get { return __value; } set { __value = value; __MixedValueSpecified = true; } }
+        private System.DateTime __value;
         
         /// <summary>
         /// Specifies whether the __MixedValue element (or attribute) translated to this property will be serialized by XmlSerializer
@@ -47,8 +48,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
                 // Stored as given. The "date" data type serialises only the calendar date, so any
                 // time part is dropped from the XML.
                 __MixedValue = value;
-                // Marks the value as present. Assigning __MixedValue directly does not set this
-                // flag.
+                // Marks the value as present. Assigning __MixedValue directly does
+                // too.
                 __MixedValueSpecified = true;
             }
         }

@@ -15,7 +15,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="time")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.DateTime __MixedValue;
+        public System.DateTime __MixedValue { get { return __value; } set { __value = value; __MixedValueSpecified = true; } }
+        private System.DateTime __value;
         
         /// <summary>
         /// Specifies whether the __MixedValue element (or attribute) translated to this property will be serialized by XmlSerializer
@@ -47,8 +48,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
                 // Stored unchanged. The "time" data type writes only the time of day, so the date
                 // part is dropped from the XML.
                 __MixedValue = value;
-                // Flags the value as present. Writing __MixedValue directly leaves the flag
-                // unchanged.
+                // Flags the value as present. Writing __MixedValue directly does
+                // too.
                 __MixedValueSpecified = true;
             }
         }

@@ -15,7 +15,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="time")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.DateTime __MixedValue;
+        public System.DateTime __MixedValue { get { return __value; } set { __value = value; __MixedValueSpecified = true; } }
+        private System.DateTime __value;
         
         /// <summary>
         /// Specifies whether the __MixedValue element (or attribute) translated to this property will be serialized by XmlSerializer
@@ -46,7 +47,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
             set {
                 // Stored unchanged. The "time" data type drops the date part when serialising.
                 __MixedValue = value;
-                // Flags the value as present. Assigning the field directly does not set the flag.
+                // Flags the value as present. Assigning __MixedValue directly does too.
                 __MixedValueSpecified = true;
             }
         }

@@ -19,7 +19,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType = "decimal")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public decimal __MixedValue;
+        public decimal __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private decimal __value;
         
         /// <summary>
         /// Gets or sets a value indicating whether the MixedValue property is specified.

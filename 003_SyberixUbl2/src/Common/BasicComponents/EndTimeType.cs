@@ -17,7 +17,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType = "time")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.DateTime __MixedValue;
+        public System.DateTime __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private System.DateTime __value;
 
         /// <summary>
         /// Gets or sets a value indicating whether the MixedValue property is specified.

@@ -17,12 +17,13 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.DateTime __MixedValue;
+        public System.DateTime __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private System.DateTime __value;
         
         /// <summary>
         /// XmlSerializer pairs a bool member named after a value member with the suffix Specified.
         /// When it is false, the date text is left out on writing. Setting __MixedValue directly
-        /// does not raise this flag; the MixedValue setters do.
+        /// raises this flag, as the MixedValue setters do.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -16,11 +16,12 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="decimal")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public decimal __MixedValue;
+        public decimal __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private decimal __value;
         
         /// <summary>
         /// XmlSerializer Specified flag for __MixedValue. While it is false, no text is written.
-        /// Assigning the field directly does not raise it.
+        /// Assigning __MixedValue directly raises it.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -15,11 +15,12 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="boolean")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public bool __MixedValue;
+        public bool __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private bool __value;
         
         /// <summary>
         /// This is the XmlSerializer Specified flag. Without it, an explicit false and an unset
-        /// value would serialize alike. Direct field writes leave it unchanged.
+        /// value would serialize alike. Direct __MixedValue writes set it.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

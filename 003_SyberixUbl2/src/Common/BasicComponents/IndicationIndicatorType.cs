@@ -47,7 +47,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		/// </summary>
 		[XmlText(DataType="boolean")]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		public bool __MixedValue;
+		public bool __MixedValue { get { return __value; } set { __value = value; __MixedValueSpecified = true; } }
+		private bool __value;
 		/// <summary>
 		/// Follows the XmlSerializer "Specified" pattern. While this is false the text value is
 		/// left out on write.
@@ -63,7 +64,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
 	            return __MixedValue;
             }
             // Assigning through the property marks the value as present. Writing __MixedValue
-            // directly leaves the flag unchanged.
+            // directly does too.
             set 
             {
 	            __MixedValue = value;

@@ -47,7 +47,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		/// </summary>
 		[XmlText(DataType="boolean")]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		public bool __MixedValue;
+		public bool __MixedValue { get { return __value; } set { __value = value; __MixedValueSpecified = true; } }
+		private bool __value;
 		/// <summary>
 		/// XmlSerializer pairs this flag with __MixedValue. When the flag is false, the value is
 		/// not written.

@@ -47,7 +47,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		/// </summary>
 		[XmlText(DataType="date")]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		public DateTime __MixedValue;
+		public DateTime __MixedValue { get { return __value; } set { __value = value; __MixedValueSpecified = true; } }
+		private DateTime __value;
 		/// <summary>
 		/// XmlSerializer omits the text when this is false, so a default DateTime is not written
 		/// unless it was set through a property.
@@ -62,7 +63,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
             {
 	            return __MixedValue;
             }
-            // Marks the value as present. Assigning __MixedValue directly does not.
+            // Marks the value as present. Assigning __MixedValue directly does too.
             set 
             {
 	            __MixedValue = value;

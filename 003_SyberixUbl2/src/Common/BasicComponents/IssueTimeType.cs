@@ -49,7 +49,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		/// </summary>
 		[XmlText(DataType="time")]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		public DateTime __MixedValue;
+		public DateTime __MixedValue { get { return __value; } set { __value = value; __MixedValueSpecified = true; } }
+		private DateTime __value;
 		/// <summary>
 		/// Pairs with __MixedValue under the XmlSerializer "Specified" rule. While this is false
 		/// the time is not written.

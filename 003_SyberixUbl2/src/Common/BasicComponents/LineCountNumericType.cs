@@ -24,7 +24,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[global::System.Xml.Serialization.XmlTextAttribute(DataType="decimal")]
-		public decimal __MixedValue;
+		public decimal __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+		private decimal __value;
 		
 		/// <summary>
 		/// A mixed content element that contains an XML Schema data type value (xs:decimal) and a set of XML attributes that qualify the content. A numeric value that represents the number of physical subsets in which a goods item is to be, or has been, divided to facilitate transportation. The count exposed in this numeric field is always one (1) unless the user enters  explicitly a different number.
@@ -43,8 +44,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
 			// value, to learn whether a count was ever set.
 			get { return this.__MixedValue; }
 			set { 
-			// Writing __MixedValue directly leaves the flag as it was. Only this setter marks the
-			// value as assigned, even when the value is 0.
+			// Writing __MixedValue directly also marks the value as assigned, even when the
+			// value is 0.
 			this.__MixedValue = value;
 			this.__MixedValueSpecified = true;
 			}

@@ -24,7 +24,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[global::System.Xml.Serialization.XmlTextAttribute(DataType="time")]
-		public global::System.DateTime __MixedValue;
+		public global::System.DateTime __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+		private global::System.DateTime __value;
 		
 		/// <summary>
 		/// A mixed content element that contains an XML Schema data type value (xs:time), a set of XML attributes that qualify the content and XML elements (simple content of one or more attribute elements or a set of one or more simple elements). The time at which the goods item was produced; production time for the goods.

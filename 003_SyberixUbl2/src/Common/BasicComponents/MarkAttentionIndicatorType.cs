@@ -24,7 +24,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		[global::System.Xml.Serialization.XmlTextAttribute(DataType="boolean")]
-		public bool __MixedValue;
+		public bool __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+		private bool __value;
 		
 		/// <summary>
 		/// A mixed content element that contains an XML Schema data type value (xs:boolean), a set of XML attributes that qualify the content and XML elements (simple content of one or more attribute elements or a set of one or more simple elements). Indicates whether the attention of the customer, buyer, receiver or shipper needs to be drawn to certain parts of the way bill.
@@ -43,7 +44,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
 			get { return this.__MixedValue; }
 			set { 
 			// Marks the value as assigned even when it is false. Writing __MixedValue directly
-			// leaves the flag as it was.
+			// does too.
 			this.__MixedValue = value;
 			this.__MixedValueSpecified = true;
 			}

@@ -24,10 +24,11 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		/// </summary>
 		[XmlText(DataType = "date")]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		public DateTime __MixedValue;
+		public DateTime __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+		private DateTime __value;
 
 		/// <summary>
-		/// Set to true by either setter; writing __MixedValue directly leaves this flag untouched.
+		/// Set to true by either setter; writing __MixedValue directly sets it too.
 		/// </summary>
 		[XmlIgnore]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]

@@ -23,10 +23,11 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
 		[XmlText(DataType = "time")]
-		public DateTime __MixedValue;
+		public DateTime __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+		private DateTime __value;
 
 		/// <summary>
-		/// Only the property setters set this flag; assigning the raw field leaves it as it was.
+		/// The property setters set this flag; assigning __MixedValue sets it too.
 		/// </summary>
 		[XmlIgnore]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]

@@ -26,7 +26,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		/// </summary>
 		[XmlText(DataType = "decimal")]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		public decimal __MixedValue;
+		public decimal __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+		private decimal __value;
 
 		/// <summary>
 		/// False until a value is set through the property, which keeps an unset increment apart

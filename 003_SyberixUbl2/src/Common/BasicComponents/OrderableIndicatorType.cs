@@ -23,10 +23,11 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
 		[XmlText(DataType = "boolean")]
-		public bool __MixedValue;
+		public bool __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+		private bool __value;
 
 		/// <summary>
-		/// Only the property setter sets this flag; the raw field can be changed without marking it
+		/// The property setter sets this flag; assigning __MixedValue also marks it
 		/// supplied.
 		/// </summary>
 		[XmlIgnore]

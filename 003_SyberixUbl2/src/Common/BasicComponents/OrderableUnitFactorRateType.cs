@@ -24,7 +24,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		/// </summary>
 		[XmlText(DataType = "decimal")]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		public decimal __MixedValue;
+		public decimal __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+		private decimal __value;
 
 		/// <summary>
 		/// Defaults to false, so a zero factor and an unset one differ only by this flag.

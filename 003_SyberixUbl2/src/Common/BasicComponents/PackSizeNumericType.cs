@@ -24,16 +24,17 @@ namespace Syberix.Ubl2.Common.BasicComponents
         private static DepthFirstTraversalDelegate PackSizeNumericTypeDepthFirstTraversalEvent = null; 
         
         /// <summary>
-        /// The serializer writes this field as the element text. Assigning it directly does not
-        /// mark the value as present.
+        /// The serializer writes this member as the element text. Assigning it directly also
+        /// marks the value as present.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         [XmlText(DataType="decimal")]
-        public global::System.Decimal __MixedValue;
+        public global::System.Decimal __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private global::System.Decimal __value;
         
         /// <summary>
-        /// XmlIgnore keeps the flag out of the XML. Only the MixedValue setter sets it to true, and
-        /// nothing shown here resets it.
+        /// XmlIgnore keeps the flag out of the XML. The MixedValue and __MixedValue setters set it to
+        /// true, and nothing shown here resets it.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         [XmlIgnore()]

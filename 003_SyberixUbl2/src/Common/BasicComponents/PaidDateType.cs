@@ -25,11 +25,12 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         [XmlText(DataType="date")]
-        public global::System.DateTime __MixedValue;
+        public global::System.DateTime __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private global::System.DateTime __value;
         
         /// <summary>
         /// The flag goes true through either the MixedValue or the MixedValueUtc setter. Writing
-        /// __MixedValue directly leaves it false.
+        /// __MixedValue directly does too.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         [XmlIgnore()]

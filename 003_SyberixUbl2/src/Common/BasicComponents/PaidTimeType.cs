@@ -25,11 +25,12 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         [XmlText(DataType="time")]
-        public global::System.DateTime __MixedValue;
+        public global::System.DateTime __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private global::System.DateTime __value;
         
         /// <summary>
-        /// Only the two setters mark the value as present. A direct write to __MixedValue leaves
-        /// the flag false.
+        /// The two setters mark the value as present. A direct write to __MixedValue does
+        /// too.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         [XmlIgnore()]

@@ -29,11 +29,12 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         [XmlText(DataType="boolean")]
-        public global::System.Boolean __MixedValue;
+        public global::System.Boolean __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private global::System.Boolean __value;
         
         /// <summary>
-        /// The flag records presence separately from the value and is set only by the MixedValue
-        /// setter.
+        /// The flag records presence separately from the value and is set by the MixedValue and
+        /// __MixedValue setters.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         [XmlIgnore()]

@@ -18,11 +18,12 @@ namespace Syberix.Ubl2.Common.BasicComponents
     {
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)]
         [System.Xml.Serialization.XmlTextAttribute(DataType = "date")]
-        public System.DateTime __MixedValue;
+        public System.DateTime __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private System.DateTime __value;
 
         /// <summary>
-        /// Only the MixedValue and MixedValueUtc setters set this to true. Assigning __MixedValue
-        /// directly leaves it false.
+        /// The MixedValue and MixedValueUtc setters set this to true. Assigning __MixedValue
+        /// directly does too.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore]
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)]

@@ -22,7 +22,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// </summary>
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)]
         [System.Xml.Serialization.XmlTextAttribute(DataType = "decimal")]
-        public decimal __MixedValue;
+        public decimal __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private decimal __value;
 
         [System.Xml.Serialization.XmlIgnore]
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)]

@@ -19,7 +19,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         [System.Xml.Serialization.XmlTextAttribute(DataType = "decimal")]
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)]
-        public decimal __MixedValue;
+        public decimal __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private decimal __value;
 
         /// <summary>
         /// This tells an explicit 0 apart from an unset value, since __MixedValue defaults to 0
@@ -30,8 +31,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
         public bool __MixedValueSpecified;
 
         /// <summary>
-        /// Any assignment, including 0, marks the value as set. Writing the field directly does
-        /// not.
+        /// Any assignment, including 0, marks the value as set. Writing __MixedValue directly does
+        /// too.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore]
         public decimal MixedValue { set { this.__MixedValue=value; this.__MixedValueSpecified = true ; }

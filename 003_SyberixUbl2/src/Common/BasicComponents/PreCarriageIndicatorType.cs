@@ -18,7 +18,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
     {
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)]
         [System.Xml.Serialization.XmlTextAttribute(DataType = "boolean")]
-        public bool __MixedValue;
+        public bool __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private bool __value;
 
         /// <summary>
         /// This tells an explicit false apart from no value, since __MixedValue defaults to false

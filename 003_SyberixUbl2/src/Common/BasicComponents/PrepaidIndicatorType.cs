@@ -18,7 +18,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
     {
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)]
         [System.Xml.Serialization.XmlTextAttribute(DataType = "boolean")]
-        public bool __MixedValue;
+        public bool __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private bool __value;
 
         /// <summary>
         /// This tells an explicit false apart from no value, since __MixedValue defaults to false
@@ -29,7 +30,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         public bool __MixedValueSpecified;
 
         /// <summary>
-        /// Any assignment, even false, marks the value as set. Writing the field directly does not.
+        /// Any assignment, even false, marks the value as set. Writing __MixedValue directly does too.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore]
         public bool MixedValue { set { this.__MixedValue=value; this.__MixedValueSpecified = true ; }

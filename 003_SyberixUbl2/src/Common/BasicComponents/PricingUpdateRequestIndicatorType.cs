@@ -12,11 +12,12 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         
         [System.Xml.Serialization.XmlTextAttribute(DataType="boolean")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public bool __MixedValue;
+        public bool __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private bool __value;
         
         /// <summary>
-        /// True only after the MixedValue setter runs; assigning __MixedValue directly leaves it
-        /// false, and a new instance starts with false for both.
+        /// True after the MixedValue setter runs or __MixedValue is assigned; a new instance starts
+        /// with false for both.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

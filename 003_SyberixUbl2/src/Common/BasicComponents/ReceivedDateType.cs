@@ -13,10 +13,11 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.DateTime __MixedValue;
+        public System.DateTime __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private System.DateTime __value;
         
         /// <summary>
-        /// True only once the MixedValue or MixedValueUtc setter runs; until then __MixedValue
+        /// True once the MixedValue, MixedValueUtc or __MixedValue setter runs; until then __MixedValue
         /// holds DateTime.MinValue.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]

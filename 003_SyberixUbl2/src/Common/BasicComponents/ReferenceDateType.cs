@@ -12,11 +12,12 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.DateTime __MixedValue;
+        public System.DateTime __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private System.DateTime __value;
         
         /// <summary>
-        /// Set by the MixedValue and MixedValueUtc setters only; direct writes to __MixedValue
-        /// leave it false.
+        /// Set by the MixedValue and MixedValueUtc setters and by direct writes to
+        /// __MixedValue.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -12,10 +12,11 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         
         [System.Xml.Serialization.XmlTextAttribute(DataType="time")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.DateTime __MixedValue;
+        public System.DateTime __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private System.DateTime __value;
         
         /// <summary>
-        /// Set only by the MixedValue and MixedValueUtc setters; a new instance has it false.
+        /// Set by the MixedValue, MixedValueUtc and __MixedValue setters; a new instance has it false.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

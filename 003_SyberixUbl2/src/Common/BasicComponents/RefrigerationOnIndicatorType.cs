@@ -12,11 +12,12 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         
         [System.Xml.Serialization.XmlTextAttribute(DataType="boolean")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public bool __MixedValue;
+        public bool __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private bool __value;
         
         /// <summary>
-        /// Becomes true only through the MixedValue setter; a fresh instance or a direct write to
-        /// __MixedValue leaves it false.
+        /// Becomes true through the MixedValue setter or a direct write to __MixedValue; a fresh
+        /// instance has it false.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

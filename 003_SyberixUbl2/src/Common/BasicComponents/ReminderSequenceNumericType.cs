@@ -12,7 +12,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
 	{
 		[XmlText(DataType = "decimal")]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		public Decimal __MixedValue;
+		public Decimal __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+		private Decimal __value;
 		
 		/// <summary>
 		/// By XmlSerializer convention this flag decides whether __MixedValue is written; false
@@ -29,8 +30,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
 			set 
 			{
 				this.__MixedValue = value;
-				// Setting through the property marks the value present; writing the field directly
-				// does not.
+				// Setting through the property marks the value present; writing __MixedValue directly
+				// does too.
 				this.__MixedValueSpecified = true;
 			}
 		}

@@ -12,7 +12,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
 	{
 		[XmlText(DataType = "date")]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		public DateTime __MixedValue;
+		public DateTime __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+		private DateTime __value;
 		
 		/// <summary>
 		/// XmlSerializer writes __MixedValue only while this flag is true, and sets it when the

@@ -12,7 +12,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
 	{
 		[XmlText(DataType = "time")]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		public DateTime __MixedValue;
+		public DateTime __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+		private DateTime __value;
 		
 		/// <summary>
 		/// Controls by XmlSerializer convention whether __MixedValue is written; the property

@@ -12,7 +12,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
 	{
 		[XmlText(DataType = "time")]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		public DateTime __MixedValue;
+		public DateTime __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+		private DateTime __value;
 		
 		/// <summary>
 		/// Written only while true, by XmlSerializer convention; the setters of both value

@@ -12,7 +12,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
 	{
 		[XmlText(DataType = "boolean")]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		public bool __MixedValue;
+		public bool __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+		private bool __value;
 		
 		/// <summary>
 		/// By XmlSerializer convention false leaves __MixedValue out, so an unset indicator is
@@ -29,8 +30,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
 			set 
 			{
 				this.__MixedValue = value;
-				// Only assignment through the property marks the value present; a direct field
-				// write does not.
+				// Assignment through the property marks the value present; a direct __MixedValue
+				// write does too.
 				this.__MixedValueSpecified = true;
 			}
 		}

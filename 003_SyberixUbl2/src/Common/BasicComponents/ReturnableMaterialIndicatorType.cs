@@ -15,7 +15,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		/// </summary>
 		[XmlText(DataType = "boolean")]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		public bool __MixedValue;
+		public bool __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+		private bool __value;
 		
 		[XmlIgnore]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]

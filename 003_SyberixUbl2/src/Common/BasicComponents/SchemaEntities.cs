@@ -18,7 +18,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// <para>The date value in format YYYY-MM-DD, with optional time zone.</para>
         /// </remarks>
         [XmlText(DataType = "date"), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.DateTime __MixedValue;
+        public System.DateTime __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private System.DateTime __value;
 
         /// <summary>Specifies whether the __MixedValue element is serialized</summary>
         [XmlIgnore, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -33,8 +34,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
             get { return this.__MixedValue; }
             set
             {
-                // The setter is the only place the flag is raised. Writing __MixedValue directly
-                // leaves __MixedValueSpecified as it was, false for a new instance.
+                // This setter raises the flag. Writing __MixedValue directly raises it too; it is
+                // false for a new instance.
                 this.__MixedValue = value;
                 // Once raised, the flag stays raised: no member shown clears it, and a later
                 // assignment of DateTime.MinValue still counts as specified.
@@ -106,7 +107,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// <para>The time value in format hh:mm:ss.ss, with optional time zone.</para>
         /// </remarks>
         [XmlText(DataType = "time"), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.DateTime __MixedValue;
+        public System.DateTime __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private System.DateTime __value;
 
         /// <summary>Specifies whether the __MixedValue element is serialized</summary>
         [XmlIgnore, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -124,8 +126,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
                 // The serializer's "time" data type writes only the time-of-day part of this
                 // DateTime; any date part given here does not reach the XML text.
                 this.__MixedValue = value;
-                // Only the property setters raise the specified flag. Assigning __MixedValue
-                // directly does not.
+                // The property setters raise the specified flag. Assigning __MixedValue
+                // directly does too.
                 this.__MixedValueSpecified = true;
             }
         }
@@ -594,7 +596,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// <para>A number identifying a sequential location.</para>
         /// </remarks>
         [XmlText(DataType = "decimal"), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public decimal __MixedValue;
+        public decimal __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private decimal __value;
 
         /// <summary>Specifies whether the __MixedValue element is serialized</summary>
         [XmlIgnore, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -612,8 +615,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
                 // The value is stored as decimal, so fractional and negative values are accepted.
                 // No check limits it to whole sequence positions.
                 this.__MixedValue = value;
-                // Only the property setters raise the flag. A direct write to the field leaves it
-                // false.
+                // The property setters raise the flag. A direct write to __MixedValue does
+                // too.
                 this.__MixedValueSpecified = true;
             }
         }
@@ -695,7 +698,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// <para>A percentage charged or deducted.</para>
         /// </remarks>
         [XmlText(DataType = "decimal"), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public decimal __MixedValue;
+        public decimal __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private decimal __value;
 
         /// <summary>Specifies whether the __MixedValue element is serialized</summary>
         [XmlIgnore, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -712,7 +716,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
                 // The value is kept exactly as given, with no range check and no scaling. For
                 // example, 2.5 stays 2.5 and is not turned into 0.025.
                 this.__MixedValue = value;
-                // The specified flag is raised here and only in this setter.
+                // The specified flag is raised here and by __MixedValue.
                 this.__MixedValueSpecified = true;
             }
         }
@@ -978,7 +982,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
     {
         /// <summary>The SourceCurrencyBaseRateType.__MixedValue element</summary>
         [XmlText(DataType = "decimal"), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public decimal __MixedValue;
+        public decimal __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private decimal __value;
 
         /// <summary>Specifies whether the __MixedValue element is serialized</summary>
         [XmlIgnore, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -26,10 +26,11 @@ namespace Syberix.Ubl2.Common.BasicComponents
     /// </summary>
     [System.Xml.Serialization.XmlTextAttribute(DataType="boolean")]
     [EditorBrowsable(EditorBrowsableState.Advanced)]
-    public bool __MixedValue;
+    public bool __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+    private bool __value;
 
     /// <summary>
-    /// Only the MixedValue setter sets this flag. Assigning __MixedValue directly leaves it false.
+    /// The MixedValue setter sets this flag. Assigning __MixedValue directly does too.
     /// </summary>
     [XmlIgnore(), EditorBrowsable(EditorBrowsableState.Advanced)]
     public bool __MixedValueSpecified;

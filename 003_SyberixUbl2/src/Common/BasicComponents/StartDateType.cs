@@ -26,10 +26,11 @@ namespace Syberix.Ubl2.Common.BasicComponents
     /// </summary>
     [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
     [EditorBrowsable(EditorBrowsableState.Advanced)]
-    public DateTime __MixedValue;
+    public DateTime __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+    private DateTime __value;
 
     /// <summary>
-    /// Set only by the two setters below. Writing __MixedValue directly leaves it false.
+    /// Set by the two setters below. Writing __MixedValue directly sets it too.
     /// </summary>
     [XmlIgnore(), EditorBrowsable(EditorBrowsableState.Advanced)]
     public bool __MixedValueSpecified;

@@ -26,10 +26,11 @@ namespace Syberix.Ubl2.Common.BasicComponents
     /// </summary>
     [System.Xml.Serialization.XmlTextAttribute(DataType="time")]
     [EditorBrowsable(EditorBrowsableState.Advanced)]
-    public DateTime __MixedValue;
+    public DateTime __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+    private DateTime __value;
 
     /// <summary>
-    /// Only the setters below set this. A direct write to __MixedValue leaves it unset.
+    /// The setters below set this. A direct write to __MixedValue does too.
     /// </summary>
     [XmlIgnore(), EditorBrowsable(EditorBrowsableState.Advanced)]
     public bool __MixedValueSpecified;

@@ -15,11 +15,12 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		/// </summary>
 		[System.Xml.Serialization.XmlText(DataType="boolean")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public bool __MixedValue;
+		public bool __MixedValue { get { return __value; } set { __value = value; __MixedValueSpecified = true; } }
+		private bool __value;
 
 		/// <summary>
 		/// The serializer ignores this flag; it records whether a value was ever assigned and is
-		/// set only through MixedValue.
+		/// set through MixedValue or __MixedValue.
 		/// </summary>
 		[System.Xml.Serialization.XmlIgnore]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -32,8 +33,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
 			{
 				return __MixedValue;
 			}
-			// Writing the value also marks it as specified; writing __MixedValue directly leaves
-			// the flag unchanged.
+			// Writing the value also marks it as specified; writing __MixedValue directly does
+			// too.
 			set
 			{
 				__MixedValue = value;

@@ -14,7 +14,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		/// </summary>
 		[System.Xml.Serialization.XmlText(DataType="boolean")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public bool __MixedValue;
+		public bool __MixedValue { get { return __value; } set { __value = value; __MixedValueSpecified = true; } }
+		private bool __value;
 
 		/// <summary>
 		/// Not serialized; shows whether MixedValue was assigned, since false alone cannot tell.
@@ -30,7 +31,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
 			{
 				return __MixedValue;
 			}
-			// Assigning through the property is the only path here that sets the specified flag.
+			// Assigning through the property or __MixedValue sets the specified flag.
 			set
 			{
 				__MixedValue = value;

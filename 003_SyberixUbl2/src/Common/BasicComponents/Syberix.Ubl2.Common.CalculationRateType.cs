@@ -14,7 +14,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		/// </summary>
 		[System.Xml.Serialization.XmlText(DataType="decimal")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public decimal __MixedValue;
+		public decimal __MixedValue { get { return __value; } set { __value = value; __MixedValueSpecified = true; } }
+		private decimal __value;
 
 		/// <summary>
 		/// Not serialized; tells a real 0 apart from a value that was never set.
@@ -30,8 +31,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
 			{
 				return __MixedValue;
 			}
-			// Setting through the property marks the value as specified; the public field does
-			// not.
+			// Setting through the property marks the value as specified; so does
+			// __MixedValue.
 			set
 			{
 				__MixedValue = value;

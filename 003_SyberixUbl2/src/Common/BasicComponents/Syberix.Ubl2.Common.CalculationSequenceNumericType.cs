@@ -14,7 +14,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		/// </summary>
 		[System.Xml.Serialization.XmlText(DataType="decimal")]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-		public decimal __MixedValue;
+		public decimal __MixedValue { get { return __value; } set { __value = value; __MixedValueSpecified = true; } }
+		private decimal __value;
 
 		/// <summary>
 		/// Marks whether the sequence number was set, since 0 alone is ambiguous.
@@ -30,7 +31,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
 			{
 				return __MixedValue;
 			}
-			// The specified flag is set only by this setter, never by writing the field.
+			// The specified flag is set by this setter and by __MixedValue.
 			set
 			{
 				__MixedValue = value;

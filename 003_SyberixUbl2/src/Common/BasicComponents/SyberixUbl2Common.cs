@@ -55,11 +55,12 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         [XmlTextAttribute(DataType="boolean")]
-        public bool __MixedValue;
+        public bool __MixedValue { get { return __value; } set { __value = value; __MixedValueSpecified = true; } }
+        private bool __value;
         
         /// <summary>
-        /// This flag is set to true only by the MixedValue setter. Writing __MixedValue directly
-        /// leaves it unchanged, and nothing here ever sets it back to false.
+        /// This flag is set to true by the MixedValue setter and by writing __MixedValue
+        /// directly, and nothing here ever sets it back to false.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 		[XmlIgnoreAttribute()]
@@ -215,7 +216,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         [XmlTextAttribute(DataType="date")]
-        public System.DateTime __MixedValue;
+        public System.DateTime __MixedValue { get { return __value; } set { __value = value; __MixedValueSpecified = true; } }
+        private System.DateTime __value;
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 		[XmlIgnoreAttribute()]
@@ -276,7 +278,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         [XmlTextAttribute(DataType="time")]
-        public System.DateTime __MixedValue;
+        public System.DateTime __MixedValue { get { return __value; } set { __value = value; __MixedValueSpecified = true; } }
+        private System.DateTime __value;
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 		[XmlIgnoreAttribute()]
@@ -323,7 +326,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         [XmlTextAttribute(DataType="date")]
-        public System.DateTime __MixedValue;
+        public System.DateTime __MixedValue { get { return __value; } set { __value = value; __MixedValueSpecified = true; } }
+        private System.DateTime __value;
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 		[XmlIgnoreAttribute()]
@@ -370,7 +374,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         [XmlTextAttribute(DataType="time")]
-        public System.DateTime __MixedValue;
+        public System.DateTime __MixedValue { get { return __value; } set { __value = value; __MixedValueSpecified = true; } }
+        private System.DateTime __value;
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 		[XmlIgnoreAttribute()]
@@ -546,7 +551,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
     
     /// <summary>
     /// Like ItemUpdateRequestIndicatorType, this holds a single boolean as element text, with a
-    /// presence flag that only the MixedValue setter sets.
+    /// presence flag that the MixedValue and __MixedValue setters set.
     /// </summary>
     [System.SerializableAttribute()]
     [XmlTypeAttribute(TypeName="LegalStatusIndicatorType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
@@ -555,7 +560,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         [XmlTextAttribute(DataType="boolean")]
-        public bool __MixedValue;
+        public bool __MixedValue { get { return __value; } set { __value = value; __MixedValueSpecified = true; } }
+        private bool __value;
         
         /// <summary>
         /// This flag is never cleared here. After any assignment through MixedValue it stays true.

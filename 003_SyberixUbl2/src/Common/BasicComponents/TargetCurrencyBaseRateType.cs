@@ -26,10 +26,11 @@ namespace Syberix.Ubl2.Common.BasicComponents
     /// </summary>
     [System.Xml.Serialization.XmlTextAttribute(DataType="decimal")]
     [EditorBrowsable(EditorBrowsableState.Advanced)]
-    public decimal __MixedValue;
+    public decimal __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+    private decimal __value;
 
     /// <summary>
-    /// Only the MixedValue setter sets this flag. Writing the field directly does not.
+    /// The MixedValue setter sets this flag. Writing __MixedValue directly does too.
     /// </summary>
     [XmlIgnore(), EditorBrowsable(EditorBrowsableState.Advanced)]
     public bool __MixedValueSpecified;

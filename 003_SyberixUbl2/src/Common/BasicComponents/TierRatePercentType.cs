@@ -34,7 +34,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
         ///<remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         [System.Xml.Serialization.XmlTextAttribute(DataType="decimal")]
-        public decimal __MixedValue;
+        public decimal __MixedValue { get { return __value; } set { __value = value; __MixedValueSpecified = true; } }
+        private decimal __value;
         
         ///<remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]

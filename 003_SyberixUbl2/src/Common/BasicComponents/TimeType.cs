@@ -53,7 +53,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
         ///<remarks/>
         [System.Xml.Serialization.XmlTextAttribute(DataType="time")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.DateTime __MixedValue;
+        public System.DateTime __MixedValue { get { return __value; } set { __value = value; __MixedValueSpecified = true; } }
+        private System.DateTime __value;
         
         ///<remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]

@@ -34,7 +34,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
         ///<remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         [System.Xml.Serialization.XmlTextAttribute(DataType="boolean")]
-        public bool __MixedValue;
+        public bool __MixedValue { get { return __value; } set { __value = value; __MixedValueSpecified = true; } }
+        private bool __value;
         
         ///<remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]

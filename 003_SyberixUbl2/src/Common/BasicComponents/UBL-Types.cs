@@ -16,7 +16,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType = "boolean")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public bool __MixedValue;
+        public bool __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private bool __value;
         
         /// <summary>
         /// XmlSerializer pairs a bool member named with the "Specified" suffix with the member of
@@ -29,7 +30,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         
         /// <summary>
         /// This property is excluded from XML so that the value is serialized only once, through
-        /// the __MixedValue field.
+        /// __MixedValue.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool MixedValue {
@@ -39,7 +40,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
             set {
                 this.__MixedValue = value;
                 // Assigning through the property marks the value as present. Writing __MixedValue
-                // directly leaves the flag unchanged. If the flag is false, false and an unset
+                // directly does too. If the flag is false, false and an unset
                 // value look the same.
                 this.__MixedValueSpecified = true;
             }
@@ -280,11 +281,12 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType = "decimal")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public decimal __MixedValue;
+        public decimal __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private decimal __value;
         
         /// <summary>
         /// XmlSerializer uses this flag to decide whether the text value is emitted. Setting the
-        /// property sets the flag, but writing the field directly does not.
+        /// property or __MixedValue sets the flag.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -707,7 +709,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType = "decimal")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public decimal __MixedValue;
+        public decimal __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+        private decimal __value;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

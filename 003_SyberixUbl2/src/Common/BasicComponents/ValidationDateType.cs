@@ -20,11 +20,12 @@ namespace Syberix.Ubl2.Common.BasicComponents
     /// </summary>
     [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
     [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-    public System.DateTime __MixedValue;
+    public System.DateTime __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+    private System.DateTime __value;
 
     /// <summary>
     /// The serializer writes the text value only when this flag is true, so a default date is
-    /// omitted unless set. Both setters below raise it. Assigning __MixedValue directly does not.
+    /// omitted unless set. Both setters below raise it. Assigning __MixedValue directly does too.
     /// </summary>
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Advanced)]

@@ -20,11 +20,12 @@ namespace Syberix.Ubl2.Common.BasicComponents
     /// </summary>
     [System.Xml.Serialization.XmlTextAttribute(DataType="time")]
     [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-    public System.DateTime __MixedValue;
+    public System.DateTime __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+    private System.DateTime __value;
 
     /// <summary>
-    /// Controls whether the time text is written. It is set by both setters, but not by direct
-    /// field writes.
+    /// Controls whether the time text is written. It is set by both setters and by direct
+    /// __MixedValue writes.
     /// </summary>
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Advanced)]

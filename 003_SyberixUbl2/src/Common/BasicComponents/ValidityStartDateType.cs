@@ -20,11 +20,12 @@ namespace Syberix.Ubl2.Common.BasicComponents
     /// </summary>
     [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
     [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-    public System.DateTime __MixedValue;
+    public System.DateTime __MixedValue { get { return this.__value; } set { this.__value = value; this.__MixedValueSpecified = true; } }
+    private System.DateTime __value;
 
     /// <summary>
-    /// The date text is emitted only while this is true. The setters below set it, and writing the
-    /// field alone does not.
+    /// The date text is emitted only while this is true. The setters below set it, and writing
+    /// __MixedValue alone does too.
     /// </summary>
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
