@@ -142,8 +142,9 @@ namespace ZaltaVex.Licensing.v3
 		}
 
 		/// <summary>
-		/// Valid when activated on this machine with a proof that verifies. Otherwise the activation panel is needed; without
-		/// forms the licence goes on only while activation may still be put off.
+		/// Valid when activated on this machine with a proof that verifies. Otherwise the
+		/// activation panel is needed; without forms the licence goes on only while activation
+		/// may still be put off.
 		/// </summary>
 		internal override PeekResult Check(SecureLicenseContext context)
 		{
@@ -172,7 +173,7 @@ namespace ZaltaVex.Licensing.v3
 
 		/// <summary>
 		/// Activates through the servers in turn; a server that cannot be reached hands on to the
-		/// next. The activation counts only if the licence the server sends back verifies.
+		/// next. The activation counts only if the proof the server sends back verifies.
 		/// </summary>
 		internal ValidationResult ActivateOnline(SecureLicenseContext context)
 		{

@@ -11,9 +11,10 @@ namespace ZaltaVex.Licensing.v3
 {
 	/// <summary>
 	/// Talks to a licence server through _LicenseServer.Dispatch and reads its answer. The answer
-	/// is an XML document: &lt;Answer command="..." salt="..." status="Success|Refused"&gt;, with
-	/// the refusal text, or the signed licence the server sends back, inside. A refusal, an
-	/// unreachable server and a malformed answer each leave a ValidationRecord in the context.
+	/// is an XML document: &lt;Answer command="..." salt="..." status="Success|Refused"&gt;,
+	/// holding the refusal text or what the server grants (an Activation proof, a signed
+	/// License). A refusal, an unreachable server and a malformed answer each leave a
+	/// ValidationRecord in the context.
 	/// </summary>
 	internal static class LicenseServerClient
 	{

@@ -128,7 +128,8 @@ namespace ZaltaVex.Licensing.v3
 		}
 
 		/// <summary>
-		/// An activation licence whose activation limits are all activated on this machine.
+		/// An activation licence whose activation limits are all activated on this machine, as the
+		/// file says; validation also checks each activation's proof.
 		/// </summary>
 		public bool IsActivated
 		{
@@ -150,7 +151,7 @@ namespace ZaltaVex.Licensing.v3
 		{
 			get
 			{
-				if(this._licenseFile == null) new LicenseFile(this);
+				if(this._licenseFile == null) this._licenseFile = new LicenseFile(this);
 				return this._licenseFile;
 			}
 		}

@@ -169,12 +169,13 @@ namespace ZaltaVex.Licensing.v3
 
 		/// <summary>
 		/// Checks an RSA/SHA-1 signature with the public key in the strong name of the type's
-		/// assembly (its key blob follows a 12-byte header).
+		/// assembly: a public key blob (type 6) after a 12-byte header. No strong name, or a key
+		/// that is no such blob (the 16-byte ECMA key), verifies nothing.
 		/// </summary>
 		internal static VerifySignatureResult VerifySignature(Type type, byte[] data, byte[] signature)
 		{
 			byte[] key = type == null ? null : type.Assembly.GetName().GetPublicKey();
-			if(key == null || key.Length <= 12 || signature == null || signature.Length == 0) return VerifySignatureResult.Invalid;
+			if(key == null || key.Length < 12 + 20 || key[12] != 6 || signature == null || signature.Length == 0) return VerifySignatureResult.Invalid;
 			byte[] blob = new byte[key.Length - 12];
 			Array.Copy(key, 12, blob, 0, blob.Length);
 			try
