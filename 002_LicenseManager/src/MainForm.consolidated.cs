@@ -295,7 +295,7 @@ namespace LicenseManager
 
 			_txtMessage.Visible = false; // Do not show normally
 
-			if (_license.IsTrial || (_license.IsActivation && !_license.IsActivated) || timeRemaining.Seconds > 0)
+			if (_license.IsTrial || (_license.IsActivation && !_license.IsActivated) || timeRemaining.TotalSeconds > 0)
 			{
 				// Only an activation licence that is not yet activated is labelled "activation".
 				// Trials and time-limited licences get the other label.
