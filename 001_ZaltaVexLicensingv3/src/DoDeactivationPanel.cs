@@ -281,11 +281,14 @@ namespace ZaltaVex.Licensing.v3
                         int count = 0;
                         // Uses the same filter as the first round, so the commit requests reuse
                         // the same slots.
-                        foreach (ActivationLimit limit in limits)
+                        lock (this)
                         {
-                            if (!limit.HasActivated || limit.CanDeactivate)
-                                _requests[count++] = limit.DeactivateAsync(_superForm.Context, true,
-                                    _phase, HandleDeactivate);
+                            foreach (ActivationLimit limit in limits)
+                            {
+                                if (!limit.HasActivated || limit.CanDeactivate)
+                                    _requests[count++] = limit.DeactivateAsync(_superForm.Context, true,
+                                        _phase, HandleDeactivate);
+                            }
                         }
                     }
                     else
