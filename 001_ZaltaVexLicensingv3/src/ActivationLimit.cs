@@ -40,7 +40,6 @@ namespace ZaltaVex.Licensing.v3
 		public bool HideManualButton
 		{
 			get { return this._hideManualButton; }
-			internal set { this._hideManualButton = value; }
 		}
 
 		public bool HideExtendButton
@@ -76,7 +75,6 @@ namespace ZaltaVex.Licensing.v3
 		public string LogoResource
 		{
 			get { return this._logoResource; }
-			internal set { this._logoResource = value; }
 		}
 
 		public string CustomForm

@@ -17,29 +17,20 @@ namespace ZaltaVex.Licensing.v3
 		private ShadowLabel _detailsLabel;
 		private TextBox _details;
 
-		private string _title;
-		private string _subTitle;
-		private bool _isError;
-
-		/// <param name="title">Header title; null shows no header.</param>
-		/// <param name="subTitle">Header subtitle, or null.</param>
-		/// <param name="isError">Whether the report shows the error icon or the information icon.</param>
+		/// <summary>
+		/// The report is shown with the error icon and no header; the only caller passes no
+		/// title and isError true.
+		/// </summary>
 		public ErrorReportPanel(string title, string subTitle, string message, ValidationRecordCollection records, bool isError)
 			: base(null)
 		{
-			_title = title;
-			_subTitle = subTitle;
-			_isError = isError;
 			InitializeComponent();
 			_message.Text = message;
 			StringBuilder sb = new StringBuilder();
 			foreach(ValidationRecord record in records)
 			{
-				if(record != null)
-				{
-					sb.Append(record.ToString());
-					sb.Append(Environment.NewLine);
-				}
+				sb.Append(record.ToString());
+				sb.Append(Environment.NewLine);
 			}
 			_details.Text = sb.ToString();
 		}
@@ -117,13 +108,11 @@ namespace ZaltaVex.Licensing.v3
 		protected internal override void LoadPanel(SecureLicenseContext context)
 		{
 			base.LoadPanel(context);
-			_icon.Image = _isError ? Images.BigError_png : Images.BigInfo_png;
+			_icon.Image = Images.BigError_png;
 		}
 
 		protected internal override void InitializePanel()
 		{
-			if(_title != null)
-				_superForm.SetHeader(_title, _subTitle);
 			Button btn = AddBottomButton("UI_OK");
 			btn.Click += new EventHandler(_ok_Click);
 			_superForm.AcceptButton = btn;

@@ -22,12 +22,14 @@ namespace ZaltaVex.Licensing.v3
 		private string _address;
 		private string _text;
 
-		/// <param name="title">Heading over the document; null shows the address.</param>
+		/// <summary>
+		/// The heading shows the address; the callers pass no title.
+		/// </summary>
 		public InfoPanel(string address, string title) : base(null)
 		{
 			_address = address;
 			InitializeComponent();
-			_title.Text = title == null ? address : title;
+			_title.Text = address;
 		}
 
 		private void InitializeComponent()

@@ -29,7 +29,7 @@ namespace ZaltaVex.Licensing.v3
 			byte[] result;
 			try
 			{
-				result = CreateClient(server).Dispatch(command, ToBytes(license), license == null ? null : license.LicenseId,
+				result = CreateClient(server).Dispatch(command, ToBytes(license), license.LicenseId,
 					limit == null ? null : limit.Id, key, CultureInfo.CurrentUICulture.Name, properties, salt);
 			}
 			catch(Exception ex)
@@ -49,7 +49,7 @@ namespace ZaltaVex.Licensing.v3
 			try
 			{
 				client = CreateClient(server);
-				client.BeginDispatch(command, ToBytes(license), license == null ? null : license.LicenseId,
+				client.BeginDispatch(command, ToBytes(license), license.LicenseId,
 					limit == null ? null : limit.Id, key, CultureInfo.CurrentUICulture.Name, properties, salt,
 					new AsyncCallback(delegate(IAsyncResult ar)
 					{
@@ -145,7 +145,7 @@ namespace ZaltaVex.Licensing.v3
 
 		private static byte[] ToBytes(SecureLicense license)
 		{
-			return license == null ? null : Encoding.UTF8.GetBytes(license.ToXml(LicenseSaveType.Normal));
+			return Encoding.UTF8.GetBytes(license.ToXml(LicenseSaveType.Normal));
 		}
 
 		private static string MakeSalt()

@@ -40,7 +40,6 @@ namespace ZaltaVex.Licensing.v3
 		internal string Id
 		{
 			get { return this._id; }
-			set { this._id = value; }
 		}
 
 		/// <summary>

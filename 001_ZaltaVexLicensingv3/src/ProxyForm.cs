@@ -27,14 +27,14 @@ namespace ZaltaVex.Licensing.v3
 		private Button _cancel;
 
 		/// <summary>
-		/// Shows the given proxy, or the one chosen before when it is null.
+		/// Shows the proxy chosen before; the only caller passes no proxy.
 		/// </summary>
 		public ProxyForm(IWebProxy proxy, string notice)
 		{
 			this.InitializeComponent();
 			this._notice.Text = notice;
 			SR.LocalizeControl(this, true, new object[0]);
-			WebProxy webProxy = (proxy != null ? proxy : Proxy) as WebProxy;
+			WebProxy webProxy = Proxy as WebProxy;
 			if(webProxy != null && webProxy.Address != null)
 			{
 				this._address.Text = webProxy.Address.Authority;

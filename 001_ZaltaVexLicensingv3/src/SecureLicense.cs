@@ -35,7 +35,6 @@ namespace ZaltaVex.Licensing.v3
 		public string LicenseId
 		{
 			get { return this._licenseId; }
-			internal set { this._licenseId = value; }
 		}
 
 		/// <summary>
@@ -190,9 +189,9 @@ namespace ZaltaVex.Licensing.v3
 				context.AddRecord(new ValidationRecord("The license names no registration server.", null));
 				return ValidationResult.Invalid;
 			}
-			string properties = "username=" + Uri.EscapeDataString(username == null ? "" : username)
-				+ "&organization=" + Uri.EscapeDataString(organization == null ? "" : organization)
-				+ "&email=" + Uri.EscapeDataString(email == null ? "" : email);
+			string properties = "username=" + Uri.EscapeDataString(username)
+				+ "&organization=" + Uri.EscapeDataString(organization)
+				+ "&email=" + Uri.EscapeDataString(email);
 			XmlElement answer;
 			ValidationResult result = LicenseServerClient.Call(context, this._registrationServer, "Register", this, null, serialNumber, properties, out answer);
 			if(result != ValidationResult.Valid) return ValidationResult.Invalid;

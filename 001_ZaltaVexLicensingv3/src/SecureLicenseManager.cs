@@ -140,7 +140,7 @@ namespace ZaltaVex.Licensing.v3
 		/// </summary>
 		internal static ValidationResult ApplyExtensionCode(SecureLicenseContext context, Limit[] limits, string code)
 		{
-			string[] parts = code == null ? new string[0] : code.Trim().Split(':');
+			string[] parts = code.Trim().Split(':');
 			int amount = 0;
 			byte[] signature = parts.Length == 2 && Int32.TryParse(parts[0], out amount) ? DecodeCode(parts[1]) : null;
 			StringBuilder data = new StringBuilder(context.ValidatingLicense.LicenseId);

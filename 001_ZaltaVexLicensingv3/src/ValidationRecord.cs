@@ -21,11 +21,6 @@ namespace ZaltaVex.Licensing.v3
 			get { return this._message; }
 		}
 
-		public Exception Exception
-		{
-			get { return this._exception; }
-		}
-
 		public override string ToString()
 		{
 			if(this._exception == null) return this._message;

@@ -105,7 +105,7 @@ namespace Tests.LicenseManager
                     Click(form, "_btnRegisterUpgrade_Click");
                     Assert.Same(current, shownFor.Context.ValidatingLicense);
                     Assert.Equal(typeof(Syberix.Ubl2.Invoice.Invoice), shownFor.Context.Type);
-                    Assert.Empty(Directory.GetFileSystemEntries(_root).Where(p => p != _folder));
+                    Assert.DoesNotContain(Directory.GetFileSystemEntries(_root), p => p != _folder);
                     Assert.Empty(Directory.GetFiles(_folder));
                     Assert.Same(current, Field<SecureLicense>(form, "_license"));
                     Assert.Equal("Professional", Text(form, "_txtLicenseType"));
