@@ -261,9 +261,8 @@ namespace ZaltaVex.Licensing.v3
 		protected Color GetThemeColor(Color defaultColor, params string[] names)
 		{
 			if(names.Length == 0) return defaultColor;
-			string[] fallbacks = new string[names.Length - 1];
-			Array.Copy(names, 1, fallbacks, 0, fallbacks.Length);
-			Color color = this._superForm.Theme.Colors[names[0], fallbacks];
+			// As SplitPanel does for images: the first name is looked up again as a fallback.
+			Color color = this._superForm.Theme.Colors[names[0], names];
 			return color.IsEmpty ? defaultColor : color;
 		}
 
