@@ -143,7 +143,7 @@ namespace Tests.LicenseManager
         [InlineData("UI_Deactivate")]
         public void LM3_transfer_runs_the_deactivation_wizard_and_on_failure_says_the_licence_could_not_be_deactivated(string answer)
         {
-            string address = "http://127.0.0.1:" + FreePort() + "/";
+            string address = "http://127.0.0.1:" + Support.FreePort() + "/";
             var activation = new ActivationLimit { CanDeactivate = true, ActivatedMachine = SecureLicenseContext.MachineHash };
             activation.Servers.Add(address);
             SecureLicense license = MakeLicense("Professional", activation);
@@ -446,15 +446,6 @@ namespace Tests.LicenseManager
             return null;
         }
 
-        static int FreePort()
-        {
-            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
         // Process.Start(address) shell-executes the address: like Windows, Mono first runs a program
         // found under that name, then hands it to xdg-open (which Mono 6.8 here finds but never
         // starts, so no browser can open). The test plays the system's handler for this one
@@ -485,21 +476,9 @@ namespace Tests.LicenseManager
             }
         }
 
-        // Runs the body on an STA thread of its own, as Program.Main runs the form.
         static void OnSta(Action body)
         {
-            Exception error = null;
-            var thread = new Thread(() =>
-            {
-                try { body(); }
-                catch (Exception ex) { error = ex; }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.IsBackground = true;
-            thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromSeconds(45)), "the form thread did not end");
-            if (error != null)
-                ExceptionDispatchInfo.Capture(error).Throw();
+            Support.OnSta(body, TimeSpan.FromSeconds(45));
         }
 
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -618,16 +617,7 @@ namespace Tests.Licensing
 
 		static void OnUi(Action body)
 		{
-			Exception error = null;
-			var thread = new Thread(() =>
-			{
-				try { body(); }
-				catch (Exception ex) { error = ex; }
-			});
-			thread.SetApartmentState(ApartmentState.STA);
-			thread.Start();
-			if (!thread.Join(60000)) throw new TimeoutException("The UI thread did not finish.");
-			if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+			Support.OnSta(body, TimeSpan.FromSeconds(60));
 		}
 	}
 }

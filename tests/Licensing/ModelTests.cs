@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -64,18 +63,9 @@ namespace Tests.Licensing
             return limit;
         }
 
-        static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
         static string Address()
         {
-            return "http://127.0.0.1:" + FreePort() + "/";
+            return "http://127.0.0.1:" + Support.FreePort() + "/";
         }
 
         // ---- ZV-1: Validate and the signature check ----

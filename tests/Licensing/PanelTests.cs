@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -25,11 +23,7 @@ namespace Tests.Licensing
 
         public PanelTests()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            _serverUrl = "http://127.0.0.1:" + port + "/";
+            _serverUrl = "http://127.0.0.1:" + Support.FreePort() + "/";
             _server = new StandInServer(_serverUrl);
         }
 
