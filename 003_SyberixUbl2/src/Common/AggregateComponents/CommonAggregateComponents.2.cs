@@ -24,7 +24,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents
 
         /// <summary>
         ///   Value of the property.
-        ///   This is an optional field.
+        ///   This is a mandatory field.
         ///   This element is optional in the XML.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -73,14 +73,14 @@ namespace Syberix.Ubl2.Common.AggregateComponents
         }
 
         /// <summary>
-        ///   Gets or sets the Value element. This element has 0 or 1 instance.
+        ///   Gets or sets the Value element. This element has mandatory instances.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore]
         public Syberix.Ubl2.Common.BasicComponents.Value Value
         {
             get
             {
-                // Value is optional, but a read still creates it. To check whether it is present
+                // A read creates an empty Value when none exists. To check whether it is present
                 // without adding it, test the __Value field instead.
                 if (__Value == null)
                     __Value = new Syberix.Ubl2.Common.BasicComponents.Value();
