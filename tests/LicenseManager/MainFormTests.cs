@@ -13,7 +13,7 @@ using ZaltaVex.Licensing.v3;
 
 namespace Tests.LicenseManager
 {
-    // LM-1..LM-7: the licence manager's MainForm, built as Program.Main builds it, on an STA thread
+    // The licence manager's MainForm, built as Program.Main builds it, on an STA thread
     // of its own. The buttons call the form's private click handlers, so the tests call those.
     // Config.SharedFolder is a fresh temp folder. No licence passes the signature check here: the
     // jobs that need one start behind it, with a licence built in code handed to the form's own
@@ -40,7 +40,7 @@ namespace Tests.LicenseManager
             Directory.Delete(_root, true);
         }
 
-        // ---- LM-1: start ----
+        // ---- Start ----
 
         [Theory]
         [InlineData(false)]
@@ -79,7 +79,7 @@ namespace Tests.LicenseManager
             });
         }
 
-        // ---- LM-2: Register / upgrade ----
+        // ---- Register / upgrade ----
 
         [Fact]
         public void LM2_upgrade_shows_the_registration_form_and_saves_only_a_registered_licence_in_the_shared_folder()
@@ -136,7 +136,7 @@ namespace Tests.LicenseManager
             });
         }
 
-        // ---- LM-3: Transfer licence ----
+        // ---- Transfer licence ----
 
         [Theory]
         [InlineData("UI_Cancel")]
@@ -183,11 +183,11 @@ namespace Tests.LicenseManager
             }
         }
 
-        // ---- LM-4: Activate licence ----
+        // ---- Activate licence ----
 
         // The form holds a licence still to be activated (as after its start). Activate validates
         // with forms again; no licence file here passes the signature check, so the activation
-        // panel behind it is not reached (ZV-4 tests it), and the form keeps the licence it holds.
+        // panel behind it is not reached (the panel tests drive it), and the form keeps the licence it holds.
         [Fact]
         public void LM4_activate_validates_again_with_forms_and_without_a_signed_licence_keeps_the_one_to_activate()
         {
@@ -219,7 +219,7 @@ namespace Tests.LicenseManager
             });
         }
 
-        // ---- LM-5 / LM-6: addresses handed to the system ----
+        // ---- Addresses handed to the system ----
 
         [Fact]
         public void LM5_request_trial_serial_code_hands_the_trial_page_to_the_system()
@@ -255,7 +255,7 @@ namespace Tests.LicenseManager
             Assert.EndsWith("/" + vendor, opened);
         }
 
-        // ---- LM-7: licence details ----
+        // ---- Licence details ----
 
         // The details come from the form's ShowLicenseDetails; the message and the button states
         // from its ValidateLicense, run as at the start (no forms) while the form holds a licence:

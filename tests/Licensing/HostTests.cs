@@ -9,12 +9,12 @@ using ZaltaVex.Licensing.v3;
 
 namespace Tests.Licensing
 {
-	// ZV-3: SuperForm, the licence dialog host. Each GUI test runs on an STA thread of its own;
+	// SuperForm, the licence dialog host. Each GUI test runs on an STA thread of its own;
 	// the panels here are plain test pages, so nothing reaches a licence check.
 	[Collection("WinForms")]
 	public class HostTests
 	{
-		// ---- ZV-3: the host ----
+		// ---- The host ----
 
 		[Theory]
 		[InlineData(false)]

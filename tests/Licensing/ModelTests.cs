@@ -12,8 +12,8 @@ using ZaltaVex.Licensing.v3;
 
 namespace Tests.Licensing
 {
-    // The licence model: ZV-1 (Validate), ZV-2 (Deactivate), ZV-7 (server client against the
-    // stand-in), ZV-8 (licence files). Config.SharedFolder points at a temp folder; licences that
+    // The licence model: Validate, Deactivate, the server client against the stand-in and
+    // licence files. Config.SharedFolder points at a temp folder; licences that
     // pass the signature check cannot be made here, so the tests behind it build one in code
     // and call SecureLicenseManager.ValidateLicense, the step after the check.
     [Collection("WinForms")]
@@ -68,7 +68,7 @@ namespace Tests.Licensing
             return "http://127.0.0.1:" + Support.FreePort() + "/";
         }
 
-        // ---- ZV-1: Validate and the signature check ----
+        // ---- Validate and the signature check ----
 
         [Fact]
         public void Validate_without_licence_throws_NoLicenseException()
@@ -223,7 +223,7 @@ namespace Tests.Licensing
             Assert.True(shown);
         }
 
-        // ---- ZV-8: licence files ----
+        // ---- Licence files ----
 
         [Fact]
         public void A_licence_file_written_by_Save_loads_back_the_same()
@@ -269,7 +269,7 @@ namespace Tests.Licensing
             Assert.Contains("uses=\"30\"", signed);
         }
 
-        // ---- ZV-7: the server client against the stand-in ----
+        // ---- The server client against the stand-in ----
 
         [Fact]
         public void BeginDispatch_EndDispatch_answer_like_Dispatch()
@@ -410,7 +410,7 @@ namespace Tests.Licensing
             Assert.Matches("^[0-9A-F]{5}(-[0-9A-F]{5}){4}$", a.MakeActivationRequestCode(context));
         }
 
-        // ---- ZV-2: Deactivate ----
+        // ---- Deactivate ----
 
         [Fact]
         public void Deactivate_against_the_stand_in_ends_in_failure_and_returns_false()
@@ -439,7 +439,7 @@ namespace Tests.Licensing
             Assert.True(limit.HasActivated);
         }
 
-        // ---- ZV-9: events ----
+        // ---- Events ----
 
         [Fact]
         public void Help_button_and_events_follow_their_handlers()

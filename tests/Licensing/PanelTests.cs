@@ -10,7 +10,7 @@ using ZaltaVex.Licensing.v3;
 
 namespace Tests.Licensing
 {
-    // ZV-4, ZV-5, ZV-6: the activation panel and the panels it opens, the deactivation wizard and
+    // The activation panel and the panels it opens, the deactivation wizard and
     // the registration form, driven through their buttons on a UI thread of their own. Behind the
     // licence check: the licences are built in code and handed to the step after the signature
     // check (ValidateLicense), to Deactivate and to ShowRegistrationForm. Every server address is
@@ -66,7 +66,7 @@ namespace Tests.Licensing
             return new SecureLicenseContext(license, null, typeof(PanelTests), null);
         }
 
-        // ---- ZV-4: activation panel ----
+        // ---- Activation panel ----
 
         [Fact]
         public void Activate_online_is_refused_by_the_stand_in_and_the_refusal_routes_back_as_failure()
@@ -226,7 +226,7 @@ namespace Tests.Licensing
                 r => r.Message.Contains("extension code does not verify"));
         }
 
-        // ---- ZV-5: deactivation wizard ----
+        // ---- Deactivation wizard ----
 
         [Fact]
         public void Deactivation_refused_by_the_stand_in_ends_in_the_failure_view_whose_details_open_the_error_report()
@@ -305,7 +305,7 @@ namespace Tests.Licensing
             }
         }
 
-        // ---- ZV-6: registration form ----
+        // ---- Registration form ----
 
         [Fact]
         public void Registration_with_a_serial_refused_by_the_stand_in_returns_no_licence()

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests.Ubl
 {
-    // UBL-6: amounts and binary objects carry currencyID / mimeCode through the code-list enums;
+    // Amounts and binary objects carry currencyID / mimeCode through the code-list enums;
     // amounts, quantities and measures keep the en-US number form whatever the thread culture.
     public class UblCodeListTests
     {

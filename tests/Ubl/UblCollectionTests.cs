@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests.Ubl
 {
-    // UBL-5: the typed collections.
+    // The typed collections.
     public class UblCollectionTests
     {
         [Fact]

@@ -8,7 +8,7 @@ using ZaltaVex.Licensing.v3;
 
 namespace Tests.Ubl
 {
-    // UBL-7: with no licence installed, constructing a document root refuses through the licensing library.
+    // With no licence installed, constructing a document root refuses through the licensing library.
     public class UblLicenceTests
     {
         [Fact]

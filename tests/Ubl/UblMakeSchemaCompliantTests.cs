@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests.Ubl
 {
-    // UBL-3: MakeSchemaCompliant fills in what the schema requires; with it every document round-trips.
+    // MakeSchemaCompliant fills in what the schema requires; with it every document round-trips.
     public class UblMakeSchemaCompliantTests
     {
         [Fact]

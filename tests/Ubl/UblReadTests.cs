@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests.Ubl
 {
-    // UBL-2: the OASIS UBL 2.0 examples read into their *Type classes with the values in the file.
+    // The OASIS UBL 2.0 examples read into their *Type classes with the values in the file.
     public class UblReadTests
     {
         [Fact]

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests.Ubl
 {
-    // UBL-4: DepthFirstTraversal raises each element's static event with node, parent and context, pre-order.
+    // DepthFirstTraversal raises each element's static event with node, parent and context, pre-order.
     public class UblTraversalTests
     {
         [Fact]

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests.Ubl
 {
-    // UBL-1: a document built in code is written as UBL 2.0 XML.
+    // A document built in code is written as UBL 2.0 XML.
     public class UblWriteTests
     {
         static OrderType BuildOrder()
