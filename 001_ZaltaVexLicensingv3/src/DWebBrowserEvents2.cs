@@ -10,9 +10,9 @@ namespace ZaltaVex.Licensing.v3 {
     /// Dispatch-only interface (InterfaceType 2), so the browser calls these events by DispId, not
     /// by slot order. Each DispId must match the browser's event number.
     /// </summary>
-    [TypeLibType((short)4112)]
+    [TypeLibType(4112)]
     [Guid("34A715A0-6587-11D0-924A-0020AFC7AC4D")]
-    [InterfaceType((short)2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
     internal interface DWebBrowserEvents2 {
         [DispId(102)]
