@@ -38,8 +38,7 @@ namespace ZaltaVex.Licensing.v3
 			{
 				g.DrawImage(source, new Rectangle(0, 0, w, h));
 			}
-			Rectangle rect = new Rectangle(0, 0, w, h);
-			BitmapData data = result.LockBits(rect, ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
+			BitmapData data = result.LockBits(new Rectangle(0, 0, w, h), ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
 			try
 			{
 				int stride = data.Stride;
