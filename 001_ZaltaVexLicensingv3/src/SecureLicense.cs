@@ -108,7 +108,7 @@ namespace ZaltaVex.Licensing.v3
 		}
 
 		/// <summary>
-		/// The first validation of the licence; DateTime.MinValue before it.
+		/// The first validation of the licence; the current time before it (IsFirstUse tells which).
 		/// </summary>
 		internal DateTime FirstUse
 		{
