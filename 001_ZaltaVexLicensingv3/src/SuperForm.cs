@@ -11,7 +11,7 @@ namespace ZaltaVex.Licensing.v3
 	public sealed class SuperForm : Form
 	{
 		private delegate void DisposeDelegate(bool disposing);
-		private delegate DialogResult MethodInvokerForm();
+		private delegate DialogResult ShowDialogDelegate();
 		private delegate void ReturnDelegate(FormResult result);
 		private delegate void ShowControlsWithEffectsDelegate(TriBool show, params Control[] controls);
 		private delegate DialogResult ShowDialogWithEffectsDelegate(Form form);
@@ -42,8 +42,8 @@ namespace ZaltaVex.Licensing.v3
 		private System.Threading.Timer _themeTimer;
 		private FormResult _formResult;
 		private bool _activated;
-		private SuperFormPanel _firstPanel;
-		private bool _firstPush;
+		private SuperFormPanel _pendingPanel;
+		private bool _pendingPush;
 		private Stack _panelStack = new Stack();
 		private bool _noPushOnNext;
 		private bool _closedByReturn;
@@ -94,12 +94,12 @@ namespace ZaltaVex.Licensing.v3
 		{
 			if (this._themeTimer == null)
 			{
-				// A one-shot timer that starts disarmed (-1, -1). Each change re-arms it for 100
+				// A one-shot timer that starts disarmed (Timeout.Infinite). Each change re-arms it for 100
 				// ms, so a burst of changes causes a single UpdateFromTheme on a pool thread. That
 				// method then marshals itself to the UI thread.
-				this._themeTimer = new System.Threading.Timer(new TimerCallback(this.InvokeUpdateFromTheme), null, -1, -1);
+				this._themeTimer = new System.Threading.Timer(new TimerCallback(this.InvokeUpdateFromTheme), null, Timeout.Infinite, Timeout.Infinite);
 			}
-			this._themeTimer.Change(100, -1);
+			this._themeTimer.Change(100, Timeout.Infinite);
 		}
 		private void InvokeUpdateFromTheme(object state)
 		{
@@ -438,10 +438,10 @@ namespace ZaltaVex.Licensing.v3
 				return;
 			}
 			base.Activate();
-			if (this._firstPanel != null)
+			if (this._pendingPanel != null)
 			{
 				base.SetVisibleCore(value);
-				this.ShowPanel(this._firstPanel, this._firstPush);
+				this.ShowPanel(this._pendingPanel, this._pendingPush);
 				// After the first show, later reshows keep the position the user left the form at.
 				base.StartPosition = FormStartPosition.Manual;
 				return;
@@ -500,16 +500,16 @@ namespace ZaltaVex.Licensing.v3
 			// replays it once the form becomes visible.
 			if (!base.Visible)
 			{
-				this._firstPanel = panel;
-				this._firstPush = push;
+				this._pendingPanel = panel;
+				this._pendingPush = push;
 				return;
 			}
-			this._firstPanel = null;
+			this._pendingPanel = null;
 			using (Toolbox.ThreadBoost(ThreadPriority.Highest))
 			{
 				Thread.CurrentThread.Priority = ThreadPriority.Highest;
-				Bitmap bitmap = null;
-				Bitmap clientBitmap = null;
+				Bitmap beforeBitmap = null;
+				Bitmap afterBitmap = null;
 				if (base.InvokeRequired)
 				{
 					base.Invoke(new SuperForm.ShowPanelDelegate(this.ShowPanel), new object[]
@@ -526,10 +526,10 @@ namespace ZaltaVex.Licensing.v3
 					push = false;
 					this._noPushOnNext = false;
 				}
-				bool flag = this._context.SupportInfo.UseFormEffects && !Toolbox.IsTerminalServices;
-				if (flag)
+				bool useEffects = this._context.SupportInfo.UseFormEffects && !Toolbox.IsTerminalServices;
+				if (useEffects)
 				{
-					bitmap = this.GetClientBitmap();
+					beforeBitmap = this.GetClientBitmap();
 				}
 				if (this._controlPanel.ContainsFocus)
 				{
@@ -548,9 +548,9 @@ namespace ZaltaVex.Licensing.v3
 				this._headerSet = false;
 				// Freezes the old image on the fader with zero duration, so the swap of host
 				// controls below is not seen.
-				if (flag && bitmap != null)
+				if (useEffects && beforeBitmap != null)
 				{
-					this._fader.Fade(bitmap, null, 0);
+					this._fader.Fade(beforeBitmap, null, 0);
 				}
 				if (push)
 				{
@@ -626,13 +626,13 @@ namespace ZaltaVex.Licensing.v3
 				{
 					// With effects, PanelShown(true) is deferred to _fader_Finished. Without them,
 					// both calls happen at once.
-					if (flag && bitmap != null)
+					if (useEffects && beforeBitmap != null)
 					{
 						this._hostPanel.Controls.Clear();
 						this._hostPanel.Controls.Add(panel);
 						panel.PanelShown(false);
-						clientBitmap = this.GetClientBitmap();
-						this._fader.Fade(bitmap, clientBitmap, 65);
+						afterBitmap = this.GetClientBitmap();
+						this._fader.Fade(beforeBitmap, afterBitmap, 65);
 					}
 					else
 					{
@@ -665,22 +665,22 @@ namespace ZaltaVex.Licensing.v3
 			using (Toolbox.ThreadBoost(ThreadPriority.Highest))
 			{
 				// The caller owns the returned bitmap. It is null when the capture fails.
-				Bitmap controlAsBitmap = Toolbox.GetControlAsBitmap(this._clientPanel);
-				if (controlAsBitmap != null)
+				Bitmap clientBitmap = Toolbox.GetControlAsBitmap(this._clientPanel);
+				if (clientBitmap != null)
 				{
 					// The support panel is captured on its own and drawn over the client image at
 					// its location.
 					if (this._supportPanel.Visible)
 					{
-						using (Bitmap controlAsBitmap2 = Toolbox.GetControlAsBitmap(this._supportPanel))
+						using (Bitmap supportBitmap = Toolbox.GetControlAsBitmap(this._supportPanel))
 						{
-							using (Graphics graphics = Graphics.FromImage(controlAsBitmap))
+							using (Graphics graphics = Graphics.FromImage(clientBitmap))
 							{
-								graphics.DrawImage(controlAsBitmap2, this._supportPanel.Location);
+								graphics.DrawImage(supportBitmap, this._supportPanel.Location);
 							}
 						}
 					}
-					result = controlAsBitmap;
+					result = clientBitmap;
 				}
 				else
 				{
@@ -734,7 +734,7 @@ namespace ZaltaVex.Licensing.v3
 			}
 			// DontReshowPanel is only a routing flag. It is stripped before storing, so
 			// _formResult and callbacks never see it.
-			bool flag = (result & FormResult.DontReshowPanel) != 0;
+			bool dontReshow = (result & FormResult.DontReshowPanel) != 0;
 			result &= ~FormResult.DontReshowPanel;
 			this._formResult = result;
 			if (this._panelStack.Count > 0)
@@ -746,21 +746,21 @@ namespace ZaltaVex.Licensing.v3
 					superFormPanel._callBack = null;
 					// Remembers the panel underneath, so the code can tell afterwards whether the
 					// callback pushed or popped panels.
-					object obj = null;
+					object panelBelow = null;
 					if (this._panelStack.Count > 0)
 					{
-						obj = this._panelStack.Peek();
+						panelBelow = this._panelStack.Peek();
 					}
 					callBack(result);
 					// There was no panel below and the stack is still empty, so the form neither
 					// reshows a panel nor closes.
-					if (obj == null && this._panelStack.Count <= 0)
+					if (panelBelow == null && this._panelStack.Count <= 0)
 					{
 						return;
 					}
 					// If the callback changed which panel is on top, that new top is replaced by
 					// the returning panel and nothing is reshown here.
-					if (this._panelStack.Count > 0 && this._panelStack.Peek() != obj)
+					if (this._panelStack.Count > 0 && this._panelStack.Peek() != panelBelow)
 					{
 						this._panelStack.Pop();
 						this._panelStack.Push(superFormPanel);
@@ -778,9 +778,9 @@ namespace ZaltaVex.Licensing.v3
 				// For such panels, Success acts as if DontReshowPanel had been passed.
 				if (superFormPanel._skipPopOnSuccess)
 				{
-					flag |= (result == FormResult.Success);
+					dontReshow |= (result == FormResult.Success);
 				}
-				if (!flag)
+				if (!dontReshow)
 				{
 					// Reshowing without push pops the theme stack, which restores the theme this
 					// panel had.
@@ -881,7 +881,7 @@ namespace ZaltaVex.Licensing.v3
 			{
 				if (form.InvokeRequired)
 				{
-					return (DialogResult)form.Invoke(new SuperForm.MethodInvokerForm(form.ShowDialog));
+					return (DialogResult)form.Invoke(new SuperForm.ShowDialogDelegate(form.ShowDialog));
 				}
 				// Off the UI thread, the dialog gets no owner.
 				return form.ShowDialog(this.InvokeRequired ? null : this);
@@ -896,7 +896,7 @@ namespace ZaltaVex.Licensing.v3
 					DialogResult result;
 					if (form.InvokeRequired)
 					{
-						result = (DialogResult)form.Invoke(new SuperForm.MethodInvokerForm(form.ShowDialog));
+						result = (DialogResult)form.Invoke(new SuperForm.ShowDialogDelegate(form.ShowDialog));
 					}
 					else
 					{
@@ -930,10 +930,10 @@ namespace ZaltaVex.Licensing.v3
 				});
 				return;
 			}
-			bool flag = this._context.SupportInfo.UseFormEffects && !Toolbox.IsTerminalServices;
+			bool useEffects = this._context.SupportInfo.UseFormEffects && !Toolbox.IsTerminalServices;
 			Bitmap beforeBitmap = null;
 			Bitmap afterBitmap = null;
-			if (flag)
+			if (useEffects)
 			{
 				beforeBitmap = this.GetClientBitmap();
 				if (beforeBitmap != null)
@@ -944,24 +944,22 @@ namespace ZaltaVex.Licensing.v3
 			// Default toggles each control separately. Any other value sets them all to one state.
 			if (show == (TriBool)TriBoolValue.Default)
 			{
-				Control[] array = controls;
-				for (int i = 0; i < array.Length; i++)
+				for (int i = 0; i < controls.Length; i++)
 				{
-					Control control = array[i];
+					Control control = controls[i];
 					control.Visible = !control.Visible;
 				}
 			}
 			else
 			{
-				bool flag2 = show.Resolve(true);
-				Control[] array = controls;
-				for (int i = 0; i < array.Length; i++)
+				bool visible = show.Resolve(true);
+				for (int i = 0; i < controls.Length; i++)
 				{
-					Control control2 = array[i];
-					control2.Visible = flag2;
+					Control control = controls[i];
+					control.Visible = visible;
 				}
 			}
-			if (flag)
+			if (useEffects)
 			{
 				afterBitmap = this.GetClientBitmap();
 				this._fader.Fade(beforeBitmap, afterBitmap, 100);
@@ -979,16 +977,16 @@ namespace ZaltaVex.Licensing.v3
 			using (Toolbox.ThreadBoost(ThreadPriority.Highest))
 			{
 				Bitmap clientBitmap = this.GetClientBitmap();
-				Bitmap bitmap = ImageEffects.Convolution(clientBitmap, ImageEffects.CreateGaussianMatrix(6f));
-				using (Graphics graphics = Graphics.FromImage(bitmap))
+				Bitmap blurredBitmap = ImageEffects.Convolution(clientBitmap, ImageEffects.CreateGaussianMatrix(6f));
+				using (Graphics graphics = Graphics.FromImage(blurredBitmap))
 				{
 					// Alpha 64 of 255 tints the blurred image with about 25% of BaseDarkDark.
 					using (Brush brush = new SolidBrush(Color.FromArgb(64, this.Theme.Colors["BaseDarkDark"])))
 					{
-						graphics.FillRectangle(brush, 0, 0, bitmap.Width, bitmap.Height);
+						graphics.FillRectangle(brush, 0, 0, blurredBitmap.Width, blurredBitmap.Height);
 					}
 				}
-				this._fader.Fade(clientBitmap, bitmap, 50, true);
+				this._fader.Fade(clientBitmap, blurredBitmap, 50, true);
 			}
 		}
 		private void InitializeSupportPanel()
@@ -1003,47 +1001,47 @@ namespace ZaltaVex.Licensing.v3
 				base.Invoke(new MethodInvoker(this.InitializeSupportPanel));
 				return;
 			}
-			bool flag = false;
+			bool hasContactDetails = false;
 			this._supportPanel.Height += 8;
 			if (this._context.SupportInfo.Phone != null)
 			{
-				ShadowLabel shadowLabel = new ShadowLabel();
-				shadowLabel.Text = this._context.SupportInfo.Phone;
+				ShadowLabel phoneLabel = new ShadowLabel();
+				phoneLabel.Text = this._context.SupportInfo.Phone;
 				// Phone numbers shorter than 20 characters get the larger font and 8 px extra
 				// spacing.
-				if (shadowLabel.Text.Length < 20)
+				if (phoneLabel.Text.Length < 20)
 				{
-					shadowLabel.Font = this.MediumFont;
-					this.AddSupportControl(shadowLabel, null, 8);
+					phoneLabel.Font = this.MediumFont;
+					this.AddSupportControl(phoneLabel, null, 8);
 				}
 				else
 				{
-					this.AddSupportControl(shadowLabel, null, 0);
+					this.AddSupportControl(phoneLabel, null, 0);
 				}
-				flag = true;
+				hasContactDetails = true;
 			}
 			if (this._context.SupportInfo.Email != null)
 			{
-				ShadowLabel shadowLabel2 = new ShadowLabel();
-				shadowLabel2.Text = SR.GetString("UI_EmailSupport", new object[0]);
-				shadowLabel2.Url = string.Format("mailto:{0}", this._context.SupportInfo.Email);
-				this.AddSupportControl(shadowLabel2, this._context.SupportInfo.Email, 0);
-				flag = true;
+				ShadowLabel emailLabel = new ShadowLabel();
+				emailLabel.Text = SR.GetString("UI_EmailSupport", new object[0]);
+				emailLabel.Url = string.Format("mailto:{0}", this._context.SupportInfo.Email);
+				this.AddSupportControl(emailLabel, this._context.SupportInfo.Email, 0);
+				hasContactDetails = true;
 			}
 			if (this._context.SupportInfo.Website != null)
 			{
-				ShadowLabel shadowLabel3 = new ShadowLabel();
+				ShadowLabel websiteLabel = new ShadowLabel();
 				string website = this._context.SupportInfo.Website;
-				shadowLabel3.Text = SR.GetString("UI_VisitSupportWebsite", new object[0]);
-				shadowLabel3.Url = website;
+				websiteLabel.Text = SR.GetString("UI_VisitSupportWebsite", new object[0]);
+				websiteLabel.Url = website;
 				if (website.StartsWith("http://"))
 				{
 					website = website.Substring(7);
 				}
-				this.AddSupportControl(shadowLabel3, website, 0);
-				flag = true;
+				this.AddSupportControl(websiteLabel, website, 0);
+				hasContactDetails = true;
 			}
-			if (flag)
+			if (hasContactDetails)
 			{
 				SR.LocalizeControl(this._supportPanel, true, new object[0]);
 				this._supportPanel.Top = this._bottomPanel.Top - this._supportPanel.Height;
@@ -1097,21 +1095,21 @@ namespace ZaltaVex.Licensing.v3
 			}
 			if (subText != null)
 			{
-				Label label2 = new Label();
-				label2.Text = subText;
-				label2.Font = new Font(this.Font.FontFamily, 7.5f, FontStyle.Regular);
-				label2.Left = 16;
+				Label subTextLabel = new Label();
+				subTextLabel.Text = subText;
+				subTextLabel.Font = new Font(this.Font.FontFamily, 7.5f, FontStyle.Regular);
+				subTextLabel.Left = 16;
 				// The subtext starts just under the line above. Example: height 50 and font size
 				// 8.25 gives 50 - 8.25 + 3 = 44.75, truncated to 44.
-				label2.Top = (int)((float)this._supportPanel.Height - this.Font.Size + 3f);
-				label2.Width = this._supportPanel.Width - 24;
-				label2.BackColor = Color.Transparent;
-				label2.ForeColor = Color.White;
-				this._supportPanel.Height = label2.Bottom;
-				this._supportPanel.Controls.Add(label2);
-				label2.BringToFront();
-				label2.MouseEnter += new EventHandler(this._supportPanel_MouseEnter);
-				label2.MouseLeave += new EventHandler(this._supportPanel_MouseLeave);
+				subTextLabel.Top = (int)(this._supportPanel.Height - this.Font.Size + 3f);
+				subTextLabel.Width = this._supportPanel.Width - 24;
+				subTextLabel.BackColor = Color.Transparent;
+				subTextLabel.ForeColor = Color.White;
+				this._supportPanel.Height = subTextLabel.Bottom;
+				this._supportPanel.Controls.Add(subTextLabel);
+				subTextLabel.BringToFront();
+				subTextLabel.MouseEnter += new EventHandler(this._supportPanel_MouseEnter);
+				subTextLabel.MouseLeave += new EventHandler(this._supportPanel_MouseLeave);
 			}
 		}
 		private void HideSupportPanel()
@@ -1225,26 +1223,26 @@ namespace ZaltaVex.Licensing.v3
 			{
 				"Base"
 			}];
-			foreach (Control control2 in this._controlPanel.Controls)
+			foreach (Control control in this._controlPanel.Controls)
 			{
-				if (control2 is SkinnedButton)
+				if (control is SkinnedButton)
 				{
-					((SkinnedButton)control2).Skin = this._theme.ButtonSkin;
+					((SkinnedButton)control).Skin = this._theme.ButtonSkin;
 				}
 				// Shadow labels with their own ThemeColor keep their colour. Labels with a URL get
 				// the link colour.
-				if (control2 is Label && (!(control2 is ShadowLabel) || ((ShadowLabel)control2).ThemeColor == null))
+				if (control is Label && (!(control is ShadowLabel) || ((ShadowLabel)control).ThemeColor == null))
 				{
-					if (!(control2 is ShadowLabel) || ((ShadowLabel)control2).Url == null)
+					if (!(control is ShadowLabel) || ((ShadowLabel)control).Url == null)
 					{
-						control2.ForeColor = this._theme.Colors["FooterText", new string[]
+						control.ForeColor = this._theme.Colors["FooterText", new string[]
 						{
 							"Text"
 						}];
 					}
 					else
 					{
-						control2.ForeColor = this._theme.Colors["FooterLinkText", new string[]
+						control.ForeColor = this._theme.Colors["FooterLinkText", new string[]
 						{
 							"FooterText",
 							"Text"
@@ -1255,18 +1253,18 @@ namespace ZaltaVex.Licensing.v3
 			this._supportPanel.BackgroundImage = this._theme.Images["Support"];
 			this._supportLabelGradient.BackgroundImage = this._theme.Images["SupportHeader"];
 			this._supportLabelGradient.BackgroundImage = this._theme.Images["SupportLabel"];
-			Image image = this._theme.Images["Header"];
-			if (image != null)
+			Image headerImage = this._theme.Images["Header"];
+			if (headerImage != null)
 			{
 				this._headerPanelSplitter.Visible = false;
-				this._headerPanel.BackgroundImage = image;
+				this._headerPanel.BackgroundImage = headerImage;
 			}
 			else
 			{
 				this._headerPanelSplitter.Visible = true;
 			}
-			Image image2 = this._theme.Images["Footer"];
-			if (image2 != null)
+			Image footerImage = this._theme.Images["Footer"];
+			if (footerImage != null)
 			{
 				// The control panel becomes transparent so the footer image shows through it.
 				this._controlPanel.BackColor = Color.Transparent;
@@ -1280,7 +1278,7 @@ namespace ZaltaVex.Licensing.v3
 				this._controlPanel.BackColor = this._bottomPanel.BackColor;
 				this._controlPanel.BackColor2 = this._bottomPanel.BackColor2;
 			}
-			this._bottomPanel.BackgroundImage = image2;
+			this._bottomPanel.BackgroundImage = footerImage;
 			this._logoImage.Image = this._theme.Images["FooterLogo"];
 			if (this._logoImage.Image != null)
 			{
@@ -1294,9 +1292,9 @@ namespace ZaltaVex.Licensing.v3
 				}
 				// The logo is capped at 134x27 and centred vertically. Its left margin equals the
 				// top margin, measured past the help icon when that is shown.
-				int num = Math.Min(27, this._logoImage.Image.Height);
-				int y = (this._controlPanel.Height - num) / 2;
-				this._logoImage.SetBounds((this._helpIcon.Visible ? (this._helpIcon.Right + 8) : 0) + y, y, Math.Min(134, this._logoImage.Image.Width), num);
+				int logoHeight = Math.Min(27, this._logoImage.Image.Height);
+				int margin = (this._controlPanel.Height - logoHeight) / 2;
+				this._logoImage.SetBounds((this._helpIcon.Visible ? (this._helpIcon.Right + 8) : 0) + margin, margin, Math.Min(134, this._logoImage.Image.Width), logoHeight);
 			}
 			this._logoImage.Cursor = ((this._logoImage.Tag == null) ? Cursors.Default : Cursors.Hand);
 			if (this._activePanel != null)
@@ -1337,9 +1335,9 @@ namespace ZaltaVex.Licensing.v3
 							this.ShowDialogWithEffects(proxyForm);
 						}
 					}
-					catch (Exception ex2)
+					catch (Exception ex)
 					{
-						MessageBoxEx.ShowException(ex2);
+						MessageBoxEx.ShowException(ex);
 					}
 					break;
 				}
