@@ -335,13 +335,13 @@ namespace ZaltaVex.Licensing.v3
             SuperForm.AcceptButton = btn;
             btn.Select();
             btn = AddBottomButton("UI_CopyToClipboard");
-            btn.Click += btn_Click;
+            btn.Click += _copy_Click;
         }
 
         /// <summary>
         /// Copies one code per activation limit, one per line.
         /// </summary>
-        void btn_Click(object sender, EventArgs e)
+        void _copy_Click(object sender, EventArgs e)
         {
             try
             {
@@ -363,7 +363,7 @@ namespace ZaltaVex.Licensing.v3
         private void _ok_Click(object sender, EventArgs e)
         {
             // Errors return Failure combined with Abort; otherwise Success.
-            Return((FormResult)(_hasErrors ? (int)FormResult.Failure | (int)FormResult.Abort : (int)FormResult.Success)); 
+            Return(_hasErrors ? FormResult.Failure | FormResult.Abort : FormResult.Success); 
         }
 
         private void _details_Click(object sender, System.EventArgs e)
@@ -375,8 +375,7 @@ namespace ZaltaVex.Licensing.v3
             SecureLicenseManager.OnErrorOccurred(le);
             if (!le.Handled)
             {
-                String message = _completeNotice.Text;
-                ShowPanel(new ErrorReportPanel(null, null, message,
+                ShowPanel(new ErrorReportPanel(null, null, _completeNotice.Text,
                     new ValidationRecordCollection(_superForm.Context.LatestValidationRecord), true), HandleDetails);
             }
         }
@@ -384,7 +383,7 @@ namespace ZaltaVex.Licensing.v3
         private void HandleDetails(FormResult result)
         {
             // Whatever the report returns, the wizard ends as Failure | Abort.
-            Return((FormResult)(FormResult.Failure | FormResult.Abort));
+            Return(FormResult.Failure | FormResult.Abort);
         }
 	}
 }
