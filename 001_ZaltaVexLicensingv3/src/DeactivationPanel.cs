@@ -12,7 +12,7 @@ namespace ZaltaVex.Licensing.v3
     /// </summary>
     public class DeactivationPanel : SplitPanel
 	{
-        private ShadowLabel _activateTitle;
+        private ShadowLabel _title;
         
 		private ShadowLabel _notice;
 
@@ -42,7 +42,7 @@ namespace ZaltaVex.Licensing.v3
 		#region Component Designer generated code
         private void InitializeComponent()
         {
-            this._activateTitle = new ZaltaVex.Licensing.v3.ShadowLabel();
+            this._title = new ZaltaVex.Licensing.v3.ShadowLabel();
             this._notice = new ZaltaVex.Licensing.v3.ShadowLabel();
             this._warning = new ZaltaVex.Licensing.v3.ShadowLabel();
             this._serverNotice = new ZaltaVex.Licensing.v3.ShadowLabel();
@@ -61,22 +61,22 @@ namespace ZaltaVex.Licensing.v3
             this.BodyPanel.Controls.Add(this._serverNotice);
             this.BodyPanel.Controls.Add(this._warning);
             this.BodyPanel.Controls.Add(this._notice);
-            this.BodyPanel.Controls.Add(this._activateTitle);
+            this.BodyPanel.Controls.Add(this._title);
             this.BodyPanel.Location = new System.Drawing.Point(170, 0);
             this.BodyPanel.Size = new System.Drawing.Size(514, 421);
             // 
-            // _activateTitle
+            // _title
             // 
-            this._activateTitle.AutoSize = true;
-            this._activateTitle.BackColor = System.Drawing.Color.Transparent;
-            this._activateTitle.Cursor = System.Windows.Forms.Cursors.Default;
-            this._activateTitle.Location = new System.Drawing.Point(16, 16);
-            this._activateTitle.Name = "_activateTitle";
-            this._activateTitle.Size = new System.Drawing.Size(99, 15);
-            this._activateTitle.TabIndex = 0;
-            this._activateTitle.Text = "#UI_DeactivateTitle";
-            this._activateTitle.Url = null;
-            this._activateTitle.UseMediumFont = false;
+            this._title.AutoSize = true;
+            this._title.BackColor = System.Drawing.Color.Transparent;
+            this._title.Cursor = System.Windows.Forms.Cursors.Default;
+            this._title.Location = new System.Drawing.Point(16, 16);
+            this._title.Name = "_title";
+            this._title.Size = new System.Drawing.Size(99, 15);
+            this._title.TabIndex = 0;
+            this._title.Text = "#UI_DeactivateTitle";
+            this._title.Url = null;
+            this._title.UseMediumFont = false;
             // 
             // _notice
             // 
@@ -144,11 +144,11 @@ namespace ZaltaVex.Licensing.v3
         protected internal override void LoadPanel(SecureLicenseContext context)
 		{
 			base.LoadPanel (context);
-			Limit[] al = _license.Limits.FindLimitsByType(typeof(ActivationLimit), true);
+			Limit[] activationLimits = _license.Limits.FindLimitsByType(typeof(ActivationLimit), true);
 			// The logo comes from the first activation limit only.
-			if(al != null && al.Length > 0 && ((ActivationLimit)al[0]).LogoResource != null)
-				Logo = Toolbox.GetImage(((ActivationLimit)al[0]).LogoResource);
-			foreach (ActivationLimit limit in al)
+			if(activationLimits != null && activationLimits.Length > 0 && ((ActivationLimit)activationLimits[0]).LogoResource != null)
+				Logo = Toolbox.GetImage(((ActivationLimit)activationLimits[0]).LogoResource);
+			foreach (ActivationLimit limit in activationLimits)
 			{
 				// The server warning appears if any limit lists servers; nothing hides it again.
 				if (limit.Servers.Count > 0)
@@ -217,7 +217,7 @@ namespace ZaltaVex.Licensing.v3
             base.UpdateFromTheme();
             // Rebuilt on every theme change so the title stays 5 points larger than the theme
             // font.
-            _activateTitle.Font = new Font(Font.FontFamily, Font.Size + 5, FontStyle.Bold);
+            _title.Font = new Font(Font.FontFamily, Font.Size + 5, FontStyle.Bold);
         }
 
         void _eulaLink_LinkClicked(object sender, EventArgs e)
