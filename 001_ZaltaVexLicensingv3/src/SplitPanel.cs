@@ -225,12 +225,12 @@ namespace ZaltaVex.Licensing.v3
 		protected override void OnHandleCreated(EventArgs e)
 		{
 			base.OnHandleCreated (e);
-			if((object)_iconImage != ((object)_icon.Image))
+			if(_iconImage != _icon.Image)
 			{
 				_icon.Image = _iconImage;
 				_icon.Visible = _iconImage != null;
 			}
-			if((object)_logoImage != ((object)_logo.Image))
+			if(_logoImage != _logo.Image)
 			{
 				_logo.Image = _logoImage;
 				_logo.Visible = _logoImage != null;
