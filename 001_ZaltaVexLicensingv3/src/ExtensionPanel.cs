@@ -150,8 +150,8 @@ namespace ZaltaVex.Licensing.v3
 
 		private void _cancel_Click(object sender, EventArgs e)
 		{
-			// The activation panel passes on only Success and Failure; any other result would
-			// leave this panel showing.
+			// The activation panel passes Failure on to its caller; Success only refreshes its
+			// activate-later button.
 			Return(FormResult.Failure);
 		}
 
