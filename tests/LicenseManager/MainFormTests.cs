@@ -16,7 +16,7 @@ namespace Tests.LicenseManager
     // The licence manager's MainForm, built as Program.Main builds it, on an STA thread
     // of its own. The buttons call the form's private click handlers, so the tests call those.
     // Config.SharedFolder is a fresh temp folder. No licence passes the signature check here: the
-    // jobs that need one start behind it, with a licence built in code handed to the form's own
+    // tests that need one start behind it, with a licence built in code handed to the form's own
     // fields and methods.
     [Collection("WinForms")]
     public class MainFormTests : IDisposable
@@ -45,7 +45,7 @@ namespace Tests.LicenseManager
         [Theory]
         [InlineData(false)]
         [InlineData(true)]
-        public void LM1_start_shows_the_assembly_details_and_with_no_valid_licence_No_license_found(bool unsignedLicenceInFolder)
+        public void Start_shows_the_assembly_details_and_with_no_valid_licence_No_license_found(bool unsignedLicenceInFolder)
         {
             // A licence file built in code is not signed for the product: it counts as none.
             if (unsignedLicenceInFolder)
@@ -82,7 +82,7 @@ namespace Tests.LicenseManager
         // ---- Register / upgrade ----
 
         [Fact]
-        public void LM2_upgrade_shows_the_registration_form_and_saves_only_a_registered_licence_in_the_shared_folder()
+        public void Upgrade_shows_the_registration_form_and_saves_only_a_registered_licence_in_the_shared_folder()
         {
             SecureLicense current = MakeLicense("Professional");
             SecureLicense upgraded = MakeLicense("Enterprise");
@@ -141,7 +141,7 @@ namespace Tests.LicenseManager
         [Theory]
         [InlineData("UI_Cancel")]
         [InlineData("UI_Deactivate")]
-        public void LM3_transfer_runs_the_deactivation_wizard_and_on_failure_says_the_licence_could_not_be_deactivated(string answer)
+        public void Transfer_runs_the_deactivation_wizard_and_on_failure_says_the_licence_could_not_be_deactivated(string answer)
         {
             string address = "http://127.0.0.1:" + Support.FreePort() + "/";
             var activation = new ActivationLimit { CanDeactivate = true, ActivatedMachine = SecureLicenseContext.MachineHash };
@@ -189,7 +189,7 @@ namespace Tests.LicenseManager
         // with forms again; no licence file here passes the signature check, so the activation
         // panel behind it is not reached (the panel tests drive it), and the form keeps the licence it holds.
         [Fact]
-        public void LM4_activate_validates_again_with_forms_and_without_a_signed_licence_keeps_the_one_to_activate()
+        public void Activate_validates_again_with_forms_and_without_a_signed_licence_keeps_the_one_to_activate()
         {
             var activation = new ActivationLimit { CanDeactivate = true, DelayDays = 14 };
             SecureLicense license = MakeLicense("Professional", activation);
@@ -222,7 +222,7 @@ namespace Tests.LicenseManager
         // ---- Addresses handed to the system ----
 
         [Fact]
-        public void LM5_request_trial_serial_code_hands_the_trial_page_to_the_system()
+        public void Request_trial_serial_code_hands_the_trial_page_to_the_system()
         {
             const string trialPage = "http://www.vendor.example/ebcomposer+ubl+trial.aspx";
             string opened = Opened(trialPage, () => OnSta(() =>
@@ -237,7 +237,7 @@ namespace Tests.LicenseManager
         }
 
         [Fact]
-        public void LM6_the_vendor_link_label_opens_the_address_of_its_href()
+        public void The_vendor_link_label_opens_the_address_of_its_href()
         {
             const string vendor = "http://www.vendor.example";
             string opened = Opened(vendor, () => OnSta(() =>
@@ -262,7 +262,7 @@ namespace Tests.LicenseManager
         // no file passes the signature check, so the form goes on with the licence it holds. A
         // held trial makes it look on through Order, whose NoLicenseException ends it before.
         [Fact]
-        public void LM7_details_show_the_licence_and_the_days_left_and_the_buttons_follow_its_state()
+        public void Details_show_the_licence_and_the_days_left_and_the_buttons_follow_its_state()
         {
             SecureLicense trial = MakeLicense("Trial", new TimeLimit { Type = TimeLimitType.FromFirstUse, Duration = 30 });
             trial.IsTrial = true;
@@ -317,7 +317,7 @@ namespace Tests.LicenseManager
 
         // A time-limited licence shows its days whatever the seconds part of the time left.
         [Fact]
-        public void LM7_a_time_limited_licence_with_whole_minutes_left_shows_its_days()
+        public void A_time_limited_licence_with_whole_minutes_left_shows_its_days()
         {
             var time = new TimeLimit { Type = TimeLimitType.SpecificDate };
             SecureLicense limited = MakeLicense("Development", time);

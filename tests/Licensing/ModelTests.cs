@@ -302,12 +302,12 @@ namespace Tests.Licensing
             if (kind == "refused")
                 server = new StandInServer(address);
             else if (kind == "fault")
-                server = new FixedServer(address, 500, "text/xml; charset=utf-8", "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
+                server = new FixedServer(address, (int)HttpStatusCode.InternalServerError, "text/xml; charset=utf-8", "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
                     + "<soap:Fault><faultcode>soap:Server</faultcode><faultstring>no such licence</faultstring></soap:Fault></soap:Body></soap:Envelope>");
             else if (kind == "malformed")
-                server = new FixedServer(address, 200, "text/plain", "this is no SOAP");
+                server = new FixedServer(address, (int)HttpStatusCode.OK, "text/plain", "this is no SOAP");
             else if (kind == "wrong salt")
-                server = new FixedServer(address, 200, "text/xml; charset=utf-8", SoapAnswer("<Answer command=\"Activate\" salt=\"other\" status=\"Success\"/>"));
+                server = new FixedServer(address, (int)HttpStatusCode.OK, "text/xml; charset=utf-8", SoapAnswer("<Answer command=\"Activate\" salt=\"other\" status=\"Success\"/>"));
             var limit = Activation(address);
             SecureLicense license = MakeLicense(limit);
             SecureLicenseContext context = Context(license, false);

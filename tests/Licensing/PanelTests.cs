@@ -416,8 +416,7 @@ namespace Tests.Licensing
 
             public T Get<T>(Func<T> f)
             {
-                SuperForm form = Form;
-                return (T)form.Invoke(f);
+                return (T)Form.Invoke(f);
             }
 
             public void Do(Action a)

@@ -24,8 +24,8 @@ namespace Tests.Ubl
             Assert.Equal("A00095678", invoice.__ID.MixedValue);
             Assert.False(invoice.__CopyIndicator.MixedValue);
             Assert.Equal(new DateTime(2005, 6, 21), invoice.__IssueDate.MixedValue);
-            Assert.Equal("sample", ((Syberix.Ubl2.Common.BasicComponents.Note)invoice.__NoteCollection[0]).MixedValue);
-            Assert.Equal("Consortial", ((PartyName)invoice.__AccountingSupplierParty.__Party.__PartyNameCollection[0]).__Name.MixedValue);
+            Assert.Equal("sample", invoice.__NoteCollection[0].MixedValue);
+            Assert.Equal("Consortial", invoice.__AccountingSupplierParty.__Party.__PartyNameCollection[0].__Name.MixedValue);
             Assert.Equal(107.50m, invoice.__LegalMonetaryTotal.__PayableAmount.MixedValue);
             Assert.Equal(CurrencyCodeContentType.GBP, invoice.__LegalMonetaryTotal.__PayableAmount.currencyID);
 
@@ -33,7 +33,7 @@ namespace Tests.Ubl
             Assert.Equal("A", line.__ID.MixedValue);
             Assert.Equal(100m, line.__InvoicedQuantity.MixedValue);
             Assert.Equal("KG", line.__InvoicedQuantity.unitCode);
-            Assert.Equal(new DateTime(2010, 1, 1), ((ItemInstance)line.__Item.__ItemInstanceCollection[0]).__LotIdentification.__ExpiryDate.MixedValue);
+            Assert.Equal(new DateTime(2010, 1, 1), line.__Item.__ItemInstanceCollection[0].__LotIdentification.__ExpiryDate.MixedValue);
         }
 
         [Fact]

@@ -70,7 +70,7 @@ namespace Tests.Ubl
             var order = new OrderType();
             order.MakeSchemaCompliant();                     // creates IssueDate and a line, values unset
             order.CopyIndicator.MixedValue = true;
-            var quantity = ((OrderLine)order.OrderLineCollection[0]).LineItem.Quantity;
+            var quantity = order.OrderLineCollection[0].LineItem.Quantity;
 
             XmlElement root = UblXml.WriteDom(order).DocumentElement;
             var ns = new XmlNamespaceManager(root.OwnerDocument.NameTable);
