@@ -90,7 +90,7 @@ namespace LicenseServer
 			string body;
 			if(dispatch == null)
 			{
-				context.Response.StatusCode = 500;
+				context.Response.StatusCode = (int)HttpStatusCode.InternalServerError;
 				body = "<soap:Fault><faultcode>soap:Client</faultcode><faultstring>The license server stand-in reads only Dispatch requests.</faultstring></soap:Fault>";
 			}
 			else
