@@ -478,7 +478,7 @@ namespace Syberix.Ubl2.ApplicationResponse
 }
 
 		/// <summary>
-		/// To customize a traversal operation, define an event handler for a type PreTraversal, PostTraversal, or AllTraversal
+		/// Raised for the root before its children (pre-order), with the node, its parent and the context.
 		/// </summary>
 		public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
 		/// <summary>
@@ -614,7 +614,7 @@ namespace Syberix.Ubl2.ApplicationResponse
 		}
 
 		/// <summary>
-		/// To customize a traversal operation, define an event handler for a type PreTraversal, PostTraversal, or AllTraversal
+		/// Raised for the root before its children (pre-order), with the node, its parent and the context.
 		/// </summary>
 		public new static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
 		/// <summary>
@@ -629,7 +629,6 @@ namespace Syberix.Ubl2.ApplicationResponse
 			// and walks the children.
 			if (DepthFirstTraversalEvent != null)
 				DepthFirstTraversalEvent(this, parent, context);
-			// Nothing to do since this is a 'root node'
 			base.DepthFirstTraversal(parent, context);
 		}
 	}

@@ -97,7 +97,7 @@ namespace Syberix.Ubl2.Catalogue
 		}
 
 		/// <summary>
-		/// To customize a traversal operation, define an event handler for a type PreTraversal, PostTraversal, or AllTraversal
+		/// Raised for the root before its children (pre-order), with the node, its parent and the context.
 		/// </summary>
 		public new static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
 		/// <summary>
@@ -114,7 +114,6 @@ namespace Syberix.Ubl2.Catalogue
 			// unchanged, so it is null when the walk starts here.
 			if (DepthFirstTraversalEvent != null)
 				DepthFirstTraversalEvent(this, parent, context);
-			// Nothing to do since this is a 'root node'
 			base.DepthFirstTraversal(parent, context);
 		}
 	}

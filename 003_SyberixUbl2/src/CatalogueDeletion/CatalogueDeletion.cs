@@ -664,7 +664,7 @@ public class DescriptionCollection : ArrayList
 	#region class CatalogueDeletion
 	/// <summary>
     /// Deletion information for a catalogue prior to sending catalogue update(s).
-    /// /// <para>source file: UBL-CatalogueDeletion-1.0.xsd</para>
+    /// /// <para>source file: UBL-CatalogueDeletion-2.0.xsd</para>
     /// <para>element: CatalogueDeletion</para>
     /// <para>created:  tir 2009-08-5T09:29:25</para>
 	/// </summary>

@@ -8,7 +8,7 @@ namespace Syberix.Ubl2.CataloguePricingUpdate
 
 	/// <summary>
 	/// Document	: CataloguePricingUpdate<br/>
-	/// Version		: 2-1<br/>
+	/// Version		: 2-0<br/>
 	///</summary>
 	[Serializable()]
 	[XmlRoot(ElementName = "CataloguePricingUpdate", Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CataloguePricingUpdate-2", IsNullable = false)]

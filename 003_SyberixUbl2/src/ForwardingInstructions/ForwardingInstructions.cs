@@ -31,9 +31,7 @@ namespace Syberix.Ubl2.ForwardingInstructions
         /// </summary>
         public new void MakeSchemaCompliant()
         {
-            // Forwards to the base implementation. This override exists only so the method is
-            // reachable on the root type, because the base method is hidden with "new" rather than
-            // overridden.
+            // Forwards to ForwardingInstructionsType.MakeSchemaCompliant.
             base.MakeSchemaCompliant();
         }
 

@@ -238,7 +238,7 @@ namespace Syberix.Ubl2.Order
 		public Syberix.Ubl2.Common.AggregateComponents.FreightForwarderParty __FreightForwarderParty;
 
         /// <summary>
-        ///The party to whom the ordered goods are being shipped.
+        ///The party that is invoiced for the Order.
         /// </summary>
 		[XmlElement(Type=typeof(Syberix.Ubl2.Common.AggregateComponents.AccountingCustomerParty), ElementName="AccountingCustomerParty", Form=XmlSchemaForm.Qualified, IsNullable=false, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
@@ -259,7 +259,7 @@ namespace Syberix.Ubl2.Order
 		public Syberix.Ubl2.Common.AggregateComponents.DeliveryTerms __DeliveryTerms;
 
         /// <summary>
-        ///The terms of the dispatch of the goods.
+        ///The means of payment for the Order.
         /// </summary>
 		[XmlElement(Type=typeof(Syberix.Ubl2.Common.AggregateComponents.PaymentMeans), ElementName="PaymentMeans", Form=XmlSchemaForm.Qualified, IsNullable=false, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
@@ -1055,14 +1055,10 @@ namespace Syberix.Ubl2.Order
 		} 
 
         /// <summary>
-        /// Method to automatically create non-null unioned elements in this object model.
+        /// Creates ID, IssueDate, BuyerCustomerParty, SellerSupplierParty and at least one OrderLine when missing, and makes each compliant.
         /// </summary>
         /// <remarks>
-        /// This method is provided to automatically create any missing unioned elements
-        /// in this object model.  For schema compliance, either zero or one unioned sets
-        /// must have a non-null element.  This method creates the first set of unioned 
-        /// elements and ignores any other unioned elements.  It does not create minOccurs=0
-        /// elements.
+        /// It does not create minOccurs=0 elements.
         /// </remarks>
 		public void MakeSchemaCompliant()
 		{
@@ -1102,8 +1098,7 @@ namespace Syberix.Ubl2.Order
 		public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
 		
         /// <summary>
-        /// This method is used to perform a depth-first traversal of this object model.  Sub objects
-        /// that have multiplicity greater than one are surfaced as a Collection object.
+        /// This method is used to perform a depth-first traversal of this object model.
         /// </summary>
         /// <param name="parent">A reference to the parent of this object.  Always null for the root object in the UBLDocument object model</param>
 		/// <param name="context">A user defined object.  This user defined object is passed along during the depth first traversal and

@@ -5,7 +5,7 @@ namespace Syberix.Ubl2.RemittanceAdvice
     using System.Xml.Serialization;
     
         
-    /// <summary>UBL 2.1 RemittanceAdvice Root Element<para>Type := RemittanceAdviceType</para></summary>
+    /// <summary>UBL 2.0 RemittanceAdvice Root Element<para>Type := RemittanceAdviceType</para></summary>
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(ElementName="RemittanceAdvice", Namespace="urn:oasis:names:specification:ubl:schema:xsd:RemittanceAdvice-2", IsNullable=false)]
     public class RemittanceAdvice : RemittanceAdviceType

@@ -60,7 +60,6 @@ namespace Syberix.Ubl2.RemittanceAdvice
         /// <see cref='TaxTotalCollection'/>.
         /// </summary>
         /// <param name='obj'>The <see cref='TaxTotal'/> to remove from the <see cref='TaxTotalCollection'/>.</param>
-        /// <exception cref='ArgumentException'><paramref name="obj"/> is not found in the Collection.</exception>
         public void Remove(TaxTotal obj)
         {
             // Removes only the first element equal to obj, so a duplicate stays in the list.
@@ -129,7 +128,6 @@ namespace Syberix.Ubl2.RemittanceAdvice
         /// <see cref='SignatureCollection'/>.
         /// </summary>
         /// <param name='obj'>The <see cref='Signature'/> to remove from the <see cref='SignatureCollection'/>.</param>
-        /// <exception cref='ArgumentException'><paramref name="obj"/> is not found in the Collection.</exception>
         public void Remove(Signature obj)
         {
             // Only the first equal element is removed, so duplicates remain.
@@ -196,7 +194,6 @@ namespace Syberix.Ubl2.RemittanceAdvice
         /// <see cref='NoteCollection'/>.
         /// </summary>
         /// <param name='obj'>The <see cref='Note'/> to remove from the <see cref='NoteCollection'/>.</param>
-        /// <exception cref='ArgumentException'><paramref name="obj"/> is not found in the Collection.</exception>
         public void Remove(Note obj)
         {
             // Only the first equal element is removed, so duplicates remain.
@@ -264,7 +261,6 @@ namespace Syberix.Ubl2.RemittanceAdvice
         /// <see cref='AdditionalDocumentReferenceCollection'/>.
         /// </summary>
         /// <param name='obj'>The <see cref='AdditionalDocumentReference'/> to remove from the <see cref='AdditionalDocumentReferenceCollection'/>.</param>
-        /// <exception cref='ArgumentException'><paramref name="obj"/> is not found in the Collection.</exception>
         public void Remove(AdditionalDocumentReference obj)
         {
             // Only the first equal element is removed, so duplicates remain.
@@ -331,7 +327,6 @@ namespace Syberix.Ubl2.RemittanceAdvice
         /// <see cref='InvoicePeriodCollection'/>.
         /// </summary>
         /// <param name='obj'>The <see cref='InvoicePeriod'/> to remove from the <see cref='InvoicePeriodCollection'/>.</param>
-        /// <exception cref='ArgumentException'><paramref name="obj"/> is not found in the Collection.</exception>
         public void Remove(InvoicePeriod obj)
         {
             // Only the first equal element is removed, so duplicates remain.
@@ -398,7 +393,6 @@ namespace Syberix.Ubl2.RemittanceAdvice
         /// <see cref='RemittanceAdviceLineCollection'/>.
         /// </summary>
         /// <param name='obj'>The <see cref='RemittanceAdviceLine'/> to remove from the <see cref='RemittanceAdviceLineCollection'/>.</param>
-        /// <exception cref='ArgumentException'><paramref name="obj"/> is not found in the Collection.</exception>
         public void Remove(RemittanceAdviceLine obj)
         {
             // Only the first equal element is removed, so duplicates remain.

@@ -10,7 +10,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents
 {
     /// <summary>
     /// <p>Creates a class representing the Receipt_Line element.</p>
-    /// <p>Web site: http://docs.oasis-open.org/ubl/UBL-2.3.html</p>
+    /// <p>Web site: http://docs.oasis-open.org/ubl/os-UBL-2.0/</p>
     /// </summary>
     /// <remarks>
     /// <p>UBL: Define a line of a delivery receipt.</p>

@@ -10,7 +10,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents
 
     /// <summary>
     /// <p>Creates a class representing the RelatedItem element.</p>
-    /// <p>Web site: http://docs.oasis-open.org/ubl/UBL-2.3.html</p>
+    /// <p>Web site: http://docs.oasis-open.org/ubl/os-UBL-2.0/</p>
     /// </summary>
     /// <remarks>
     /// <p>UBL: The information identifying or describing the independent item that is associated with another item (such as a substitute, a service warranty, an accessory) in this exchange. All of these directly relate to the original item, as opposed to a

@@ -80,7 +80,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 		public LoadingLocation __LoadingLocation;
 		
 		// ## BEGIN Element Ensure methods
-		/// <summary>EnsureID method instantiates the underlying element if it has not been previously set. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
+		/// <summary>Gets or sets ID; a read creates the element when it is missing. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
 		[System.Xml.Serialization.XmlIgnore]
 		public Syberix.Ubl2.Common.BasicComponents.ID ID {
 			// Reading this property creates an empty ID when none is set. The backing field then
@@ -98,7 +98,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			}
 		}
 		
-		/// <summary>EnsureTransportEquipmentTypeCode method instantiates the underlying element if it has not been previously set. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
+		/// <summary>Gets or sets TransportEquipmentTypeCode; a read creates the element when it is missing. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
 		[System.Xml.Serialization.XmlIgnore]
 		public Syberix.Ubl2.Common.BasicComponents.TransportEquipmentTypeCode TransportEquipmentTypeCode {
 			// Like every getter in this class, this one allocates on first read. Read the __ field
@@ -112,7 +112,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			}
 		}
 		
-		/// <summary>EnsureProviderTypeCode method instantiates the underlying element if it has not been previously set. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
+		/// <summary>Gets or sets ProviderTypeCode; a read creates the element when it is missing. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
 		[System.Xml.Serialization.XmlIgnore]
 		public Syberix.Ubl2.Common.BasicComponents.ProviderTypeCode ProviderTypeCode {
 			get {
@@ -124,7 +124,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			}
 		}
 		
-		/// <summary>EnsureOwnerTypeCode method instantiates the underlying element if it has not been previously set. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
+		/// <summary>Gets or sets OwnerTypeCode; a read creates the element when it is missing. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
 		[System.Xml.Serialization.XmlIgnore]
 		public Syberix.Ubl2.Common.BasicComponents.OwnerTypeCode OwnerTypeCode {
 			get {
@@ -136,7 +136,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			}
 		}
 		
-		/// <summary>EnsureSizeTypeCode method instantiates the underlying element if it has not been previously set. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
+		/// <summary>Gets or sets SizeTypeCode; a read creates the element when it is missing. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
 		[System.Xml.Serialization.XmlIgnore]
 		public Syberix.Ubl2.Common.BasicComponents.SizeTypeCode SizeTypeCode {
 			get {
@@ -148,7 +148,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			}
 		}
 		
-		/// <summary>EnsureDispositionCode method instantiates the underlying element if it has not been previously set. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
+		/// <summary>Gets or sets DispositionCode; a read creates the element when it is missing. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
 		[System.Xml.Serialization.XmlIgnore]
 		public Syberix.Ubl2.Common.BasicComponents.DispositionCode DispositionCode {
 			get {
@@ -160,7 +160,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			}
 		}
 		
-		/// <summary>EnsureFullnessIndicationCode method instantiates the underlying element if it has not been previously set. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
+		/// <summary>Gets or sets FullnessIndicationCode; a read creates the element when it is missing. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
 		[System.Xml.Serialization.XmlIgnore]
 		public Syberix.Ubl2.Common.BasicComponents.FullnessIndicationCode FullnessIndicationCode {
 			get {
@@ -172,7 +172,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			}
 		}
 		
-		/// <summary>EnsureRefrigerationOnIndicator method instantiates the underlying element if it has not been previously set. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
+		/// <summary>Gets or sets RefrigerationOnIndicator; a read creates the element when it is missing. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
 		[System.Xml.Serialization.XmlIgnore]
 		public Syberix.Ubl2.Common.BasicComponents.RefrigerationOnIndicator RefrigerationOnIndicator {
 			get {
@@ -184,7 +184,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			}
 		}
 		
-		/// <summary>EnsureInformation method instantiates the underlying element if it has not been previously set. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
+		/// <summary>Gets or sets Information; a read creates the element when it is missing. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
 		[System.Xml.Serialization.XmlIgnore]
 		public Syberix.Ubl2.Common.BasicComponents.Information Information {
 			get {
@@ -196,7 +196,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			}
 		}
 		
-		/// <summary>EnsureReturnabilityIndicator method instantiates the underlying element if it has not been previously set. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
+		/// <summary>Gets or sets ReturnabilityIndicator; a read creates the element when it is missing. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
 		[System.Xml.Serialization.XmlIgnore]
 		public Syberix.Ubl2.Common.BasicComponents.ReturnabilityIndicator ReturnabilityIndicator {
 			get {
@@ -208,7 +208,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			}
 		}
 		
-		/// <summary>EnsureLegalStatusIndicator method instantiates the underlying element if it has not been previously set. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
+		/// <summary>Gets or sets LegalStatusIndicator; a read creates the element when it is missing. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
 		[System.Xml.Serialization.XmlIgnore]
 		public Syberix.Ubl2.Common.BasicComponents.LegalStatusIndicator LegalStatusIndicator {
 			get {
@@ -220,7 +220,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			}
 		}
 
-		/// <summary>EnsureMeasurementDimensionCollection method instantiates the underlying element if it has not been previously set. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=unbounded</summary>
+		/// <summary>Gets or sets MeasurementDimensionCollection; a read creates the element when it is missing. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=unbounded</summary>
 		[System.Xml.Serialization.XmlIgnore]
 		public MeasurementDimensionCollection MeasurementDimensionCollection {
 			// Reading this property to count dimensions adds an empty collection where there was
@@ -237,7 +237,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			}
 		}
 
-		/// <summary>EnsureTransportEquipmentSealCollection method instantiates the underlying element if it has not been previously set. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=unbounded</summary>
+		/// <summary>Gets or sets TransportEquipmentSealCollection; a read creates the element when it is missing. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=unbounded</summary>
 		[System.Xml.Serialization.XmlIgnore]
 		public TransportEquipmentSealCollection TransportEquipmentSealCollection {
 			// This creates the seal list on demand, so callers can add seals without a null check.
@@ -251,7 +251,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			}
 		}
 		
-		/// <summary>EnsureMinimumTemperature method instantiates the underlying element if it has not been previously set. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
+		/// <summary>Gets or sets MinimumTemperature; a read creates the element when it is missing. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
 		[System.Xml.Serialization.XmlIgnore]
 		public MinimumTemperature MinimumTemperature {
 			// The minimum and maximum temperatures are separate optional elements. Reading one of
@@ -266,7 +266,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			}
 		}
 		
-		/// <summary>EnsureMaximumTemperature method instantiates the underlying element if it has not been previously set. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
+		/// <summary>Gets or sets MaximumTemperature; a read creates the element when it is missing. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
 		[System.Xml.Serialization.XmlIgnore]
 		public MaximumTemperature MaximumTemperature {
 			get {
@@ -278,7 +278,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			}
 		}
 		
-		/// <summary>EnsureProviderParty method instantiates the underlying element if it has not been previously set. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
+		/// <summary>Gets or sets ProviderParty; a read creates the element when it is missing. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
 		[System.Xml.Serialization.XmlIgnore]
 		public ProviderParty ProviderParty {
 			// Each party and location object is created empty on first read. Its inner content is
@@ -292,7 +292,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			}
 		}
 		
-		/// <summary>EnsureLoadingProofParty method instantiates the underlying element if it has not been previously set. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
+		/// <summary>Gets or sets LoadingProofParty; a read creates the element when it is missing. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
 		[System.Xml.Serialization.XmlIgnore]
 		public LoadingProofParty LoadingProofParty {
 			get {
@@ -304,7 +304,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			}
 		}
 		
-		/// <summary>EnsureLoadingLocation method instantiates the underlying element if it has not been previously set. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
+		/// <summary>Gets or sets LoadingLocation; a read creates the element when it is missing. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
 		[System.Xml.Serialization.XmlIgnore]
 		public LoadingLocation LoadingLocation {
 			get {

@@ -130,7 +130,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         }
         
         /// <summary>
-        /// Depth First Traversal method for objects of type AcceptedIndicatorType.
+        /// Makes this AcceptedIndicatorType schema compliant; it has nothing to set, so it does nothing.
         /// </summary>
         public void MakeSchemaCompliant() {
         }

@@ -19,7 +19,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         }
         
         /// <summary>
-        /// Depth First Traversal method for objects of type AccountIDType.
+        /// Makes this AccountIDType schema compliant; forwards to the base.
         /// </summary>
         public new void MakeSchemaCompliant() {
             // All compliance work comes from the base. This hides rather than overrides, so a call

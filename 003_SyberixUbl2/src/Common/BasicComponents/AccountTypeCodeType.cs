@@ -19,7 +19,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         }
         
         /// <summary>
-        /// Depth First Traversal method for objects of type AccountTypeCodeType.
+        /// Makes this AccountTypeCodeType schema compliant; forwards to the base.
         /// </summary>
         public new void MakeSchemaCompliant() {
             // Forwards to the base only. A CodeType-typed call bypasses this method because it is

@@ -19,7 +19,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         }
         
         /// <summary>
-        /// Depth First Traversal method for objects of type AccountingCostCodeType.
+        /// Makes this AccountingCostCodeType schema compliant; forwards to the base.
         /// </summary>
         public new void MakeSchemaCompliant() {
             // No steps of its own. Because it hides the base method, calling it through a CodeType

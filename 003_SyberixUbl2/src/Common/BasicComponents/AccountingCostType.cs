@@ -19,7 +19,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         }
         
         /// <summary>
-        /// Depth First Traversal method for objects of type AccountingCostType.
+        /// Makes this AccountingCostType schema compliant; forwards to the base.
         /// </summary>
         public new void MakeSchemaCompliant() {
             // Only the base class's steps run here. Because of new, a call through a TextType

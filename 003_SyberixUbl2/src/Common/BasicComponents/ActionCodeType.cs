@@ -19,7 +19,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         }
         
         /// <summary>
-        /// Depth First Traversal method for objects of type ActionCodeType.
+        /// Makes this ActionCodeType schema compliant; forwards to the base.
         /// </summary>
         public new void MakeSchemaCompliant() {
             // All work is the base's. Since this hides the base method, a call through a CodeType

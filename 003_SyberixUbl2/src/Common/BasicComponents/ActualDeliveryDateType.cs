@@ -186,7 +186,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         }
         
         /// <summary>
-        /// Depth First Traversal method for objects of type ActualDeliveryDateType.
+        /// Makes this ActualDeliveryDateType schema compliant; it has nothing to set, so it does nothing.
         /// </summary>
         public void MakeSchemaCompliant() {
         }

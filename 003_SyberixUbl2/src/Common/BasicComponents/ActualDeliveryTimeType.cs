@@ -184,7 +184,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         }
         
         /// <summary>
-        /// Depth First Traversal method for objects of type ActualDeliveryTimeType.
+        /// Makes this ActualDeliveryTimeType schema compliant; it has nothing to set, so it does nothing.
         /// </summary>
         public void MakeSchemaCompliant() {
         }

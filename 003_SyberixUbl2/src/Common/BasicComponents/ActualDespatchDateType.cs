@@ -185,7 +185,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         }
         
         /// <summary>
-        /// Depth First Traversal method for objects of type ActualDespatchDateType.
+        /// Makes this ActualDespatchDateType schema compliant; it has nothing to set, so it does nothing.
         /// </summary>
         public void MakeSchemaCompliant() {
         }

@@ -184,7 +184,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         }
         
         /// <summary>
-        /// Depth First Traversal method for objects of type ActualDespatchTimeType.
+        /// Makes this ActualDespatchTimeType schema compliant; it has nothing to set, so it does nothing.
         /// </summary>
         public void MakeSchemaCompliant() {
         }

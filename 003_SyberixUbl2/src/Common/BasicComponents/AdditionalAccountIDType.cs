@@ -19,7 +19,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         }
         
         /// <summary>
-        /// Depth First Traversal method for objects of type AdditionalAccountIDType.
+        /// Makes this AdditionalAccountIDType schema compliant; forwards to the base.
         /// </summary>
         public new void MakeSchemaCompliant() {
             // No work of its own. It hides rather than overrides the base method, so an

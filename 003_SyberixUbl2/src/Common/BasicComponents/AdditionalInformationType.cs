@@ -19,7 +19,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         }
         
         /// <summary>
-        /// Depth First Traversal method for objects of type AdditionalInformationType.
+        /// Makes this AdditionalInformationType schema compliant; forwards to the base.
         /// </summary>
         public new void MakeSchemaCompliant() {
             // Only base steps run. Because of new, a TextType-typed call bypasses this method

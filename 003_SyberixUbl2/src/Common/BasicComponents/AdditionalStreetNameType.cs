@@ -19,7 +19,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         }
         
         /// <summary>
-        /// Depth First Traversal method for objects of type AdditionalStreetNameType.
+        /// Makes this AdditionalStreetNameType schema compliant; forwards to the base.
         /// </summary>
         public new void MakeSchemaCompliant() {
             // Everything happens in the base. A call through a NameType reference never reaches

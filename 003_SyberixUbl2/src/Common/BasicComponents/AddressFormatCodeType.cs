@@ -19,7 +19,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         }
         
         /// <summary>
-        /// Depth First Traversal method for objects of type AddressFormatCodeType.
+        /// Makes this AddressFormatCodeType schema compliant; forwards to the base.
         /// </summary>
         public new void MakeSchemaCompliant() {
             // Delegates to the base only. As a hiding method, it runs only when called through

@@ -19,7 +19,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         }
         
         /// <summary>
-        /// Depth First Traversal method for objects of type AddressTypeCodeType.
+        /// Makes this AddressTypeCodeType schema compliant; forwards to the base.
         /// </summary>
         public new void MakeSchemaCompliant() {
             // Only the base's steps run. A CodeType-typed call skips this method because it is

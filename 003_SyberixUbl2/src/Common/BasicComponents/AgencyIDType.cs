@@ -19,7 +19,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         }
         
         /// <summary>
-        /// Depth First Traversal method for objects of type AgencyIDType.
+        /// Makes this AgencyIDType schema compliant; forwards to the base.
         /// </summary>
         public new void MakeSchemaCompliant() {
             // All compliance work is the base's. Hidden with new, it is skipped when called

@@ -19,7 +19,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         }
         
         /// <summary>
-        /// Depth First Traversal method for objects of type AgencyNameType.
+        /// Makes this AgencyNameType schema compliant; forwards to the base.
         /// </summary>
         public new void MakeSchemaCompliant() {
             // No steps of its own. A TextType-typed call never reaches this method because it

@@ -19,7 +19,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         }
         
         /// <summary>
-        /// Depth First Traversal method for objects of type AircraftIDType.
+        /// Makes this AircraftIDType schema compliant; forwards to the base.
         /// </summary>
         public new void MakeSchemaCompliant() {
             // Forwards to the base. Being hidden, not overridden, it runs only when called through

@@ -20,7 +20,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         }
         
         /// <summary>
-        /// Depth First Traversal method for objects of type AllowanceChargeReasonCodeType2.
+        /// Makes this AllowanceChargeReasonCodeType2 schema compliant; forwards to the base.
         /// </summary>
         public new void MakeSchemaCompliant() {
             // Passes through to AllowanceChargeReasonCodeType, which in turn passes to CodeType.

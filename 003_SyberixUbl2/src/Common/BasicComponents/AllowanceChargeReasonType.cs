@@ -19,7 +19,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         }
         
         /// <summary>
-        /// Depth First Traversal method for objects of type AllowanceChargeReasonType.
+        /// Makes this AllowanceChargeReasonType schema compliant; forwards to the base.
         /// </summary>
         public new void MakeSchemaCompliant() {
             // All work happens in the base. Because of new, a call through a TextType reference

@@ -5,7 +5,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
     
     /// <summary>
     /// A hash, value used to validate that a document has not been altered. Hash algorithms 
-    /// used should include MD%, SHA-1, SHA-256 and others.
+    /// used should include MD5, SHA-1, SHA-256 and others.
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName = "DocumentHashType", Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]

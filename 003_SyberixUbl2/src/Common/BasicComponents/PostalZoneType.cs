@@ -33,7 +33,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         #region Depth First Traversal
         /// <summary>
-        /// Occurs when the DepthFirstTraversal of the IDocumentStructure occurs.
+        /// Raised for each PostalZoneType visited by DepthFirstTraversal.
         /// </summary>        
         [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public new static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;

@@ -30,9 +30,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
     /// <summary>
     /// 
-    /// This functions will set all mandatory attributes and force specific values.
-    /// You do not need to call it explicitly, because Save(), XSDValidate(),
-    /// and RNGValidate() call it implicitly (if mandatory attributes are missing).
+    /// Makes this element schema compliant; this type adds nothing to the base.
     ///
     /// </summary>
     public new void MakeSchemaCompliant()

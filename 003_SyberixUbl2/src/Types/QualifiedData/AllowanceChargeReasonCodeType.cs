@@ -19,7 +19,7 @@ namespace Syberix.Ubl2.Types.QualifiedData {
         }
         
         /// <summary>
-        /// Depth First Traversal method for objects of type AllowanceChargeReasonCodeType.
+        /// Makes this AllowanceChargeReasonCodeType schema compliant; forwards to the base.
         /// </summary>
         public new void MakeSchemaCompliant() {
             // Only the base's steps run. Since this hides the base method, a CodeType-typed call
