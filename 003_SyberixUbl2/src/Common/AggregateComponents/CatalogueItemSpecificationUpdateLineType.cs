@@ -97,15 +97,15 @@ namespace Syberix.Ubl2.Common.AggregateComponents
         /// Static, so every handler added here is called for every instance of this type, not just
         /// one line.
         /// </summary>
-        private static DepthFirstTraversalDelegate __DepthFirstTraversalDelegates;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent
         {
             // Synchronized on a static accessor locks on the type, so concurrent adds and removes
             // do not lose handlers.
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { __DepthFirstTraversalDelegates += value; }
+            add { depthFirstTraversalHandlers += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { __DepthFirstTraversalDelegates -= value; }
+            remove { depthFirstTraversalHandlers -= value; }
         }
         /// <summary>
         /// Visits this line first, then each part in field order (ID, buyer, seller, item). Reading
@@ -116,8 +116,8 @@ namespace Syberix.Ubl2.Common.AggregateComponents
         {
             // The handler list is copied to the local check only through the field, so a handler
             // removed on another thread between the null test and the call could still run once.
-            if (__DepthFirstTraversalDelegates != null)
-                __DepthFirstTraversalDelegates(this, parent, context);
+            if (depthFirstTraversalHandlers != null)
+                depthFirstTraversalHandlers(this, parent, context);
             if (__ID != null) __ID.DepthFirstTraversal(this, context);
             if (__ContractorCustomerParty != null) __ContractorCustomerParty.DepthFirstTraversal(this, context);
             if (__SellerSupplierParty != null) __SellerSupplierParty.DepthFirstTraversal(this, context);

@@ -533,7 +533,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents
         /// one per instance. A handler added here fires for every line walked anywhere until it is
         /// removed.
         /// </summary>
-        private static DepthFirstTraversalDelegate ct;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
 
         public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent
         {
@@ -543,12 +543,12 @@ namespace Syberix.Ubl2.Common.AggregateComponents
            [MethodImpl(MethodImplOptions.Synchronized)]
            add
            {
-              ct += value;
+              depthFirstTraversalHandlers += value;
            }
            [MethodImpl(MethodImplOptions.Synchronized)]
            remove
            {
-              ct -= value;
+              depthFirstTraversalHandlers -= value;
            }
         }
         /// <summary>
@@ -562,7 +562,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents
            // Reads the private backing fields directly rather than the properties, so the walk
            // never creates missing parts. A line whose parts were never touched is walked as a
            // single node with no children.
-           if(ct != null) ct(this, parent, context);
+           if(depthFirstTraversalHandlers != null) depthFirstTraversalHandlers(this, parent, context);
 
            // Scalar parts are skipped when null. No placeholder is created and no event fires for
            // the missing part.

@@ -373,13 +373,13 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
         /// handler added once is called for every line traversed anywhere in the process until it
         /// is removed.
         /// </summary>
-        private static DepthFirstTraversalDelegate dn;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         /// <summary>
         /// Add and remove are marked Synchronized, and on a static accessor that locks on the type.
         /// Concurrent subscriptions therefore do not lose handlers. The read in DepthFirstTraversal
         /// takes no such lock.
         /// </summary>
-        public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] add { dn += value; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] remove { dn -= value;}}
+        public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] add { depthFirstTraversalHandlers += value; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] remove { depthFirstTraversalHandlers -= value;}}
         /// <summary>
         /// This walks the line in pre-order. The line's own handlers fire first with its parent,
         /// and then each present part is visited with this line passed as its parent. The context
@@ -388,8 +388,8 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
         public void DepthFirstTraversal(object parent, object context) {
             // With no subscribers, the line itself raises nothing, but its parts are still visited
             // and may raise their own events.
-            if ((dn != null)) {
-                dn(this, parent, context);
+            if ((depthFirstTraversalHandlers != null)) {
+                depthFirstTraversalHandlers(this, parent, context);
             }
             // Traversal reads the fields, not the properties. Absent parts are skipped instead of
             // being created, so a walk never adds elements to the document.

@@ -393,7 +393,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents
       /// Static delegate chain shared by all DespatchLineType instances, separate from the chain of
       /// DespatchType; subscribing to one does not notify for the other.
       /// </summary>
-      private static DepthFirstTraversalDelegate dt;
+      private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
 
       /// <summary>
       /// An event that clients can use to be notified whenever the
@@ -417,7 +417,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents
             // typeof(DespatchLineType).
             lock (typeof(DespatchLineType))
             {
-               dt += value;
+               depthFirstTraversalHandlers += value;
             }
          }
          // Removing an unknown handler leaves the chain as it is; removing the last one makes it
@@ -426,7 +426,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents
          {
             lock (typeof(DespatchLineType))
             {
-               dt -= value;
+               depthFirstTraversalHandlers -= value;
             }
          }
       }
@@ -442,11 +442,11 @@ namespace Syberix.Ubl2.Common.AggregateComponents
       {
          // Listeners are notified for the line before any of its children, giving pre-order
          // visiting. Without subscribers the walk of children still happens.
-         if (dt != null)
+         if (depthFirstTraversalHandlers != null)
          {
             // The caller-supplied parent goes to the handler; children get this line as their
             // parent.
-            dt(this, parent, context);
+            depthFirstTraversalHandlers(this, parent, context);
          }
 
          // Only non-null fields are followed, and the fields are read directly so the traversal

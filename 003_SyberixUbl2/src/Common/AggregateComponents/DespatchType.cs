@@ -276,7 +276,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents
       /// One delegate chain for the whole type, shared by every DespatchType instance; a handler
       /// added once fires for all instances in all documents until removed.
       /// </summary>
-      private static DepthFirstTraversalDelegate ds;
+      private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
 
       /// <summary>
       /// An event that clients can use to be notified whenever the
@@ -300,7 +300,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents
             // contends with subscribers here.
             lock (typeof(DespatchType))
             {
-               ds += value;
+               depthFirstTraversalHandlers += value;
             }
          }
          // Removing a handler that was never added leaves the chain unchanged; removing the last
@@ -309,7 +309,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents
          {
             lock (typeof(DespatchType))
             {
-               ds -= value;
+               depthFirstTraversalHandlers -= value;
             }
          }
       }
@@ -325,11 +325,11 @@ namespace Syberix.Ubl2.Common.AggregateComponents
       {
          // Handlers run before any child is visited, so a listener always sees a DespatchType
          // before its elements (pre-order). With no subscribers the children are still walked.
-         if (ds != null)
+         if (depthFirstTraversalHandlers != null)
          {
             // The parent argument passed in is forwarded unchanged; the children below receive
             // this instance as their parent.
-            ds(this, parent, context);
+            depthFirstTraversalHandlers(this, parent, context);
          }
 
          // Fields are read directly instead of the properties so the traversal never creates

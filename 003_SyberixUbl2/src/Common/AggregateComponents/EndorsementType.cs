@@ -118,17 +118,17 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
         /// This one static handler list serves every EndorsementType instance. A handler added here
         /// fires for all endorsements walked anywhere in the process until it is removed.
         /// </summary>
-        static DepthFirstTraversalDelegate DepthFirstTraversalDelegateMethod;
+        static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent {
             // Synchronized accessors on a static event lock on the type itself. Concurrent add and
             // remove calls are therefore serialized against each other.
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                DepthFirstTraversalDelegateMethod += value; 
+                depthFirstTraversalHandlers += value; 
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                DepthFirstTraversalDelegateMethod -= value; 
+                depthFirstTraversalHandlers -= value; 
             }
         }
         
@@ -138,7 +138,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
         /// so a walk never creates missing elements and leaves the serialized output unchanged.
         /// </summary>
         public void DepthFirstTraversal(System.Object parent, Object context) {
-            if (DepthFirstTraversalDelegateMethod != null) DepthFirstTraversalDelegateMethod(this, parent, context);
+            if (depthFirstTraversalHandlers != null) depthFirstTraversalHandlers(this, parent, context);
             if (this.__DocumentID != null) this.__DocumentID.DepthFirstTraversal(this, context );
             if (this.__ApprovalStatus != null) this.__ApprovalStatus.DepthFirstTraversal(this, context );
             if (this.__RemarksCollection != null) {

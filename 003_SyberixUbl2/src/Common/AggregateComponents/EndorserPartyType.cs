@@ -100,15 +100,15 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
         /// Handlers registered here are shared by every EndorserPartyType instance and stay in
         /// effect until they are removed.
         /// </summary>
-        static DepthFirstTraversalDelegate DepthFirstTraversalDelegateMethod;
+        static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                DepthFirstTraversalDelegateMethod += value; 
+                depthFirstTraversalHandlers += value; 
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                DepthFirstTraversalDelegateMethod -= value; 
+                depthFirstTraversalHandlers -= value; 
             }
         }
         
@@ -118,7 +118,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
         /// walking it.
         /// </summary>
         public void DepthFirstTraversal(System.Object parent, Object context) {
-            if (DepthFirstTraversalDelegateMethod != null) DepthFirstTraversalDelegateMethod(this, parent, context);
+            if (depthFirstTraversalHandlers != null) depthFirstTraversalHandlers(this, parent, context);
             if (this.__RoleCode != null) this.__RoleCode.DepthFirstTraversal(this, context );
             if (this.__SequenceNumeric != null) this.__SequenceNumeric.DepthFirstTraversal(this, context );
             if (this.__Party != null) this.__Party.DepthFirstTraversal(this, context );

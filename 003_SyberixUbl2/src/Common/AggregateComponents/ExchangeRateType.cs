@@ -194,17 +194,17 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
         /// This static handler list is shared by all ExchangeRateType instances. Registering a
         /// handler affects every exchange rate walked in the process.
         /// </summary>
-        static DepthFirstTraversalDelegate DepthFirstTraversalDelegateMethod;
+        static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent {
             // Because these accessors are synchronized on the type, subscriptions from several
             // threads do not interleave.
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                DepthFirstTraversalDelegateMethod += value; 
+                depthFirstTraversalHandlers += value; 
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                DepthFirstTraversalDelegateMethod -= value; 
+                depthFirstTraversalHandlers -= value; 
             }
         }
         
@@ -214,7 +214,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
         /// adds no empty elements.
         /// </summary>
         public void DepthFirstTraversal(System.Object parent, Object context) {
-            if (DepthFirstTraversalDelegateMethod != null) DepthFirstTraversalDelegateMethod(this, parent, context);
+            if (depthFirstTraversalHandlers != null) depthFirstTraversalHandlers(this, parent, context);
             if (this.__SourceCurrencyCode != null) this.__SourceCurrencyCode.DepthFirstTraversal(this, context );
             if (this.__SourceCurrencyBaseRate != null) this.__SourceCurrencyBaseRate.DepthFirstTraversal(this, context );
             if (this.__TargetCurrencyCode != null) this.__TargetCurrencyCode.DepthFirstTraversal(this, context );

@@ -95,15 +95,15 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
         /// Handlers on this static event apply to every ExternalReferenceType instance until they
         /// are removed.
         /// </summary>
-        static DepthFirstTraversalDelegate DepthFirstTraversalDelegateMethod;
+        static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                DepthFirstTraversalDelegateMethod += value; 
+                depthFirstTraversalHandlers += value; 
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                DepthFirstTraversalDelegateMethod -= value; 
+                depthFirstTraversalHandlers -= value; 
             }
         }
         
@@ -113,7 +113,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
         /// created along the way.
         /// </summary>
         public void DepthFirstTraversal(System.Object parent, Object context) {
-            if (DepthFirstTraversalDelegateMethod != null) DepthFirstTraversalDelegateMethod(this, parent, context);
+            if (depthFirstTraversalHandlers != null) depthFirstTraversalHandlers(this, parent, context);
             if (this.__URI != null) this.__URI.DepthFirstTraversal(this, context );
             if (this.__DocumentHash != null) this.__DocumentHash.DepthFirstTraversal(this, context );
             if (this.__ExpiryDate != null) this.__ExpiryDate.DepthFirstTraversal(this, context );

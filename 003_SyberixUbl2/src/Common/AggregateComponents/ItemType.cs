@@ -564,22 +564,22 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
         /// Static, so every ItemType instance shares one list of listeners. A subscription made for
         /// one document fires for items in all documents until it is removed.
         /// </summary>
-        private static DepthFirstTraversalDelegate ek;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         /// <summary>
         /// Add and remove are marked Synchronized on a static accessor, so they lock on the
         /// ItemType type object. Concurrent subscribers cannot lose each other's delegates.
         /// Removing a delegate that was never added leaves the list unchanged, and removing the
-        /// last one sets ek back to null.
+        /// last one sets depthFirstTraversalHandlers back to null.
         /// </summary>
         public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                ek = ( DepthFirstTraversalDelegate ) System.Delegate.Combine(ek, value);
+                depthFirstTraversalHandlers = ( DepthFirstTraversalDelegate ) System.Delegate.Combine(depthFirstTraversalHandlers, value);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                ek = ( DepthFirstTraversalDelegate ) System.Delegate.Remove(ek, value);
+                depthFirstTraversalHandlers = ( DepthFirstTraversalDelegate ) System.Delegate.Remove(depthFirstTraversalHandlers, value);
             }
         }
 
@@ -590,11 +590,11 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
         /// touched. The context object is passed down unchanged to every level.
         /// </summary>
         public void DepthFirstTraversal(object parent, object context) {
-            // A delegate is copied into the argument list when it is read, but ek can change
-            // between the test and the call if another thread unsubscribes. In that case the copy
-            // taken by the test is not reused.
-            if ((ek != null))
-                ek(this, parent, context);
+            // A delegate is copied into the argument list when it is read, but
+            // depthFirstTraversalHandlers can change between the test and the call if another
+            // thread unsubscribes. In that case the copy taken by the test is not reused.
+            if ((depthFirstTraversalHandlers != null))
+                depthFirstTraversalHandlers(this, parent, context);
             // Collections are walked in their own enumeration order. An empty collection adds no
             // calls, and a null field is skipped. Modifying a collection from inside a listener
             // during this loop ends the foreach with an exception.

@@ -14,7 +14,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// Static handler list shared by every CV2IDType instance and kept apart from the base
         /// IdentifierType list.
         /// </summary>
-        private static DepthFirstTraversalDelegate DepthFirstTraversalEvent1;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public CV2IDType() {
 
@@ -34,19 +34,19 @@ namespace Syberix.Ubl2.Common.BasicComponents
             // subscriptions.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                DepthFirstTraversalEvent1 += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                DepthFirstTraversalEvent1 -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
         public void DepthFirstTraversal(object parent, object context) {
             // With no subscribers the call is skipped. Otherwise handlers get this node, the
             // parent passed in and the caller's context.
-            if (DepthFirstTraversalEvent1 != null)
-                DepthFirstTraversalEvent1(this, parent, context);
+            if (depthFirstTraversalHandlers != null)
+                depthFirstTraversalHandlers(this, parent, context);
             
             // The base walk runs last, after this type's handlers, matching the pre-order promise
             // of the event.

@@ -15,7 +15,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// One delegate shared by every ConditionsType instance, so a handler added here fires for
         /// all of them, not only for one object.
         /// </summary>
-        private static DepthFirstTraversalDelegate instanceDepthFirstTraversalDelegate;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public ConditionsType() {
         }
@@ -33,11 +33,11 @@ namespace Syberix.Ubl2.Common.BasicComponents {
             // from other threads don't lose a handler.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                instanceDepthFirstTraversalDelegate += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                instanceDepthFirstTraversalDelegate -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
@@ -46,8 +46,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// any base-level handler does.
         /// </summary>
         public void DepthFirstTraversal(object parent, object context) {
-            if((instanceDepthFirstTraversalDelegate != null)) {
-                instanceDepthFirstTraversalDelegate(this, parent, context);
+            if((depthFirstTraversalHandlers != null)) {
+                depthFirstTraversalHandlers(this, parent, context);
             }
             // Always runs, with or without subscribers, so the base-level walk is never skipped.
             base.DepthFirstTraversal(parent, context);

@@ -13,7 +13,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// Shared across all ConsumerUnitQuantityType instances; handlers on the base quantity type
         /// are held apart from this one.
         /// </summary>
-        private static DepthFirstTraversalDelegate instanceDepthFirstTraversalDelegate;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public ConsumerUnitQuantityType() {
         }
@@ -30,11 +30,11 @@ namespace Syberix.Ubl2.Common.BasicComponents {
             // Locks on the type object, because the accessor is static.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                instanceDepthFirstTraversalDelegate += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                instanceDepthFirstTraversalDelegate -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
@@ -42,8 +42,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// This type's handlers fire first, then the base quantity walk.
         /// </summary>
         public void DepthFirstTraversal(object parent, object context) {
-            if((instanceDepthFirstTraversalDelegate != null)) {
-                instanceDepthFirstTraversalDelegate(this, parent, context);
+            if((depthFirstTraversalHandlers != null)) {
+                depthFirstTraversalHandlers(this, parent, context);
             }
             // Keep this call after the handler call so the visiting order stays this level first,
             // base second.

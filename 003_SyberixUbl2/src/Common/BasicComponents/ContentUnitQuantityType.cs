@@ -12,7 +12,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// <summary>
         /// One list for every ContentUnitQuantityType instance; base-type handlers are not in it.
         /// </summary>
-        private static DepthFirstTraversalDelegate instanceDepthFirstTraversalDelegate;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public ContentUnitQuantityType() {
         }
@@ -28,11 +28,11 @@ namespace Syberix.Ubl2.Common.BasicComponents {
             // Synchronized on a static member takes the type lock, guarding the shared delegate.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                instanceDepthFirstTraversalDelegate += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                instanceDepthFirstTraversalDelegate -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
@@ -40,8 +40,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// Runs this type's handlers first and then hands on to the base quantity walk.
         /// </summary>
         public void DepthFirstTraversal(object parent, object context) {
-            if((instanceDepthFirstTraversalDelegate != null)) {
-                instanceDepthFirstTraversalDelegate(this, parent, context);
+            if((depthFirstTraversalHandlers != null)) {
+                depthFirstTraversalHandlers(this, parent, context);
             }
             // Reached whether or not a handler is attached.
             base.DepthFirstTraversal(parent, context);

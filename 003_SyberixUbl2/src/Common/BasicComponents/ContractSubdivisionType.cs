@@ -11,7 +11,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// <summary>
         /// Shared by every ContractSubdivisionType; a handler cannot be tied to a single instance.
         /// </summary>
-        private static DepthFirstTraversalDelegate instanceDepthFirstTraversalDelegate;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public ContractSubdivisionType() {
         }
@@ -28,11 +28,11 @@ namespace Syberix.Ubl2.Common.BasicComponents {
             // delegate.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                instanceDepthFirstTraversalDelegate += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                instanceDepthFirstTraversalDelegate -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
@@ -40,8 +40,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// Handlers see this node before the base text walk does.
         /// </summary>
         public void DepthFirstTraversal(object parent, object context) {
-            if((instanceDepthFirstTraversalDelegate != null)) {
-                instanceDepthFirstTraversalDelegate(this, parent, context);
+            if((depthFirstTraversalHandlers != null)) {
+                depthFirstTraversalHandlers(this, parent, context);
             }
             // Base walk always follows, so base-level listeners still run with no local
             // subscribers.

@@ -14,7 +14,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// All ContractTypeCodeType instances share this one delegate; handlers on the code base
         /// type are kept apart.
         /// </summary>
-        private static DepthFirstTraversalDelegate instanceDepthFirstTraversalDelegate;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public ContractTypeCodeType() {
         }
@@ -31,11 +31,11 @@ namespace Syberix.Ubl2.Common.BasicComponents {
             // remove.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                instanceDepthFirstTraversalDelegate += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                instanceDepthFirstTraversalDelegate -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
@@ -43,8 +43,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// Fires this type's handlers, then continues with the code base walk.
         /// </summary>
         public void DepthFirstTraversal(object parent, object context) {
-            if((instanceDepthFirstTraversalDelegate != null)) {
-                instanceDepthFirstTraversalDelegate(this, parent, context);
+            if((depthFirstTraversalHandlers != null)) {
+                depthFirstTraversalHandlers(this, parent, context);
             }
             // Always reached, so base-level listeners never depend on subscribers at this level.
             base.DepthFirstTraversal(parent, context);

@@ -13,7 +13,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// Static, so all ContractTypeType instances share one handler list, separate from the base
         /// text type's.
         /// </summary>
-        private static DepthFirstTraversalDelegate instanceDepthFirstTraversalDelegate;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public ContractTypeType() {
         }
@@ -29,11 +29,11 @@ namespace Syberix.Ubl2.Common.BasicComponents {
             // Static accessor plus Synchronized means the lock is taken on the type.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                instanceDepthFirstTraversalDelegate += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                instanceDepthFirstTraversalDelegate -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
@@ -41,8 +41,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// Order is this type's handlers first, base text handlers second.
         /// </summary>
         public void DepthFirstTraversal(object parent, object context) {
-            if((instanceDepthFirstTraversalDelegate != null)) {
-                instanceDepthFirstTraversalDelegate(this, parent, context);
+            if((depthFirstTraversalHandlers != null)) {
+                depthFirstTraversalHandlers(this, parent, context);
             }
             // Keep after the local handlers, or listeners would see base-level events first.
             base.DepthFirstTraversal(parent, context);

@@ -12,7 +12,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// <summary>
         /// One handler list for every CoordinateSystemCodeType instance.
         /// </summary>
-        private static DepthFirstTraversalDelegate instanceDepthFirstTraversalDelegate;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public CoordinateSystemCodeType() {
         }
@@ -29,11 +29,11 @@ namespace Syberix.Ubl2.Common.BasicComponents {
             // Synchronized on a static member takes the type-wide lock.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                instanceDepthFirstTraversalDelegate += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                instanceDepthFirstTraversalDelegate -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
@@ -41,8 +41,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// Pre-order: the node is reported here before the base code walk reports it.
         /// </summary>
         public void DepthFirstTraversal(object parent, object context) {
-            if((instanceDepthFirstTraversalDelegate != null)) {
-                instanceDepthFirstTraversalDelegate(this, parent, context);
+            if((depthFirstTraversalHandlers != null)) {
+                depthFirstTraversalHandlers(this, parent, context);
             }
             // Runs even with no local subscribers.
             base.DepthFirstTraversal(parent, context);

@@ -29,7 +29,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// Shared by every CopiesNumericType; this class has no base walk, so these are its only
         /// handlers.
         /// </summary>
-        private static DepthFirstTraversalDelegate instanceDepthFirstTraversalDelegate;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal MixedValue {
@@ -58,11 +58,11 @@ namespace Syberix.Ubl2.Common.BasicComponents {
             // Static accessor, so the lock is on the type.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                instanceDepthFirstTraversalDelegate += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                instanceDepthFirstTraversalDelegate -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
@@ -70,8 +70,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// Leaf node: only this type's handlers run and nothing is walked below.
         /// </summary>
         public void DepthFirstTraversal(object parent, object context) {
-            if((instanceDepthFirstTraversalDelegate != null)) {
-                instanceDepthFirstTraversalDelegate(this, parent, context);
+            if((depthFirstTraversalHandlers != null)) {
+                depthFirstTraversalHandlers(this, parent, context);
             }
         }
     }

@@ -29,7 +29,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// <summary>
         /// One handler list for every CopyIndicatorType instance.
         /// </summary>
-        private static DepthFirstTraversalDelegate instanceDepthFirstTraversalDelegate;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool MixedValue {
@@ -58,11 +58,11 @@ namespace Syberix.Ubl2.Common.BasicComponents {
             // Type-level lock guards the shared delegate against concurrent changes.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                instanceDepthFirstTraversalDelegate += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                instanceDepthFirstTraversalDelegate -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
@@ -70,8 +70,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// Leaf: notifies this type's handlers only, with no base walk to follow.
         /// </summary>
         public void DepthFirstTraversal(object parent, object context) {
-            if((instanceDepthFirstTraversalDelegate != null)) {
-                instanceDepthFirstTraversalDelegate(this, parent, context);
+            if((depthFirstTraversalHandlers != null)) {
+                depthFirstTraversalHandlers(this, parent, context);
             }
         }
     }

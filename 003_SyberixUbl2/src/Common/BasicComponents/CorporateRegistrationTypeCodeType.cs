@@ -13,7 +13,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// Shared by all CorporateRegistrationTypeCodeType instances, separate from the code base
         /// type's handlers.
         /// </summary>
-        private static DepthFirstTraversalDelegate instanceDepthFirstTraversalDelegate;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public CorporateRegistrationTypeCodeType() {
         }
@@ -29,11 +29,11 @@ namespace Syberix.Ubl2.Common.BasicComponents {
             // Synchronized on a static accessor locks on the type.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                instanceDepthFirstTraversalDelegate += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                instanceDepthFirstTraversalDelegate -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
@@ -41,8 +41,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// Handlers at this level run before the base code walk.
         /// </summary>
         public void DepthFirstTraversal(object parent, object context) {
-            if((instanceDepthFirstTraversalDelegate != null)) {
-                instanceDepthFirstTraversalDelegate(this, parent, context);
+            if((depthFirstTraversalHandlers != null)) {
+                depthFirstTraversalHandlers(this, parent, context);
             }
             // Always called, so base listeners run whether or not anyone subscribed here.
             base.DepthFirstTraversal(parent, context);

@@ -13,7 +13,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// <summary>
         /// Shared across all CountrySubentityCodeType instances.
         /// </summary>
-        private static DepthFirstTraversalDelegate instanceDepthFirstTraversalDelegate;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public CountrySubentityCodeType() {
         }
@@ -29,11 +29,11 @@ namespace Syberix.Ubl2.Common.BasicComponents {
             // Static plus Synchronized gives a type-wide lock on the shared delegate.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                instanceDepthFirstTraversalDelegate += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                instanceDepthFirstTraversalDelegate -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
@@ -41,8 +41,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// Reports this node, then hands on to the base code walk.
         /// </summary>
         public void DepthFirstTraversal(object parent, object context) {
-            if((instanceDepthFirstTraversalDelegate != null)) {
-                instanceDepthFirstTraversalDelegate(this, parent, context);
+            if((depthFirstTraversalHandlers != null)) {
+                depthFirstTraversalHandlers(this, parent, context);
             }
             // Runs with or without local subscribers.
             base.DepthFirstTraversal(parent, context);

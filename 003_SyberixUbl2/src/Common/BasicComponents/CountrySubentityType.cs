@@ -13,7 +13,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// <summary>
         /// One delegate for every CountrySubentityType; a handler cannot be scoped to one object.
         /// </summary>
-        private static DepthFirstTraversalDelegate instanceDepthFirstTraversalDelegate;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public CountrySubentityType() {
         }
@@ -29,11 +29,11 @@ namespace Syberix.Ubl2.Common.BasicComponents {
             // Lock is taken on the type, which serialises add and remove across threads.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                instanceDepthFirstTraversalDelegate += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                instanceDepthFirstTraversalDelegate -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
@@ -41,8 +41,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// This type's handlers see the node first, base text handlers after.
         /// </summary>
         public void DepthFirstTraversal(object parent, object context) {
-            if((instanceDepthFirstTraversalDelegate != null)) {
-                instanceDepthFirstTraversalDelegate(this, parent, context);
+            if((depthFirstTraversalHandlers != null)) {
+                depthFirstTraversalHandlers(this, parent, context);
             }
             // Keep after the local call to preserve that order.
             base.DepthFirstTraversal(parent, context);

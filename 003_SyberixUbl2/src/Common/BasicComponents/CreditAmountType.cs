@@ -14,7 +14,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// All CreditAmountType instances share this handler list; base amount handlers are
         /// separate.
         /// </summary>
-        private static DepthFirstTraversalDelegate instanceDepthFirstTraversalDelegate;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public CreditAmountType() {
         }
@@ -30,11 +30,11 @@ namespace Syberix.Ubl2.Common.BasicComponents {
             // Type-level lock keeps concurrent subscription changes consistent.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                instanceDepthFirstTraversalDelegate += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                instanceDepthFirstTraversalDelegate -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
@@ -42,8 +42,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// Local handlers first, then the base amount walk.
         /// </summary>
         public void DepthFirstTraversal(object parent, object context) {
-            if((instanceDepthFirstTraversalDelegate != null)) {
-                instanceDepthFirstTraversalDelegate(this, parent, context);
+            if((depthFirstTraversalHandlers != null)) {
+                depthFirstTraversalHandlers(this, parent, context);
             }
             // Always reached, so base-level listeners never miss this node.
             base.DepthFirstTraversal(parent, context);

@@ -12,7 +12,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// <summary>
         /// Shared by every CustomerReferenceType; base text handlers are separate.
         /// </summary>
-        private static DepthFirstTraversalDelegate instanceDepthFirstTraversalDelegate;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public CustomerReferenceType() {
         }
@@ -28,11 +28,11 @@ namespace Syberix.Ubl2.Common.BasicComponents {
             // Type-level lock guards the shared delegate.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                instanceDepthFirstTraversalDelegate += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                instanceDepthFirstTraversalDelegate -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
@@ -40,8 +40,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// This node is reported here first, then by the base text walk.
         /// </summary>
         public void DepthFirstTraversal(object parent, object context) {
-            if((instanceDepthFirstTraversalDelegate != null)) {
-                instanceDepthFirstTraversalDelegate(this, parent, context);
+            if((depthFirstTraversalHandlers != null)) {
+                depthFirstTraversalHandlers(this, parent, context);
             }
             // Keep after the local call to preserve that order.
             base.DepthFirstTraversal(parent, context);

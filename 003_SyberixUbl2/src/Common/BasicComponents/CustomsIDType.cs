@@ -14,7 +14,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// One handler list for every CustomsIDType instance, kept apart from the base
         /// identifier's.
         /// </summary>
-        private static DepthFirstTraversalDelegate instanceDepthFirstTraversalDelegate;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public CustomsIDType() {
         }
@@ -30,11 +30,11 @@ namespace Syberix.Ubl2.Common.BasicComponents {
             // Type-wide lock keeps concurrent add and remove consistent.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                instanceDepthFirstTraversalDelegate += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                instanceDepthFirstTraversalDelegate -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
@@ -42,8 +42,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// Pre-order: local handlers first, base walk second.
         /// </summary>
         public void DepthFirstTraversal(object parent, object context) {
-            if((instanceDepthFirstTraversalDelegate != null)) {
-                instanceDepthFirstTraversalDelegate(this, parent, context);
+            if((depthFirstTraversalHandlers != null)) {
+                depthFirstTraversalHandlers(this, parent, context);
             }
             // Always called so base-level listeners still see the node.
             base.DepthFirstTraversal(parent, context);

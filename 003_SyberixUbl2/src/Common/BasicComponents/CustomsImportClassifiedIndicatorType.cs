@@ -29,7 +29,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// <summary>
         /// Shared by every CustomsImportClassifiedIndicatorType; there is no base walk here.
         /// </summary>
-        private static DepthFirstTraversalDelegate instanceDepthFirstTraversalDelegate;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool MixedValue {
@@ -58,11 +58,11 @@ namespace Syberix.Ubl2.Common.BasicComponents {
             // Static accessor, so the lock is on the type.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                instanceDepthFirstTraversalDelegate += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                instanceDepthFirstTraversalDelegate -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
@@ -70,8 +70,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// Leaf: only this type's handlers run, with nothing walked below.
         /// </summary>
         public void DepthFirstTraversal(object parent, object context) {
-            if((instanceDepthFirstTraversalDelegate != null)) {
-                instanceDepthFirstTraversalDelegate(this, parent, context);
+            if((depthFirstTraversalHandlers != null)) {
+                depthFirstTraversalHandlers(this, parent, context);
             }
         }
     }

@@ -18,7 +18,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// <summary>
         /// One delegate for every CustomsStatusCodeType instance.
         /// </summary>
-        private static DepthFirstTraversalDelegate instanceDepthFirstTraversalDelegate;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public CustomsStatusCodeType() {
         }
@@ -34,11 +34,11 @@ namespace Syberix.Ubl2.Common.BasicComponents {
             // Synchronized on a static member takes the type lock.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                instanceDepthFirstTraversalDelegate += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                instanceDepthFirstTraversalDelegate -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
@@ -46,8 +46,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// This type's handlers see the node before the base code walk.
         /// </summary>
         public void DepthFirstTraversal(object parent, object context) {
-            if((instanceDepthFirstTraversalDelegate != null)) {
-                instanceDepthFirstTraversalDelegate(this, parent, context);
+            if((depthFirstTraversalHandlers != null)) {
+                depthFirstTraversalHandlers(this, parent, context);
             }
             // Always runs, independent of local subscribers.
             base.DepthFirstTraversal(parent, context);

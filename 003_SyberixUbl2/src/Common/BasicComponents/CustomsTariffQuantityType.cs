@@ -14,7 +14,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// Static field, so handlers added here fire for every CustomsTariffQuantityType instance.
         /// Each type keeps its own list, and handlers on the base type's event are not in it.
         /// </summary>
-        private static DepthFirstTraversalDelegate DepthFirstTraversalEvent1;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public CustomsTariffQuantityType() {
 
@@ -34,19 +34,19 @@ namespace Syberix.Ubl2.Common.BasicComponents
             // calls cannot lose a handler from the list.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                DepthFirstTraversalEvent1 += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                DepthFirstTraversalEvent1 -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
         public void DepthFirstTraversal(object parent, object context) {
             // The null check skips the call when no handler is attached. Handlers see this object
             // before the base walk reaches its children.
-            if (DepthFirstTraversalEvent1 != null)
-                DepthFirstTraversalEvent1(this, parent, context);
+            if (depthFirstTraversalHandlers != null)
+                depthFirstTraversalHandlers(this, parent, context);
             
             // The base walk runs after the handlers, so anything they change on this object is
             // seen by the rest of the traversal.

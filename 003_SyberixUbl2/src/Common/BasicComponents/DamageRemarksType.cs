@@ -14,7 +14,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// One handler list per type, shared by all DamageRemarksType instances. Handlers on the
         /// TextType event are kept separately.
         /// </summary>
-        private static DepthFirstTraversalDelegate DepthFirstTraversalEvent1;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public DamageRemarksType() {
 
@@ -34,18 +34,18 @@ namespace Syberix.Ubl2.Common.BasicComponents
             // other's delegate chain.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                DepthFirstTraversalEvent1 += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                DepthFirstTraversalEvent1 -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
         public void DepthFirstTraversal(object parent, object context) {
             // Handlers run only when subscribed, and they run before the base class walks further.
-            if (DepthFirstTraversalEvent1 != null)
-                DepthFirstTraversalEvent1(this, parent, context);
+            if (depthFirstTraversalHandlers != null)
+                depthFirstTraversalHandlers(this, parent, context);
             
             // Placed after the handlers so the walk stays pre-order for this node.
             base.DepthFirstTraversal(parent, context);

@@ -14,7 +14,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// Static, so a subscription affects every DataSendingCapabilityType in every document
         /// until it is removed.
         /// </summary>
-        private static DepthFirstTraversalDelegate DepthFirstTraversalEvent1;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public DataSendingCapabilityType() {
 
@@ -34,19 +34,19 @@ namespace Syberix.Ubl2.Common.BasicComponents
             // threads.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                DepthFirstTraversalEvent1 += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                DepthFirstTraversalEvent1 -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
         public void DepthFirstTraversal(object parent, object context) {
             // The null test avoids invoking an empty delegate. Handlers see this node before its
             // children.
-            if (DepthFirstTraversalEvent1 != null)
-                DepthFirstTraversalEvent1(this, parent, context);
+            if (depthFirstTraversalHandlers != null)
+                depthFirstTraversalHandlers(this, parent, context);
             
             // Continues into the base walk once this type's handlers have returned.
             base.DepthFirstTraversal(parent, context);

@@ -29,7 +29,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// Handlers for every DateType instance. There is no base class, so this is the only hook
         /// for the type.
         /// </summary>
-        private static DepthFirstTraversalDelegate DepthFirstTraversalEvent1;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         /// <summary>
         /// A new instance holds default(DateTime) with __MixedValueSpecified false, so no value
@@ -80,18 +80,18 @@ namespace Syberix.Ubl2.Common.BasicComponents
             // The lock on the type serialises changes to the static handler list.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                DepthFirstTraversalEvent1 += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                DepthFirstTraversalEvent1 -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
         public void DepthFirstTraversal(object parent, object context) {
             // This is a leaf node: only the handlers run, and nothing is walked below it.
-            if (DepthFirstTraversalEvent1 != null)
-                DepthFirstTraversalEvent1(this, parent, context);
+            if (depthFirstTraversalHandlers != null)
+                depthFirstTraversalHandlers(this, parent, context);
         }
     }
 }

@@ -13,7 +13,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// <summary>
         /// Static handler list for DebitAmountType only, separate from the AmountType event.
         /// </summary>
-        private static DepthFirstTraversalDelegate DepthFirstTraversalEvent1;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public DebitAmountType() {
 
@@ -33,19 +33,19 @@ namespace Syberix.Ubl2.Common.BasicComponents
             // are not lost.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                DepthFirstTraversalEvent1 += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                DepthFirstTraversalEvent1 -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
         public void DepthFirstTraversal(object parent, object context) {
             // Skipped when no handler is attached. Otherwise handlers run before the amount's base
             // walk.
-            if (DepthFirstTraversalEvent1 != null)
-                DepthFirstTraversalEvent1(this, parent, context);
+            if (depthFirstTraversalHandlers != null)
+                depthFirstTraversalHandlers(this, parent, context);
             
             // The base walk follows the handlers, keeping the pre-order guarantee.
             base.DepthFirstTraversal(parent, context);

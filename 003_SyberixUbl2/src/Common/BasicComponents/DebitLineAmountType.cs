@@ -13,7 +13,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// <summary>
         /// Static, so a subscription applies to every DebitLineAmountType until it is removed.
         /// </summary>
-        private static DepthFirstTraversalDelegate DepthFirstTraversalEvent1;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public DebitLineAmountType() {
 
@@ -32,19 +32,19 @@ namespace Syberix.Ubl2.Common.BasicComponents
             // Locks the type while the static delegate chain is replaced.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                DepthFirstTraversalEvent1 += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                DepthFirstTraversalEvent1 -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
         public void DepthFirstTraversal(object parent, object context) {
             // The null check keeps an empty event from being invoked. The handlers receive the
             // caller's parent and context unchanged.
-            if (DepthFirstTraversalEvent1 != null)
-                DepthFirstTraversalEvent1(this, parent, context);
+            if (depthFirstTraversalHandlers != null)
+                depthFirstTraversalHandlers(this, parent, context);
             
             // The walk into the base class comes after this type's handlers.
             base.DepthFirstTraversal(parent, context);

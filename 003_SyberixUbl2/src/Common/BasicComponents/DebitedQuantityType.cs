@@ -14,7 +14,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// Handlers are shared by all DebitedQuantityType instances and are not shared with
         /// QuantityType.
         /// </summary>
-        private static DepthFirstTraversalDelegate DepthFirstTraversalEvent1;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public DebitedQuantityType() {
 
@@ -33,18 +33,18 @@ namespace Syberix.Ubl2.Common.BasicComponents
             // The type-level lock keeps delegate combining atomic between threads.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                DepthFirstTraversalEvent1 += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                DepthFirstTraversalEvent1 -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
         public void DepthFirstTraversal(object parent, object context) {
             // Handlers fire only if subscribed, and they see this node before its children.
-            if (DepthFirstTraversalEvent1 != null)
-                DepthFirstTraversalEvent1(this, parent, context);
+            if (depthFirstTraversalHandlers != null)
+                depthFirstTraversalHandlers(this, parent, context);
             
             // The base walk runs after the handlers so the order stays pre-order.
             base.DepthFirstTraversal(parent, context);

@@ -14,7 +14,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// One handler list for all DeclaredCarriageValueAmountType objects, separate from the base
         /// type's list.
         /// </summary>
-        private static DepthFirstTraversalDelegate DepthFirstTraversalEvent1;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public DeclaredCarriageValueAmountType() {
 
@@ -34,18 +34,18 @@ namespace Syberix.Ubl2.Common.BasicComponents
             // interleave.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                DepthFirstTraversalEvent1 += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                DepthFirstTraversalEvent1 -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
         public void DepthFirstTraversal(object parent, object context) {
             // Handlers run first and only when present. They see this node before the base walk.
-            if (DepthFirstTraversalEvent1 != null)
-                DepthFirstTraversalEvent1(this, parent, context);
+            if (depthFirstTraversalHandlers != null)
+                depthFirstTraversalHandlers(this, parent, context);
             
             // The base walk runs last, so the traversal stays pre-order.
             base.DepthFirstTraversal(parent, context);

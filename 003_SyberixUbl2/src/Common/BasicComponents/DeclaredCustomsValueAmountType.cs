@@ -14,7 +14,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// Static list, shared by every DeclaredCustomsValueAmountType instance and kept apart from
         /// the AmountType handlers.
         /// </summary>
-        private static DepthFirstTraversalDelegate DepthFirstTraversalEvent1;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public DeclaredCustomsValueAmountType() {
 
@@ -33,18 +33,18 @@ namespace Syberix.Ubl2.Common.BasicComponents
             // The type-wide lock makes concurrent subscription changes atomic.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                DepthFirstTraversalEvent1 += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                DepthFirstTraversalEvent1 -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
         public void DepthFirstTraversal(object parent, object context) {
             // Invoked only when handlers exist. The parent and context pass through unchanged.
-            if (DepthFirstTraversalEvent1 != null)
-                DepthFirstTraversalEvent1(this, parent, context);
+            if (depthFirstTraversalHandlers != null)
+                depthFirstTraversalHandlers(this, parent, context);
             
             // Continues into the base traversal after the handlers return.
             base.DepthFirstTraversal(parent, context);

@@ -13,7 +13,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// <summary>
         /// Static handler list for DegreesMeasureType only, apart from the MeasureType event.
         /// </summary>
-        private static DepthFirstTraversalDelegate DepthFirstTraversalEvent1;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public DegreesMeasureType() {
 
@@ -32,18 +32,18 @@ namespace Syberix.Ubl2.Common.BasicComponents
             // The type-level lock keeps concurrent add and remove calls from dropping a handler.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                DepthFirstTraversalEvent1 += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                DepthFirstTraversalEvent1 -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
         public void DepthFirstTraversal(object parent, object context) {
             // Skipped with no subscribers. Otherwise handlers see this node first.
-            if (DepthFirstTraversalEvent1 != null)
-                DepthFirstTraversalEvent1(this, parent, context);
+            if (depthFirstTraversalHandlers != null)
+                depthFirstTraversalHandlers(this, parent, context);
             
             // The base walk follows the handlers.
             base.DepthFirstTraversal(parent, context);

@@ -29,7 +29,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// The only traversal hook for DeliveryDateType, since the class has no base type; it is
         /// shared by all instances.
         /// </summary>
-        private static DepthFirstTraversalDelegate DepthFirstTraversalEvent1;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         /// <summary>
         /// Starts with default(DateTime) and __MixedValueSpecified false, so no date counts as
@@ -80,18 +80,18 @@ namespace Syberix.Ubl2.Common.BasicComponents
             // Locks the type while the static handler list is replaced.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                DepthFirstTraversalEvent1 += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                DepthFirstTraversalEvent1 -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
         public void DepthFirstTraversal(object parent, object context) {
             // This is a leaf: after the handlers there is nothing further to walk.
-            if (DepthFirstTraversalEvent1 != null)
-                DepthFirstTraversalEvent1(this, parent, context);
+            if (depthFirstTraversalHandlers != null)
+                depthFirstTraversalHandlers(this, parent, context);
         }
     }
 }

@@ -29,7 +29,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// The only traversal hook for DeliveryTimeType, which has no base class; it is shared by
         /// all instances.
         /// </summary>
-        private static DepthFirstTraversalDelegate DepthFirstTraversalEvent1;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         /// <summary>
         /// Begins with default(DateTime) and the flag false, so the time is treated as absent until
@@ -80,18 +80,18 @@ namespace Syberix.Ubl2.Common.BasicComponents
             // changes are not lost.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                DepthFirstTraversalEvent1 += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                DepthFirstTraversalEvent1 -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
         public void DepthFirstTraversal(object parent, object context) {
             // A leaf node: only the handlers run, and no child walk follows.
-            if (DepthFirstTraversalEvent1 != null)
-                DepthFirstTraversalEvent1(this, parent, context);
+            if (depthFirstTraversalHandlers != null)
+                depthFirstTraversalHandlers(this, parent, context);
         }
     }
 }

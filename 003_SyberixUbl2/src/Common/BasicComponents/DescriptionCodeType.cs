@@ -13,7 +13,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// <summary>
         /// Static handler list for DescriptionCodeType, apart from the CodeType event.
         /// </summary>
-        private static DepthFirstTraversalDelegate DepthFirstTraversalEvent1;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public DescriptionCodeType() {
 
@@ -32,18 +32,18 @@ namespace Syberix.Ubl2.Common.BasicComponents
             // Synchronized locks the type object while the static handler list changes.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                DepthFirstTraversalEvent1 += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                DepthFirstTraversalEvent1 -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
         public void DepthFirstTraversal(object parent, object context) {
             // Handlers run only if attached, and before the base traversal.
-            if (DepthFirstTraversalEvent1 != null)
-                DepthFirstTraversalEvent1(this, parent, context);
+            if (depthFirstTraversalHandlers != null)
+                depthFirstTraversalHandlers(this, parent, context);
             
             // Continues into the base walk after the handlers.
             base.DepthFirstTraversal(parent, context);

@@ -13,7 +13,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// <summary>
         /// Shared by all DespatchAdviceTypeCodeType instances until the handler is removed.
         /// </summary>
-        private static DepthFirstTraversalDelegate DepthFirstTraversalEvent1;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public DespatchAdviceTypeCodeType() {
 
@@ -32,18 +32,18 @@ namespace Syberix.Ubl2.Common.BasicComponents
             // The type-wide lock keeps concurrent subscriptions from being lost.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                DepthFirstTraversalEvent1 += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                DepthFirstTraversalEvent1 -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
         public void DepthFirstTraversal(object parent, object context) {
             // Invoked only with subscribers. Handlers see this node before its children.
-            if (DepthFirstTraversalEvent1 != null)
-                DepthFirstTraversalEvent1(this, parent, context);
+            if (depthFirstTraversalHandlers != null)
+                depthFirstTraversalHandlers(this, parent, context);
             
             // The base walk comes last, matching the event's pre-order promise.
             base.DepthFirstTraversal(parent, context);

@@ -29,7 +29,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// The only traversal hook for DespatchDateType, which has no base class; it is shared by
         /// every instance.
         /// </summary>
-        private static DepthFirstTraversalDelegate DepthFirstTraversalEvent1;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         /// <summary>
         /// Begins with default(DateTime) and __MixedValueSpecified false, so no date counts as
@@ -79,18 +79,18 @@ namespace Syberix.Ubl2.Common.BasicComponents
             // Locks the type while the static delegate chain is changed.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                DepthFirstTraversalEvent1 += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                DepthFirstTraversalEvent1 -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
         public void DepthFirstTraversal(object parent, object context) {
             // A leaf node: the handlers run and the walk ends here.
-            if (DepthFirstTraversalEvent1 != null)
-                DepthFirstTraversalEvent1(this, parent, context);
+            if (depthFirstTraversalHandlers != null)
+                depthFirstTraversalHandlers(this, parent, context);
         }
     }
 }

@@ -29,7 +29,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// The only traversal hook for DespatchTimeType, which has no base class; it is shared by
         /// all instances.
         /// </summary>
-        private static DepthFirstTraversalDelegate DepthFirstTraversalEvent1;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         /// <summary>
         /// Starts with default(DateTime) and the flag false, so the time counts as absent until a
@@ -78,18 +78,18 @@ namespace Syberix.Ubl2.Common.BasicComponents
             // changes stay consistent.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                DepthFirstTraversalEvent1 += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                DepthFirstTraversalEvent1 -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
         public void DepthFirstTraversal(object parent, object context) {
             // A leaf node: only the handlers run, and there is no further walk.
-            if (DepthFirstTraversalEvent1 != null)
-                DepthFirstTraversalEvent1(this, parent, context);
+            if (depthFirstTraversalHandlers != null)
+                depthFirstTraversalHandlers(this, parent, context);
         }
     }
 }

@@ -24,7 +24,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// Static, so one handler list is shared by every IDType instance. It is separate from the
         /// event declared on IdentifierType or any other class.
         /// </summary>
-        private static DepthFirstTraversalDelegate DepthFirstTraversalEvent_ = null;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers = null;
 
         public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent
         {
@@ -33,13 +33,13 @@ namespace Syberix.Ubl2.Common.BasicComponents
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                DepthFirstTraversalEvent_ += value;
+                depthFirstTraversalHandlers += value;
             }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                DepthFirstTraversalEvent_ -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
@@ -64,8 +64,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// </summary>
         public void DepthFirstTraversal(object parent, object context)
         {
-			if (DepthFirstTraversalEvent_ != null)
-			    DepthFirstTraversalEvent_(this, parent, context);
+			if (depthFirstTraversalHandlers != null)
+			    depthFirstTraversalHandlers(this, parent, context);
             base.DepthFirstTraversal( parent, context);
 		}
     }

@@ -25,7 +25,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// This list is not the CountryIdentificationCodeType one. Handlers registered there do not
         /// get this class's event, and the reverse is also true.
         /// </summary>
-        private static DepthFirstTraversalDelegate DepthFirstTraversalEvent_ = null;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers = null;
 
         public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent
         {
@@ -34,13 +34,13 @@ namespace Syberix.Ubl2.Common.BasicComponents
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                DepthFirstTraversalEvent_ += value;
+                depthFirstTraversalHandlers += value;
             }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                DepthFirstTraversalEvent_ -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
@@ -65,8 +65,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// </summary>
         public void DepthFirstTraversal(object parent, object context)
         {
-			if (DepthFirstTraversalEvent_ != null)
-			    DepthFirstTraversalEvent_(this, parent, context);
+			if (depthFirstTraversalHandlers != null)
+			    depthFirstTraversalHandlers(this, parent, context);
             base.DepthFirstTraversal( parent, context);
 		}
     }

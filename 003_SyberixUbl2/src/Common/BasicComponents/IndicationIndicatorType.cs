@@ -23,20 +23,20 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// Every IndicationIndicatorType instance shares this handler list. The class has no base
         /// type, so this is the only event raised for it.
         /// </summary>
-        private static DepthFirstTraversalDelegate DepthFirstTraversalEvent_ = null;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers = null;
 
         public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                DepthFirstTraversalEvent_ += value;
+                depthFirstTraversalHandlers += value;
             }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                DepthFirstTraversalEvent_ -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
@@ -92,8 +92,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// </summary>
         public void DepthFirstTraversal(object parent, object context)
         {
-			if (DepthFirstTraversalEvent_ != null)
-			    DepthFirstTraversalEvent_(this, parent, context);
+			if (depthFirstTraversalHandlers != null)
+			    depthFirstTraversalHandlers(this, parent, context);
 		}
     }
 }

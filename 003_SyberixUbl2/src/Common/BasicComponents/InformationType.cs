@@ -25,7 +25,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// Static handler list shared by all InformationType instances, kept separate from the
         /// TextType event.
         /// </summary>
-        private static DepthFirstTraversalDelegate DepthFirstTraversalEvent_ = null;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers = null;
 
         public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent
         {
@@ -33,13 +33,13 @@ namespace Syberix.Ubl2.Common.BasicComponents
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                DepthFirstTraversalEvent_ += value;
+                depthFirstTraversalHandlers += value;
             }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                DepthFirstTraversalEvent_ -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
@@ -63,8 +63,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// </summary>
         public void DepthFirstTraversal(object parent, object context)
         {
-			if (DepthFirstTraversalEvent_ != null)
-			    DepthFirstTraversalEvent_(this, parent, context);
+			if (depthFirstTraversalHandlers != null)
+			    depthFirstTraversalHandlers(this, parent, context);
             base.DepthFirstTraversal( parent, context);
 		}
     }

@@ -24,7 +24,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// Static handler list shared by all InstructionIDType instances, separate from the
         /// IdentifierType event.
         /// </summary>
-        private static DepthFirstTraversalDelegate DepthFirstTraversalEvent_ = null;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers = null;
 
         public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent
         {
@@ -32,13 +32,13 @@ namespace Syberix.Ubl2.Common.BasicComponents
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                DepthFirstTraversalEvent_ += value;
+                depthFirstTraversalHandlers += value;
             }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                DepthFirstTraversalEvent_ -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
@@ -62,8 +62,8 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// </summary>
         public void DepthFirstTraversal(object parent, object context)
         {
-			if (DepthFirstTraversalEvent_ != null)
-			    DepthFirstTraversalEvent_(this, parent, context);
+			if (depthFirstTraversalHandlers != null)
+			    depthFirstTraversalHandlers(this, parent, context);
             base.DepthFirstTraversal( parent, context);
 		}
     }

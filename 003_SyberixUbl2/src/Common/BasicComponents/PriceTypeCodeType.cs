@@ -17,7 +17,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
             base.MakeSchemaCompliant();
         }
         
-        private static DepthFirstTraversalDelegate DepthFirstTraversalDelegate;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         /// <summary>
         /// Synchronized on a static accessor locks on the type object, so concurrent subscribe and
@@ -26,11 +26,11 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent { 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                DepthFirstTraversalDelegate += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                DepthFirstTraversalDelegate -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
         
@@ -38,8 +38,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// Hides the base method; traversal through a CodeType reference skips this type's event.
         /// </summary>
         public void DepthFirstTraversal(object parent, object context) {
-            if ((DepthFirstTraversalDelegate != null))
-                DepthFirstTraversalDelegate(this, parent, context);
+            if ((depthFirstTraversalHandlers != null))
+                depthFirstTraversalHandlers(this, parent, context);
 
             base.DepthFirstTraversal(parent, context);
         }

@@ -43,16 +43,16 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         public void MakeSchemaCompliant() {
         }
         
-        private static DepthFirstTraversalDelegate DepthFirstTraversalDelegate;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent { 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                DepthFirstTraversalDelegate += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                DepthFirstTraversalDelegate -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
         
@@ -60,8 +60,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// No base call: this type is a leaf, so only its own handlers fire.
         /// </summary>
         public void DepthFirstTraversal(object parent, object context) {
-            if ((DepthFirstTraversalDelegate != null))
-                DepthFirstTraversalDelegate(this, parent, context);
+            if ((depthFirstTraversalHandlers != null))
+                depthFirstTraversalHandlers(this, parent, context);
         }
     }
 }

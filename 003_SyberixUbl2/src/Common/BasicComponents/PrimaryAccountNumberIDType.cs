@@ -22,16 +22,16 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// One static handler list for all instances of this class; IdentifierType subscribers are
         /// not in it.
         /// </summary>
-        private static DepthFirstTraversalDelegate DepthFirstTraversalDelegate;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent { 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                DepthFirstTraversalDelegate += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                DepthFirstTraversalDelegate -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
         
@@ -40,8 +40,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// instance.
         /// </summary>
         public void DepthFirstTraversal(object parent, object context) {
-            if ((DepthFirstTraversalDelegate != null))
-                DepthFirstTraversalDelegate(this, parent, context);
+            if ((depthFirstTraversalHandlers != null))
+                depthFirstTraversalHandlers(this, parent, context);
 
             base.DepthFirstTraversal(parent, context);
         }

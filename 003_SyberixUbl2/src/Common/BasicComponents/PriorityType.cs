@@ -17,7 +17,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
             base.MakeSchemaCompliant();
         }
         
-        private static DepthFirstTraversalDelegate DepthFirstTraversalDelegate;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         /// <summary>
         /// The add and remove accessors lock on the type object, since Synchronized on a static
@@ -26,11 +26,11 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent { 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                DepthFirstTraversalDelegate += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                DepthFirstTraversalDelegate -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
         
@@ -39,8 +39,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// with the same arguments.
         /// </summary>
         public void DepthFirstTraversal(object parent, object context) {
-            if ((DepthFirstTraversalDelegate != null))
-                DepthFirstTraversalDelegate(this, parent, context);
+            if ((depthFirstTraversalHandlers != null))
+                depthFirstTraversalHandlers(this, parent, context);
 
             base.DepthFirstTraversal(parent, context);
         }

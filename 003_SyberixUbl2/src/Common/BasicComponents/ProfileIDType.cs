@@ -21,16 +21,16 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// Static: handlers added here fire for every ProfileIDType instance visited, not for a
         /// single one.
         /// </summary>
-        private static DepthFirstTraversalDelegate DepthFirstTraversalDelegate;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent { 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                DepthFirstTraversalDelegate += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                DepthFirstTraversalDelegate -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
         
@@ -38,8 +38,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// Handlers run first, then the base traversal with the caller's parent, not this instance.
         /// </summary>
         public void DepthFirstTraversal(object parent, object context) {
-            if ((DepthFirstTraversalDelegate != null))
-                DepthFirstTraversalDelegate(this, parent, context);
+            if ((depthFirstTraversalHandlers != null))
+                depthFirstTraversalHandlers(this, parent, context);
 
             base.DepthFirstTraversal(parent, context);
         }

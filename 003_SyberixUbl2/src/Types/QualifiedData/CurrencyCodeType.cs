@@ -14,7 +14,7 @@ namespace Syberix.Ubl2.Types.QualifiedData {
         /// Shared by all CurrencyCodeType instances, and separate from the list held by
         /// CurrencyCodeType2 below, which derives from this type.
         /// </summary>
-        private static DepthFirstTraversalDelegate instanceDepthFirstTraversalDelegate;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public CurrencyCodeType() {
         }
@@ -31,11 +31,11 @@ namespace Syberix.Ubl2.Types.QualifiedData {
             // Type-wide lock for the static delegate.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                instanceDepthFirstTraversalDelegate += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                instanceDepthFirstTraversalDelegate -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
@@ -44,8 +44,8 @@ namespace Syberix.Ubl2.Types.QualifiedData {
         /// see such a node twice, derived level first.
         /// </summary>
         public void DepthFirstTraversal(object parent, object context) {
-            if((instanceDepthFirstTraversalDelegate != null)) {
-                instanceDepthFirstTraversalDelegate(this, parent, context);
+            if((depthFirstTraversalHandlers != null)) {
+                depthFirstTraversalHandlers(this, parent, context);
             }
             // Then continues to the code base walk, making three levels in all for a
             // CurrencyCodeType2.
@@ -69,7 +69,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// A separate list from CurrencyCodeType's; subscribing here does not catch plain
         /// CurrencyCodeType nodes.
         /// </summary>
-        private static DepthFirstTraversalDelegate instanceDepthFirstTraversalDelegate;
+        private static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
         
         public CurrencyCodeType2() {
         }
@@ -85,11 +85,11 @@ namespace Syberix.Ubl2.Common.BasicComponents {
             // Locks on this type, not on the base type, so the two lists are guarded apart.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                instanceDepthFirstTraversalDelegate += value;
+                depthFirstTraversalHandlers += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                instanceDepthFirstTraversalDelegate -= value;
+                depthFirstTraversalHandlers -= value;
             }
         }
 
@@ -97,8 +97,8 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// Reports this node to this type's handlers before the CurrencyCodeType handlers.
         /// </summary>
         public void DepthFirstTraversal(object parent, object context) {
-            if((instanceDepthFirstTraversalDelegate != null)) {
-                instanceDepthFirstTraversalDelegate(this, parent, context);
+            if((depthFirstTraversalHandlers != null)) {
+                depthFirstTraversalHandlers(this, parent, context);
             }
             // Chains through CurrencyCodeType and then the code base, keeping the derived-to-base
             // order.
