@@ -20,7 +20,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents
 		{
 			// Returning the argument lets a caller add and keep using the same reference in one
 			// expression.
-			base.Add((object)obj);
+			base.Add(obj);
 			return obj;
 		}
 

@@ -210,19 +210,19 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
             if ((this.__OtherCommunicationCollection != null)) {
                 // The enumerator is disposed in the finally block when it implements IDisposable,
                 // even if a child's traversal throws.
-                System.Collections.IEnumerator inner0 = this.__OtherCommunicationCollection.GetEnumerator();
+                System.Collections.IEnumerator enumerator = this.__OtherCommunicationCollection.GetEnumerator();
                 try {
                     for (
-                    ; inner0.MoveNext(); 
+                    ; enumerator.MoveNext(); 
                     ) {
-                        OtherCommunication item = ((OtherCommunication)(inner0.Current));
+                        OtherCommunication item = ((OtherCommunication)(enumerator.Current));
                         item.DepthFirstTraversal(this, context);
                     }
                 }
                 finally {
-                    System.IDisposable docAsDisp = (inner0 as System.IDisposable);
-                    if ((docAsDisp != null)) {
-                        docAsDisp.Dispose();
+                    System.IDisposable disposable = (enumerator as System.IDisposable);
+                    if ((disposable != null)) {
+                        disposable.Dispose();
                     }
                 }
             }

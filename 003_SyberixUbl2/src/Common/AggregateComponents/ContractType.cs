@@ -212,19 +212,19 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
             if ((this.__ContractDocumentReferenceCollection != null)) {
                 // The enumerator is disposed in the finally block if it implements IDisposable,
                 // even when a child throws.
-                System.Collections.IEnumerator inner0 = this.__ContractDocumentReferenceCollection.GetEnumerator();
+                System.Collections.IEnumerator enumerator = this.__ContractDocumentReferenceCollection.GetEnumerator();
                 try {
                     for (
-                    ; inner0.MoveNext(); 
+                    ; enumerator.MoveNext(); 
                     ) {
-                        ContractDocumentReference item = ((ContractDocumentReference)(inner0.Current));
+                        ContractDocumentReference item = ((ContractDocumentReference)(enumerator.Current));
                         item.DepthFirstTraversal(this, context);
                     }
                 }
                 finally {
-                    System.IDisposable docAsDisp = (inner0 as System.IDisposable);
-                    if ((docAsDisp != null)) {
-                        docAsDisp.Dispose();
+                    System.IDisposable disposable = (enumerator as System.IDisposable);
+                    if ((disposable != null)) {
+                        disposable.Dispose();
                     }
                 }
             }

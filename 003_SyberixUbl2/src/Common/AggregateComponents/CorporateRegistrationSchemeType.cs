@@ -138,19 +138,19 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
             if ((this.__JurisdictionRegionAddressCollection != null)) {
                 // Disposes the enumerator in the finally block if it implements IDisposable, even
                 // when a child's traversal throws.
-                System.Collections.IEnumerator inner0 = this.__JurisdictionRegionAddressCollection.GetEnumerator();
+                System.Collections.IEnumerator enumerator = this.__JurisdictionRegionAddressCollection.GetEnumerator();
                 try {
                     for (
-                    ; inner0.MoveNext(); 
+                    ; enumerator.MoveNext(); 
                     ) {
-                        JurisdictionRegionAddress item = ((JurisdictionRegionAddress)(inner0.Current));
+                        JurisdictionRegionAddress item = ((JurisdictionRegionAddress)(enumerator.Current));
                         item.DepthFirstTraversal(this, context);
                     }
                 }
                 finally {
-                    System.IDisposable docAsDisp = (inner0 as System.IDisposable);
-                    if ((docAsDisp != null)) {
-                        docAsDisp.Dispose();
+                    System.IDisposable disposable = (enumerator as System.IDisposable);
+                    if ((disposable != null)) {
+                        disposable.Dispose();
                     }
                 }
             }

@@ -22,7 +22,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
     public Syberix.Ubl2.Common.BasicComponents.ID ID {
       get {
         if (__ID == null) __ID = new Syberix.Ubl2.Common.BasicComponents.ID();
-        return (Syberix.Ubl2.Common.BasicComponents.ID)__ID;
+        return __ID;
       }
       set { __ID = value; }
     }
@@ -35,7 +35,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
     public Syberix.Ubl2.Common.BasicComponents.SpecialTerms SpecialTerms {
       get {
         if (__SpecialTerms == null) __SpecialTerms = new Syberix.Ubl2.Common.BasicComponents.SpecialTerms();
-        return (Syberix.Ubl2.Common.BasicComponents.SpecialTerms)__SpecialTerms;
+        return __SpecialTerms;
       }
       set { __SpecialTerms = value; }
     }
@@ -52,7 +52,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
     public Syberix.Ubl2.Common.BasicComponents.LossRiskResponsibilityCode LossRiskResponsibilityCode {
       get {
         if (__LossRiskResponsibilityCode == null) __LossRiskResponsibilityCode = new Syberix.Ubl2.Common.BasicComponents.LossRiskResponsibilityCode();
-        return (Syberix.Ubl2.Common.BasicComponents.LossRiskResponsibilityCode)__LossRiskResponsibilityCode;
+        return __LossRiskResponsibilityCode;
       }
       set { __LossRiskResponsibilityCode = value; }
     }
@@ -65,7 +65,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
     public Syberix.Ubl2.Common.BasicComponents.LossRisk LossRisk {
       get {
         if (__LossRisk == null) __LossRisk = new Syberix.Ubl2.Common.BasicComponents.LossRisk();
-        return (Syberix.Ubl2.Common.BasicComponents.LossRisk)__LossRisk;
+        return __LossRisk;
       }
       set { __LossRisk = value; }
     }
@@ -78,7 +78,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
     public DeliveryLocation DeliveryLocation {
       get {
         if (__DeliveryLocation == null) __DeliveryLocation = new DeliveryLocation();
-        return (DeliveryLocation)__DeliveryLocation;
+        return __DeliveryLocation;
       }
       set { __DeliveryLocation = value; }
     }
@@ -94,7 +94,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
     public AllowanceCharge AllowanceCharge {
       get {
         if (__AllowanceCharge == null) __AllowanceCharge = new AllowanceCharge();
-        return (AllowanceCharge)__AllowanceCharge;
+        return __AllowanceCharge;
       }
       set { __AllowanceCharge = value; }
     }

@@ -23,7 +23,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
     public Syberix.Ubl2.Common.BasicComponents.ID ID {
       get {
         if (__ID == null) __ID = new Syberix.Ubl2.Common.BasicComponents.ID();
-        return (Syberix.Ubl2.Common.BasicComponents.ID)__ID;
+        return __ID;
       }
       set { __ID = value; }
     }
@@ -43,7 +43,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
     public Syberix.Ubl2.Common.BasicComponents.Quantity Quantity {
       get {
         if (__Quantity == null) __Quantity = new Syberix.Ubl2.Common.BasicComponents.Quantity();
-        return (Syberix.Ubl2.Common.BasicComponents.Quantity)__Quantity;
+        return __Quantity;
       }
       set { __Quantity = value; }
     }
@@ -56,7 +56,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
     public Syberix.Ubl2.Common.BasicComponents.MinimumQuantity MinimumQuantity {
       get {
         if (__MinimumQuantity == null) __MinimumQuantity = new Syberix.Ubl2.Common.BasicComponents.MinimumQuantity();
-        return (Syberix.Ubl2.Common.BasicComponents.MinimumQuantity)__MinimumQuantity;
+        return __MinimumQuantity;
       }
       set { __MinimumQuantity = value; }
     }
@@ -69,7 +69,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
     public Syberix.Ubl2.Common.BasicComponents.MaximumQuantity MaximumQuantity {
       get {
         if (__MaximumQuantity == null) __MaximumQuantity = new Syberix.Ubl2.Common.BasicComponents.MaximumQuantity();
-        return (Syberix.Ubl2.Common.BasicComponents.MaximumQuantity)__MaximumQuantity;
+        return __MaximumQuantity;
       }
       set { __MaximumQuantity = value; }
     }
@@ -86,7 +86,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
     public Syberix.Ubl2.Common.BasicComponents.ActualDeliveryDate ActualDeliveryDate {
       get {
         if (__ActualDeliveryDate == null) __ActualDeliveryDate = new Syberix.Ubl2.Common.BasicComponents.ActualDeliveryDate();
-        return (Syberix.Ubl2.Common.BasicComponents.ActualDeliveryDate)__ActualDeliveryDate;
+        return __ActualDeliveryDate;
       }
       set { __ActualDeliveryDate = value; }
     }
@@ -99,7 +99,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
     public Syberix.Ubl2.Common.BasicComponents.ActualDeliveryTime ActualDeliveryTime {
       get {
         if (__ActualDeliveryTime == null) __ActualDeliveryTime = new Syberix.Ubl2.Common.BasicComponents.ActualDeliveryTime();
-        return (Syberix.Ubl2.Common.BasicComponents.ActualDeliveryTime)__ActualDeliveryTime;
+        return __ActualDeliveryTime;
       }
       set { __ActualDeliveryTime = value; }
     }
@@ -112,7 +112,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
     public Syberix.Ubl2.Common.BasicComponents.LatestDeliveryDate LatestDeliveryDate {
       get {
         if (__LatestDeliveryDate == null) __LatestDeliveryDate = new Syberix.Ubl2.Common.BasicComponents.LatestDeliveryDate();
-        return (Syberix.Ubl2.Common.BasicComponents.LatestDeliveryDate)__LatestDeliveryDate;
+        return __LatestDeliveryDate;
       }
       set { __LatestDeliveryDate = value; }
     }
@@ -125,7 +125,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
     public Syberix.Ubl2.Common.BasicComponents.LatestDeliveryTime LatestDeliveryTime {
       get {
         if (__LatestDeliveryTime == null) __LatestDeliveryTime = new Syberix.Ubl2.Common.BasicComponents.LatestDeliveryTime();
-        return (Syberix.Ubl2.Common.BasicComponents.LatestDeliveryTime)__LatestDeliveryTime;
+        return __LatestDeliveryTime;
       }
       set { __LatestDeliveryTime = value; }
     }
@@ -138,7 +138,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
     public Syberix.Ubl2.Common.BasicComponents.TrackingID TrackingID {
       get {
         if (__TrackingID == null) __TrackingID = new Syberix.Ubl2.Common.BasicComponents.TrackingID();
-        return (Syberix.Ubl2.Common.BasicComponents.TrackingID)__TrackingID;
+        return __TrackingID;
       }
       set { __TrackingID = value; }
     }
@@ -155,7 +155,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
     public DeliveryAddress DeliveryAddress {
       get {
         if (__DeliveryAddress == null) __DeliveryAddress = new DeliveryAddress();
-        return (DeliveryAddress)__DeliveryAddress;
+        return __DeliveryAddress;
       }
       set { __DeliveryAddress = value; }
     }
@@ -168,7 +168,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
     public DeliveryLocation DeliveryLocation {
       get {
         if (__DeliveryLocation == null) __DeliveryLocation = new DeliveryLocation();
-        return (DeliveryLocation)__DeliveryLocation;
+        return __DeliveryLocation;
       }
       set { __DeliveryLocation = value; }
     }
@@ -181,7 +181,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
     public RequestedDeliveryPeriod RequestedDeliveryPeriod {
       get {
         if (__RequestedDeliveryPeriod == null) __RequestedDeliveryPeriod = new RequestedDeliveryPeriod();
-        return (RequestedDeliveryPeriod)__RequestedDeliveryPeriod;
+        return __RequestedDeliveryPeriod;
       }
       set { __RequestedDeliveryPeriod = value; }
     }
@@ -194,7 +194,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
     public PromisedDeliveryPeriod PromisedDeliveryPeriod {
       get {
         if (__PromisedDeliveryPeriod == null) __PromisedDeliveryPeriod = new PromisedDeliveryPeriod();
-        return (PromisedDeliveryPeriod)__PromisedDeliveryPeriod;
+        return __PromisedDeliveryPeriod;
       }
       set { __PromisedDeliveryPeriod = value; }
     }
@@ -207,7 +207,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
     public EstimatedDeliveryPeriod EstimatedDeliveryPeriod {
       get {
         if (__EstimatedDeliveryPeriod == null) __EstimatedDeliveryPeriod = new EstimatedDeliveryPeriod();
-        return (EstimatedDeliveryPeriod)__EstimatedDeliveryPeriod;
+        return __EstimatedDeliveryPeriod;
       }
       set { __EstimatedDeliveryPeriod = value; }
     }
@@ -220,7 +220,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
     public DeliveryParty DeliveryParty {
       get {
         if (__DeliveryParty == null) __DeliveryParty = new DeliveryParty();
-        return (DeliveryParty)__DeliveryParty;
+        return __DeliveryParty;
       }
       set { __DeliveryParty = value; }
     }
@@ -233,7 +233,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
     public Despatch Despatch {
       get {
         if (__Despatch == null) __Despatch = new Despatch();
-        return (Despatch)__Despatch;
+        return __Despatch;
       }
       set { __Despatch = value; }
     }

@@ -20,7 +20,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
     public Syberix.Ubl2.Common.BasicComponents.BatchQuantity BatchQuantity {
       get {
         if (__BatchQuantity == null) __BatchQuantity = new Syberix.Ubl2.Common.BasicComponents.BatchQuantity();
-        return (Syberix.Ubl2.Common.BasicComponents.BatchQuantity)__BatchQuantity;
+        return __BatchQuantity;
       }
       set { __BatchQuantity = value; }
     }
@@ -33,7 +33,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
     public Syberix.Ubl2.Common.BasicComponents.ConsumerUnitQuantity ConsumerUnitQuantity {
       get {
         if (__ConsumerUnitQuantity == null) __ConsumerUnitQuantity = new Syberix.Ubl2.Common.BasicComponents.ConsumerUnitQuantity();
-        return (Syberix.Ubl2.Common.BasicComponents.ConsumerUnitQuantity)__ConsumerUnitQuantity;
+        return __ConsumerUnitQuantity;
       }
       set { __ConsumerUnitQuantity = value; }
     }
@@ -46,7 +46,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
     public Syberix.Ubl2.Common.BasicComponents.HazardousRiskIndicator HazardousRiskIndicator {
       get {
         if (__HazardousRiskIndicator == null) __HazardousRiskIndicator = new Syberix.Ubl2.Common.BasicComponents.HazardousRiskIndicator();
-        return (Syberix.Ubl2.Common.BasicComponents.HazardousRiskIndicator)__HazardousRiskIndicator;
+        return __HazardousRiskIndicator;
       }
       set { __HazardousRiskIndicator = value; }
     }

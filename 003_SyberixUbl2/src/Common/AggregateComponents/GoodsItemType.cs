@@ -672,17 +672,17 @@ namespace Syberix.Ubl2.Common.AggregateComponents
                     ; enumerator1.MoveNext(); 
                     )
                     {
-                        Syberix.Ubl2.Common.BasicComponents.Description i1;
-                        i1 = ((Syberix.Ubl2.Common.BasicComponents.Description)(enumerator1.Current));
-                        i1.DepthFirstTraversal(this, context);
+                        Syberix.Ubl2.Common.BasicComponents.Description description;
+                        description = ((Syberix.Ubl2.Common.BasicComponents.Description)(enumerator1.Current));
+                        description.DepthFirstTraversal(this, context);
                     }
                 }
                 finally
                 {
-                    System.IDisposable d1 = enumerator1 as System.IDisposable;
-                    if ((d1 != null))
+                    System.IDisposable disposable = enumerator1 as System.IDisposable;
+                    if ((disposable != null))
                     {
-                        d1.Dispose();
+                        disposable.Dispose();
                     }
                 }
             }
@@ -772,17 +772,17 @@ namespace Syberix.Ubl2.Common.AggregateComponents
                     ; enumerator2.MoveNext(); 
                     )
                     {
-                        Item i2;
-                        i2 = ((Item)(enumerator2.Current));
-                        i2.DepthFirstTraversal(this, context);
+                        Item item;
+                        item = ((Item)(enumerator2.Current));
+                        item.DepthFirstTraversal(this, context);
                     }
                 }
                 finally
                 {
-                    System.IDisposable d2 = enumerator2 as System.IDisposable;
-                    if ((d2 != null))
+                    System.IDisposable disposable = enumerator2 as System.IDisposable;
+                    if ((disposable != null))
                     {
-                        d2.Dispose();
+                        disposable.Dispose();
                     }
                 }
             }
@@ -796,17 +796,17 @@ namespace Syberix.Ubl2.Common.AggregateComponents
                     ; enumerator3.MoveNext(); 
                     )
                     {
-                        GoodsItemContainer i3;
-                        i3 = ((GoodsItemContainer)(enumerator3.Current));
-                        i3.DepthFirstTraversal(this, context);
+                        GoodsItemContainer goodsItemContainer;
+                        goodsItemContainer = ((GoodsItemContainer)(enumerator3.Current));
+                        goodsItemContainer.DepthFirstTraversal(this, context);
                     }
                 }
                 finally
                 {
-                    System.IDisposable d3 = enumerator3 as System.IDisposable;
-                    if ((d3 != null))
+                    System.IDisposable disposable = enumerator3 as System.IDisposable;
+                    if ((disposable != null))
                     {
-                        d3.Dispose();
+                        disposable.Dispose();
                     }
                 }
             }
@@ -820,17 +820,17 @@ namespace Syberix.Ubl2.Common.AggregateComponents
                     ; enumerator4.MoveNext(); 
                     )
                     {
-                        FreightAllowanceCharge i4;
-                        i4 = ((FreightAllowanceCharge)(enumerator4.Current));
-                        i4.DepthFirstTraversal(this, context);
+                        FreightAllowanceCharge freightAllowanceCharge;
+                        freightAllowanceCharge = ((FreightAllowanceCharge)(enumerator4.Current));
+                        freightAllowanceCharge.DepthFirstTraversal(this, context);
                     }
                 }
                 finally
                 {
-                    System.IDisposable d4 = enumerator4 as System.IDisposable;
-                    if ((d4 != null))
+                    System.IDisposable disposable = enumerator4 as System.IDisposable;
+                    if ((disposable != null))
                     {
-                        d4.Dispose();
+                        disposable.Dispose();
                     }
                 }
             }
@@ -844,17 +844,17 @@ namespace Syberix.Ubl2.Common.AggregateComponents
                     ; enumerator5.MoveNext(); 
                     )
                     {
-                        InvoiceLine i5;
-                        i5 = ((InvoiceLine)(enumerator5.Current));
-                        i5.DepthFirstTraversal(this, context);
+                        InvoiceLine invoiceLine;
+                        invoiceLine = ((InvoiceLine)(enumerator5.Current));
+                        invoiceLine.DepthFirstTraversal(this, context);
                     }
                 }
                 finally
                 {
-                    System.IDisposable d5 = enumerator5 as System.IDisposable;
-                    if ((d5 != null))
+                    System.IDisposable disposable = enumerator5 as System.IDisposable;
+                    if ((disposable != null))
                     {
-                        d5.Dispose();
+                        disposable.Dispose();
                     }
                 }
             }
@@ -868,17 +868,17 @@ namespace Syberix.Ubl2.Common.AggregateComponents
                     ; enumerator6.MoveNext(); 
                     )
                     {
-                        Temperature i6;
-                        i6 = ((Temperature)(enumerator6.Current));
-                        i6.DepthFirstTraversal(this, context);
+                        Temperature temperature;
+                        temperature = ((Temperature)(enumerator6.Current));
+                        temperature.DepthFirstTraversal(this, context);
                     }
                 }
                 finally
                 {
-                    System.IDisposable d6 = enumerator6 as System.IDisposable;
-                    if ((d6 != null))
+                    System.IDisposable disposable = enumerator6 as System.IDisposable;
+                    if ((disposable != null))
                     {
-                        d6.Dispose();
+                        disposable.Dispose();
                     }
                 }
             }
@@ -892,17 +892,17 @@ namespace Syberix.Ubl2.Common.AggregateComponents
                     ; enumerator7.MoveNext(); 
                     )
                     {
-                        ContainedGoodsItem i7;
-                        i7 = ((ContainedGoodsItem)(enumerator7.Current));
-                        i7.DepthFirstTraversal(this, context);
+                        ContainedGoodsItem containedGoodsItem;
+                        containedGoodsItem = ((ContainedGoodsItem)(enumerator7.Current));
+                        containedGoodsItem.DepthFirstTraversal(this, context);
                     }
                 }
                 finally
                 {
-                    System.IDisposable d7 = enumerator7 as System.IDisposable;
-                    if ((d7 != null))
+                    System.IDisposable disposable = enumerator7 as System.IDisposable;
+                    if ((disposable != null))
                     {
-                        d7.Dispose();
+                        disposable.Dispose();
                     }
                 }
             }

@@ -18,7 +18,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents
 	{
 		public Information Add(Information obj)
 		{
-			base.Add((object)obj);
+			base.Add(obj);
 			return obj;
 		}
 

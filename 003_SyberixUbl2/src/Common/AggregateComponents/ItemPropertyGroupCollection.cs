@@ -20,7 +20,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents
 		public ItemPropertyGroup Add(ItemPropertyGroup obj)
 		{
 			// Null is accepted and stored as an element, because ArrayList allows null entries.
-			base.Add((object)obj);
+			base.Add(obj);
 			return obj;
 		}
 

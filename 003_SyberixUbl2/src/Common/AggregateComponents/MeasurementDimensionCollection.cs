@@ -17,7 +17,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents
 	{
 		public MeasurementDimension Add(MeasurementDimension obj)
 		{
-			base.Add((object)obj);
+			base.Add(obj);
 			return obj;
 		}
 

@@ -367,20 +367,20 @@ namespace Syberix.Ubl2.Common.AggregateComponents
 				// Enumerated by hand with an explicit dispose in finally, the same pattern a
 				// foreach expands to. The enumerator is released even if a handler throws partway
 				// through the collection.
-				System.Collections.IEnumerator ieh = this.__CarrierPartyCollection.GetEnumerator();
+				System.Collections.IEnumerator enumerator = this.__CarrierPartyCollection.GetEnumerator();
 				try
 				{
-					while (ieh.MoveNext())
+					while (enumerator.MoveNext())
 					{
 						// Each item is cast to CarrierParty, so an item of another type throws
 						// InvalidCastException and ends the walk.
-						CarrierParty c = ((CarrierParty)(ieh.Current));
-						c.DepthFirstTraversal(this, context);
+						CarrierParty carrierParty = ((CarrierParty)(enumerator.Current));
+						carrierParty.DepthFirstTraversal(this, context);
 					}
 				}
 				finally
 				{
-					System.IDisposable disposable = ieh as System.IDisposable;
+					System.IDisposable disposable = enumerator as System.IDisposable;
 					if ((disposable != null))
 					{
 						disposable.Dispose();

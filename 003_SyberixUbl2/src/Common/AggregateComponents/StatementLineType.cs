@@ -659,10 +659,10 @@ namespace Syberix.Ubl2.Common.AggregateComponents
 			{
 				// Items are visited in collection order, each with this line as its parent, so
 				// handlers see them in the same order as the serialized elements.
-				foreach (PaymentTerms e5 in __PaymentTermsCollection)
+				foreach (PaymentTerms paymentTerms in __PaymentTermsCollection)
 				{
 					// Each item receives this line, not the collection, as its parent.
-					e5.DepthFirstTraversal(this,context);
+					paymentTerms.DepthFirstTraversal(this,context);
 				}
 			}
 			// END Element StatementLineType/PaymentTerms
@@ -696,10 +696,10 @@ namespace Syberix.Ubl2.Common.AggregateComponents
 			{
 				// Periods are visited in collection order, after the party elements, to match
 				// their position in the XML.
-				foreach (InvoicePeriod e11 in __InvoicePeriodCollection)
+				foreach (InvoicePeriod invoicePeriod in __InvoicePeriodCollection)
 				{
 					// Each period receives this line as its parent.
-					e11.DepthFirstTraversal(this,context);
+					invoicePeriod.DepthFirstTraversal(this,context);
 				}
 			}
 			// END Element StatementLineType/InvoicePeriod
@@ -709,10 +709,10 @@ namespace Syberix.Ubl2.Common.AggregateComponents
 			{
 				// Billing references are visited in collection order, each with this line as
 				// parent.
-				foreach (BillingReference e12 in __BillingReferenceCollection)
+				foreach (BillingReference billingReference in __BillingReferenceCollection)
 				{
 					// Each billing reference receives this line as its parent.
-					e12.DepthFirstTraversal(this,context);
+					billingReference.DepthFirstTraversal(this,context);
 				}
 			}
 			// END Element StatementLineType/BillingReference
@@ -722,10 +722,10 @@ namespace Syberix.Ubl2.Common.AggregateComponents
 			{
 				// Document references are visited in collection order, each with this line as
 				// parent.
-				foreach (DocumentReference e13 in __DocumentReferenceCollection)
+				foreach (DocumentReference documentReference in __DocumentReferenceCollection)
 				{
 					// Each document reference receives this line as its parent.
-					e13.DepthFirstTraversal(this,context);
+					documentReference.DepthFirstTraversal(this,context);
 				}
 			}
 			// END Element StatementLineType/DocumentReference

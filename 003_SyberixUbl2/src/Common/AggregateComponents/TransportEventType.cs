@@ -232,11 +232,10 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
             // at least one status. No other member is touched, so the identifier, date, time,
             // code, description and contacts stay null if they were never assigned.
             if ((this.CurrentStatusCollection.Count == 0)) {
-                CurrentStatus tempCurrentStatus;
                 // An empty collection gets exactly one new status, which is then filled in itself.
                 // At least one CurrentStatus element is needed here, while the other elements may
                 // be left out.
-                tempCurrentStatus =  this.CurrentStatusCollection.Add();
+                CurrentStatus tempCurrentStatus = this.CurrentStatusCollection.Add();
                 tempCurrentStatus.MakeSchemaCompliant();
             }
             else {

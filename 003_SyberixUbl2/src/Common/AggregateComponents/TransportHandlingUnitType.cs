@@ -147,7 +147,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 				// emits no elements.
 				if (this.__DamageRemarksCollection == null)
 					this.__DamageRemarksCollection = new DamageRemarksCollection();
-				return (DamageRemarksCollection) this.__DamageRemarksCollection;
+				return this.__DamageRemarksCollection;
 			}
 			set {
 				// A null assigned here is replaced by a new empty collection on the next read. The
@@ -160,7 +160,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			get {
 				if (this.__ShippingMarksCollection == null)
 					this.__ShippingMarksCollection = new ShippingMarksCollection();
-				return (ShippingMarksCollection) this.__ShippingMarksCollection;
+				return this.__ShippingMarksCollection;
 			}
 			set {
 				this.__ShippingMarksCollection = value;
@@ -171,7 +171,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			get {
 				if (this.__HandlingUnitDespatchLineCollection == null)
 					this.__HandlingUnitDespatchLineCollection = new HandlingUnitDespatchLineCollection();
-				return (HandlingUnitDespatchLineCollection) this.__HandlingUnitDespatchLineCollection;
+				return this.__HandlingUnitDespatchLineCollection;
 			}
 			set {
 				this.__HandlingUnitDespatchLineCollection = value;
@@ -182,7 +182,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			get {
 				if (this.__ActualPackageCollection == null)
 					this.__ActualPackageCollection = new ActualPackageCollection();
-				return (ActualPackageCollection) this.__ActualPackageCollection;
+				return this.__ActualPackageCollection;
 			}
 			set {
 				this.__ActualPackageCollection = value;
@@ -193,7 +193,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			get {
 				if (this.__ReceivedHandlingUnitReceiptLineCollection == null)
 					this.__ReceivedHandlingUnitReceiptLineCollection = new ReceivedHandlingUnitReceiptLineCollection();
-				return (ReceivedHandlingUnitReceiptLineCollection) this.__ReceivedHandlingUnitReceiptLineCollection;
+				return this.__ReceivedHandlingUnitReceiptLineCollection;
 			}
 			set {
 				this.__ReceivedHandlingUnitReceiptLineCollection = value;
@@ -204,7 +204,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			get {
 				if (this.__TransportEquipmentCollection == null)
 					this.__TransportEquipmentCollection = new TransportEquipmentCollection();
-				return (TransportEquipmentCollection) this.__TransportEquipmentCollection;
+				return this.__TransportEquipmentCollection;
 			}
 			set {
 				this.__TransportEquipmentCollection = value;
@@ -215,7 +215,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			get {
 				if (this.__HazardousGoodsTransitCollection == null)
 					this.__HazardousGoodsTransitCollection = new HazardousGoodsTransitCollection();
-				return (HazardousGoodsTransitCollection) this.__HazardousGoodsTransitCollection;
+				return this.__HazardousGoodsTransitCollection;
 			}
 			set {
 				this.__HazardousGoodsTransitCollection = value;
@@ -226,7 +226,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			get {
 				if (this.__MeasurementDimensionCollection == null)
 					this.__MeasurementDimensionCollection = new MeasurementDimensionCollection();
-				return (MeasurementDimensionCollection) this.__MeasurementDimensionCollection;
+				return this.__MeasurementDimensionCollection;
 			}
 			set {
 				this.__MeasurementDimensionCollection = value;
@@ -283,25 +283,25 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			// Only the fields are tested here, never the properties, so the walk does not create
 			// the empty elements that the getters would.
 			if (this.__ID != null)
-				((ID) this.__ID).DepthFirstTraversal(this, context);
+				this.__ID.DepthFirstTraversal(this, context);
 			
 			if (this.__TransportHandlingUnitTypeCode != null)
-				((TransportHandlingUnitTypeCode) this.__TransportHandlingUnitTypeCode).DepthFirstTraversal(this, context);
+				this.__TransportHandlingUnitTypeCode.DepthFirstTraversal(this, context);
 			
 			if (this.__HandlingCode != null)
-				((HandlingCode) this.__HandlingCode).DepthFirstTraversal(this, context);
+				this.__HandlingCode.DepthFirstTraversal(this, context);
 			
 			if (this.__HandlingInstructions != null)
-				((HandlingInstructions) this.__HandlingInstructions).DepthFirstTraversal(this, context);
+				this.__HandlingInstructions.DepthFirstTraversal(this, context);
 			
 			if (this.__HazardousRiskIndicator != null)
-				((HazardousRiskIndicator) this.__HazardousRiskIndicator).DepthFirstTraversal(this, context);
+				this.__HazardousRiskIndicator.DepthFirstTraversal(this, context);
 			
 			if (this.__TotalGoodsItemQuantity != null)
-				((TotalGoodsItemQuantity) this.__TotalGoodsItemQuantity).DepthFirstTraversal(this, context);
+				this.__TotalGoodsItemQuantity.DepthFirstTraversal(this, context);
 			
 			if (this.__TotalPackageQuantity != null)
-				((TotalPackageQuantity) this.__TotalPackageQuantity).DepthFirstTraversal(this, context);
+				this.__TotalPackageQuantity.DepthFirstTraversal(this, context);
 			
 			// The enumerator is disposed in finally when it implements IDisposable, which is what
 			// foreach does. If a handler throws partway through, the enumerator is still released
@@ -429,10 +429,10 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			// The temperatures are visited last because they are the last fields declared. A
 			// handler that relies on seeing them after the collections depends on this order.
 			if (this.__MinimumTemperature != null)
-				((MinimumTemperature) this.__MinimumTemperature).DepthFirstTraversal(this, context);
+				this.__MinimumTemperature.DepthFirstTraversal(this, context);
 			
 			if (this.__MaximumTemperature != null)
-				((MaximumTemperature) this.__MaximumTemperature).DepthFirstTraversal(this, context);
+				this.__MaximumTemperature.DepthFirstTraversal(this, context);
 			
 		}
 	}

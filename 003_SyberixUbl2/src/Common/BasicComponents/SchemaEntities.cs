@@ -79,15 +79,15 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         /// <summary>Visit the current node and all child nodes (Depth-First)</summary>
         /// <param name="parent">The node's parent node</param>
-        /// <param name="context">The context data (percolated up from children)</param>
+        /// <param name="context">The caller's context, passed on unchanged.</param>
         public void DepthFirstTraversal(object parent, object context)
         {
             // The event is static, so one handler list serves every RevisionDateType instance in
             // the process. Each call passes this instance as the sender so handlers can tell the
-            // nodes apart. Casting to object makes the null test a plain reference comparison.
+            // nodes apart.
             // This type has no base walk and no children, so raising the event is the whole
             // traversal.
-            if ((object)DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
+            if (DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
         }
         #endregion
     }
@@ -165,12 +165,12 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         /// <summary>Visit the current node and all child nodes (Depth-First)</summary>
         /// <param name="parent">The node's parent node</param>
-        /// <param name="context">The context data (percolated up from children)</param>
+        /// <param name="context">The caller's context, passed on unchanged.</param>
         public void DepthFirstTraversal(object parent, object context)
         {
             // The handler list is static and shared by all RevisionTimeType instances. This type
             // has no base traversal to continue into.
-            if ((object)DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
+            if (DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
         }
         #endregion
     }
@@ -204,13 +204,13 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         /// <summary>Visit the current node and all child nodes (Depth-First)</summary>
         /// <param name="parent">The node's parent node</param>
-        /// <param name="context">The context data (percolated up from children)</param>
+        /// <param name="context">The caller's context, passed on unchanged.</param>
         public new void DepthFirstTraversal(object parent, object context)
         {
             // The static event declared here is marked new and hides the event on CodeType.
             // Handlers attached to RoleCodeType see only RoleCodeType nodes through this line, and
             // they fire before anything the base walk raises.
-            if ((object)DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
+            if (DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
             // The call order keeps the derived notification first. The same parent and context go
             // to the base walk, so a handler on the base type's event also sees this node, typed
             // as its base.
@@ -242,12 +242,12 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         /// <summary>Visit the current node and all child nodes (Depth-First)</summary>
         /// <param name="parent">The node's parent node</param>
-        /// <param name="context">The context data (percolated up from children)</param>
+        /// <param name="context">The caller's context, passed on unchanged.</param>
         public new void DepthFirstTraversal(object parent, object context)
         {
             // RoomType's own static event fires first, separate from the event declared on
             // TextType.
-            if ((object)DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
+            if (DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
             // The walk then continues into TextType with unchanged arguments, so a TextType
             // handler also receives this instance.
             base.DepthFirstTraversal(parent, context);
@@ -283,12 +283,12 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         /// <summary>Visit the current node and all child nodes (Depth-First)</summary>
         /// <param name="parent">The node's parent node</param>
-        /// <param name="context">The context data (percolated up from children)</param>
+        /// <param name="context">The caller's context, passed on unchanged.</param>
         public new void DepthFirstTraversal(object parent, object context)
         {
             // This is the event for RoundingAmountType nodes only. It is shared across all
             // instances and raised before the AmountType walk.
-            if ((object)DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
+            if (DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
             // The base walk receives the same parent and context, so handlers on AmountType's
             // event also see this node.
             base.DepthFirstTraversal(parent, context);
@@ -317,12 +317,12 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         /// <summary>Visit the current node and all child nodes (Depth-First)</summary>
         /// <param name="parent">The node's parent node</param>
-        /// <param name="context">The context data (percolated up from children)</param>
+        /// <param name="context">The caller's context, passed on unchanged.</param>
         public new void DepthFirstTraversal(object parent, object context)
         {
             // This is the event for SalesOrderIDType, raised before the IdentifierType walk and
             // independent of the base type's event.
-            if ((object)DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
+            if (DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
             // Control passes to IdentifierType with the same parent and context.
             base.DepthFirstTraversal(parent, context);
         }
@@ -350,12 +350,12 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         /// <summary>Visit the current node and all child nodes (Depth-First)</summary>
         /// <param name="parent">The node's parent node</param>
-        /// <param name="context">The context data (percolated up from children)</param>
+        /// <param name="context">The caller's context, passed on unchanged.</param>
         public new void DepthFirstTraversal(object parent, object context)
         {
             // This is the event for SalesOrderLineIDType, static and shared, raised ahead of the
             // base walk.
-            if ((object)DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
+            if (DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
             // The base walk receives the same parent and context.
             base.DepthFirstTraversal(parent, context);
         }
@@ -389,12 +389,12 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         /// <summary>Visit the current node and all child nodes (Depth-First)</summary>
         /// <param name="parent">The node's parent node</param>
-        /// <param name="context">The context data (percolated up from children)</param>
+        /// <param name="context">The caller's context, passed on unchanged.</param>
         public new void DepthFirstTraversal(object parent, object context)
         {
             // This is the event for SchemeURIType. The value is handled as an IdentifierType, and
             // the type adds no URI checks of its own.
-            if ((object)DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
+            if (DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
             // The base walk receives the same parent and context.
             base.DepthFirstTraversal(parent, context);
         }
@@ -422,11 +422,11 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         /// <summary>Visit the current node and all child nodes (Depth-First)</summary>
         /// <param name="parent">The node's parent node</param>
-        /// <param name="context">The context data (percolated up from children)</param>
+        /// <param name="context">The caller's context, passed on unchanged.</param>
         public new void DepthFirstTraversal(object parent, object context)
         {
             // This is the event for SealingPartyTypeType, raised before the TextType walk.
-            if ((object)DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
+            if (DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
             // The base walk receives the same parent and context.
             base.DepthFirstTraversal(parent, context);
         }
@@ -460,12 +460,12 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         /// <summary>Visit the current node and all child nodes (Depth-First)</summary>
         /// <param name="parent">The node's parent node</param>
-        /// <param name="context">The context data (percolated up from children)</param>
+        /// <param name="context">The caller's context, passed on unchanged.</param>
         public new void DepthFirstTraversal(object parent, object context)
         {
             // This is the event for SealIssuerTypeCodeType. Nothing here enforces the summary's
             // condition that the seal status be 'seal present'.
-            if ((object)DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
+            if (DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
             // The base walk receives the same parent and context.
             base.DepthFirstTraversal(parent, context);
         }
@@ -499,11 +499,11 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         /// <summary>Visit the current node and all child nodes (Depth-First)</summary>
         /// <param name="parent">The node's parent node</param>
-        /// <param name="context">The context data (percolated up from children)</param>
+        /// <param name="context">The caller's context, passed on unchanged.</param>
         public new void DepthFirstTraversal(object parent, object context)
         {
             // This is the event for SealStatusCodeType, raised before the CodeType walk.
-            if ((object)DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
+            if (DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
             // The base walk receives the same parent and context.
             base.DepthFirstTraversal(parent, context);
         }
@@ -531,11 +531,11 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         /// <summary>Visit the current node and all child nodes (Depth-First)</summary>
         /// <param name="parent">The node's parent node</param>
-        /// <param name="context">The context data (percolated up from children)</param>
+        /// <param name="context">The caller's context, passed on unchanged.</param>
         public new void DepthFirstTraversal(object parent, object context)
         {
             // This is the event for SequenceIDType, raised before the IdentifierType walk.
-            if ((object)DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
+            if (DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
             // The base walk receives the same parent and context.
             base.DepthFirstTraversal(parent, context);
         }
@@ -569,12 +569,12 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         /// <summary>Visit the current node and all child nodes (Depth-First)</summary>
         /// <param name="parent">The node's parent node</param>
-        /// <param name="context">The context data (percolated up from children)</param>
+        /// <param name="context">The caller's context, passed on unchanged.</param>
         public new void DepthFirstTraversal(object parent, object context)
         {
             // This is the event for SequenceNumberIDType. Despite the name, the value is an
             // IdentifierType and is not checked to be numeric.
-            if ((object)DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
+            if (DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
             // The base walk receives the same parent and context.
             base.DepthFirstTraversal(parent, context);
         }
@@ -636,11 +636,11 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         /// <summary>Visit the current node and all child nodes (Depth-First)</summary>
         /// <param name="parent">The node's parent node</param>
-        /// <param name="context">The context data (percolated up from children)</param>
+        /// <param name="context">The caller's context, passed on unchanged.</param>
         public void DepthFirstTraversal(object parent, object context)
         {
             // This is a leaf type: the shared static event is the whole traversal.
-            if ((object)DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
+            if (DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
         }
         #endregion
     }
@@ -672,11 +672,11 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         /// <summary>Visit the current node and all child nodes (Depth-First)</summary>
         /// <param name="parent">The node's parent node</param>
-        /// <param name="context">The context data (percolated up from children)</param>
+        /// <param name="context">The caller's context, passed on unchanged.</param>
         public new void DepthFirstTraversal(object parent, object context)
         {
             // This is the event for SerialIDType, raised before the IdentifierType walk.
-            if ((object)DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
+            if (DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
             // The base walk receives the same parent and context.
             base.DepthFirstTraversal(parent, context);
         }
@@ -736,11 +736,11 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         /// <summary>Visit the current node and all child nodes (Depth-First)</summary>
         /// <param name="parent">The node's parent node</param>
-        /// <param name="context">The context data (percolated up from children)</param>
+        /// <param name="context">The caller's context, passed on unchanged.</param>
         public void DepthFirstTraversal(object parent, object context)
         {
             // This is a leaf type with no base walk, so only this static event is raised.
-            if ((object)DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
+            if (DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
         }
         #endregion
     }
@@ -766,11 +766,11 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         /// <summary>Visit the current node and all child nodes (Depth-First)</summary>
         /// <param name="parent">The node's parent node</param>
-        /// <param name="context">The context data (percolated up from children)</param>
+        /// <param name="context">The caller's context, passed on unchanged.</param>
         public new void DepthFirstTraversal(object parent, object context)
         {
             // This is the event for ShippingMarksType, raised before the TextType walk.
-            if ((object)DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
+            if (DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
             // The base walk receives the same parent and context.
             base.DepthFirstTraversal(parent, context);
         }
@@ -798,11 +798,11 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         /// <summary>Visit the current node and all child nodes (Depth-First)</summary>
         /// <param name="parent">The node's parent node</param>
-        /// <param name="context">The context data (percolated up from children)</param>
+        /// <param name="context">The caller's context, passed on unchanged.</param>
         public new void DepthFirstTraversal(object parent, object context)
         {
             // This is the event for ShippingOrderIDType, raised before the IdentifierType walk.
-            if ((object)DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
+            if (DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
             // The base walk receives the same parent and context.
             base.DepthFirstTraversal(parent, context);
         }
@@ -836,12 +836,12 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         /// <summary>Visit the current node and all child nodes (Depth-First)</summary>
         /// <param name="parent">The node's parent node</param>
-        /// <param name="context">The context data (percolated up from children)</param>
+        /// <param name="context">The caller's context, passed on unchanged.</param>
         public new void DepthFirstTraversal(object parent, object context)
         {
             // This is the event for ShippingPriorityLevelCodeType, raised before the CodeType
             // walk.
-            if ((object)DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
+            if (DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
             // The base walk receives the same parent and context.
             base.DepthFirstTraversal(parent, context);
         }
@@ -869,11 +869,11 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         /// <summary>Visit the current node and all child nodes (Depth-First)</summary>
         /// <param name="parent">The node's parent node</param>
-        /// <param name="context">The context data (percolated up from children)</param>
+        /// <param name="context">The caller's context, passed on unchanged.</param>
         public new void DepthFirstTraversal(object parent, object context)
         {
             // This is the event for ShortageActionCodeType, raised before the CodeType walk.
-            if ((object)DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
+            if (DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
             // The base walk receives the same parent and context.
             base.DepthFirstTraversal(parent, context);
         }
@@ -901,11 +901,11 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         /// <summary>Visit the current node and all child nodes (Depth-First)</summary>
         /// <param name="parent">The node's parent node</param>
-        /// <param name="context">The context data (percolated up from children)</param>
+        /// <param name="context">The caller's context, passed on unchanged.</param>
         public new void DepthFirstTraversal(object parent, object context)
         {
             // This is the event for ShortQuantityType, raised before the QuantityType walk.
-            if ((object)DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
+            if (DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
             // The base walk receives the same parent and context.
             base.DepthFirstTraversal(parent, context);
         }
@@ -933,11 +933,11 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         /// <summary>Visit the current node and all child nodes (Depth-First)</summary>
         /// <param name="parent">The node's parent node</param>
-        /// <param name="context">The context data (percolated up from children)</param>
+        /// <param name="context">The caller's context, passed on unchanged.</param>
         public new void DepthFirstTraversal(object parent, object context)
         {
             // This is the event for SignatureMethodType, raised before the TextType walk.
-            if ((object)DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
+            if (DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
             // The base walk receives the same parent and context.
             base.DepthFirstTraversal(parent, context);
         }
@@ -965,11 +965,11 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         /// <summary>Visit the current node and all child nodes (Depth-First)</summary>
         /// <param name="parent">The node's parent node</param>
-        /// <param name="context">The context data (percolated up from children)</param>
+        /// <param name="context">The caller's context, passed on unchanged.</param>
         public new void DepthFirstTraversal(object parent, object context)
         {
             // This is the event for SizeTypeCodeType, raised before the CodeType walk.
-            if ((object)DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
+            if (DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
             // The base walk receives the same parent and context.
             base.DepthFirstTraversal(parent, context);
         }
@@ -1021,11 +1021,11 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
         /// <summary>Visit the current node and all child nodes (Depth-First)</summary>
         /// <param name="parent">The node's parent node</param>
-        /// <param name="context">The context data (percolated up from children)</param>
+        /// <param name="context">The caller's context, passed on unchanged.</param>
         public void DepthFirstTraversal(object parent, object context)
         {
             // This is a leaf type: raising the shared static event is the whole traversal.
-            if ((object)DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
+            if (DepthFirstTraversalEvent != null) DepthFirstTraversalEvent(this, parent, context);
         }
         #endregion
     }

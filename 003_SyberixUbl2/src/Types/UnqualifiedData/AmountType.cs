@@ -21,7 +21,7 @@ namespace Syberix.Ubl2.Types.UnqualifiedData
         /// Numbers are parsed and written in en-US form, so the decimal separator is always a dot
         /// whatever the thread culture is.
         /// </summary>
-        private static readonly CultureInfo __ciUS = new CultureInfo("en-us");
+        private static readonly CultureInfo usCulture = new CultureInfo("en-us");
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
         [System.Xml.Serialization.XmlAttribute(AttributeName="currencyID", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Namespace="urn:un:unece:uncefact:data:specification:UnqualifiedDataTypesSchemaModule:2")]
@@ -147,7 +147,7 @@ namespace Syberix.Ubl2.Types.UnqualifiedData
                 string str = reader.ReadString();
                 // Text that does not parse leaves __MixedValueSpecified unchanged instead of
                 // throwing, while TryParse sets __MixedValue to zero.
-                if ( decimal.TryParse(str, NumberStyles.Number, __ciUS, out __MixedValue) )
+                if ( decimal.TryParse(str, NumberStyles.Number, usCulture, out __MixedValue) )
                     __MixedValueSpecified = true;
                 // Skip moves past the end of the element so the caller's reader is left on the
                 // next node.
@@ -166,12 +166,12 @@ namespace Syberix.Ubl2.Types.UnqualifiedData
             if ( __MixedValueSpecified )
             {
                 if ( __decimalPlaces == -1 )
-                    writer.WriteString( string.Format(__ciUS,"{0}", __MixedValue));
+                    writer.WriteString( string.Format(usCulture,"{0}", __MixedValue));
                 else
                 {
                     // The doubled braces escape the outer format, so 3 builds "{0:F3}".
                     string format = string.Format("{{0:F{0}}}", __decimalPlaces);
-                    writer.WriteString( string.Format(__ciUS,format, __MixedValue));
+                    writer.WriteString( string.Format(usCulture,format, __MixedValue));
                 }
             }
         }

@@ -15,7 +15,7 @@ namespace Syberix.Ubl2.Types.UnqualifiedData
     public class QuantityType : System.Xml.Serialization.IXmlSerializable
     {
         
-        private static readonly CultureInfo __ciUS = new CultureInfo("en-us");
+        private static readonly CultureInfo usCulture = new CultureInfo("en-us");
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
         [System.Xml.Serialization.XmlAttribute(AttributeName="unitCode", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="token", Namespace="urn:un:unece:uncefact:data:specification:UnqualifiedDataTypesSchemaModule:2")]
@@ -103,7 +103,7 @@ namespace Syberix.Ubl2.Types.UnqualifiedData
                 reader.MoveToContent();
 
                 string str = reader.ReadString();
-                if ( decimal.TryParse(str, NumberStyles.Number, __ciUS, out __MixedValue) )
+                if ( decimal.TryParse(str, NumberStyles.Number, usCulture, out __MixedValue) )
                     __MixedValueSpecified = true;
                 reader.Skip();
             }
@@ -118,7 +118,7 @@ namespace Syberix.Ubl2.Types.UnqualifiedData
             if ( this.__unitCode != null )
                 writer.WriteAttributeString("unitCode", this.__unitCode);
             if ( __MixedValueSpecified )
-                writer.WriteString( string.Format(__ciUS,"{0}", __MixedValue));
+                writer.WriteString( string.Format(usCulture,"{0}", __MixedValue));
         }
     }
 }
