@@ -8,7 +8,7 @@ using Syberix.Ubl2.Common.AggregateComponents;
 namespace Syberix.Ubl2.BillOfLading {
     /// <summary>
     /// <para>XML schema type (urn:oasis:names:specification:ubl:schema:xsd:BillOfLading-2)</para>
-    /// <para>UBL 2.1</para>
+    /// <para>UBL 2.0</para>
     /// </summary>
     [XmlType(TypeName = "BillOfLadingType", Namespace = "urn:oasis:names:specification:ubl:schema:xsd:BillOfLading-2")]
     [Serializable()]
@@ -533,12 +533,12 @@ namespace Syberix.Ubl2.BillOfLading {
             // visited in list order with this document as its parent. A null entry inside a
             // collection would throw here, because the loop does not check items.
             if ((this.__DescriptionCollection != null)) {
-                foreach (BasicComponents.Description __item in this.__DescriptionCollection)
-                    __item.DepthFirstTraversal(this, context);
+                foreach (BasicComponents.Description item in this.__DescriptionCollection)
+                    item.DepthFirstTraversal(this, context);
             }
             if ((this.__NoteCollection != null)) {
-                foreach (BasicComponents.Note __item in this.__NoteCollection)
-                    __item.DepthFirstTraversal(this, context);
+                foreach (BasicComponents.Note item in this.__NoteCollection)
+                    item.DepthFirstTraversal(this, context);
             }
             if ((this.__DocumentStatusCode != null))
                 this.__DocumentStatusCode.DepthFirstTraversal(this, context);
@@ -551,8 +551,8 @@ namespace Syberix.Ubl2.BillOfLading {
             if ((this.__DeclaredCarriageValueAmount != null))
                 this.__DeclaredCarriageValueAmount.DepthFirstTraversal(this, context);
             if ((this.__OtherInstructionCollection != null)) {
-                foreach (BasicComponents.OtherInstruction __item in this.__OtherInstructionCollection)
-                    __item.DepthFirstTraversal(this, context);
+                foreach (BasicComponents.OtherInstruction item in this.__OtherInstructionCollection)
+                    item.DepthFirstTraversal(this, context);
             }
             if ((this.__ConsignorParty != null))
                 this.__ConsignorParty.DepthFirstTraversal(this, context);
@@ -563,20 +563,20 @@ namespace Syberix.Ubl2.BillOfLading {
             if ((this.__Shipment != null))
                 this.__Shipment.DepthFirstTraversal(this, context);
             if ((this.__DocumentReferenceCollection != null)) {
-                foreach (AggregateComponents.DocumentReference __item in this.__DocumentReferenceCollection)
-                    __item.DepthFirstTraversal(this, context);
+                foreach (AggregateComponents.DocumentReference item in this.__DocumentReferenceCollection)
+                    item.DepthFirstTraversal(this, context);
             }
             if ((this.__ExchangeRateCollection != null)) {
-                foreach (AggregateComponents.ExchangeRate __item in this.__ExchangeRateCollection)
-                    __item.DepthFirstTraversal(this, context);
+                foreach (AggregateComponents.ExchangeRate item in this.__ExchangeRateCollection)
+                    item.DepthFirstTraversal(this, context);
             }
             if ((this.__DocumentDistributionCollection != null)) {
-                foreach (AggregateComponents.DocumentDistribution __item in this.__DocumentDistributionCollection)
-                    __item.DepthFirstTraversal(this, context);
+                foreach (AggregateComponents.DocumentDistribution item in this.__DocumentDistributionCollection)
+                    item.DepthFirstTraversal(this, context);
             }
             if ((this.__SignatureCollection != null)) {
-                foreach (AggregateComponents.Signature __item in this.__SignatureCollection)
-                    __item.DepthFirstTraversal(this, context);
+                foreach (AggregateComponents.Signature item in this.__SignatureCollection)
+                    item.DepthFirstTraversal(this, context);
             }
         }
     }

@@ -476,17 +476,17 @@ namespace Syberix.Ubl2.Catalogue
 			// visited in list order.
 			if(__NoteCollection  != null)
 			{
-				foreach(Syberix.Ubl2.Common.BasicComponents.Note __Note in __NoteCollection)
+				foreach(Syberix.Ubl2.Common.BasicComponents.Note note in __NoteCollection)
 				{
-					__Note.DepthFirstTraversal(this, context);
+					note.DepthFirstTraversal(this, context);
 				}
 			}
 			
 			if(__DescriptionCollection  != null)
 			{
-				foreach(Syberix.Ubl2.Common.BasicComponents.Description __Description in __DescriptionCollection)
+				foreach(Syberix.Ubl2.Common.BasicComponents.Description description in __DescriptionCollection)
 				{
-					__Description.DepthFirstTraversal(this, context);
+					description.DepthFirstTraversal(this, context);
 				}
 			}
 			
@@ -499,25 +499,25 @@ namespace Syberix.Ubl2.Catalogue
 			
 			if(__ValidityPeriodCollection  != null)
 			{
-				foreach(Syberix.Ubl2.Common.AggregateComponents.ValidityPeriod __ValidityPeriod in __ValidityPeriodCollection)
+				foreach(Syberix.Ubl2.Common.AggregateComponents.ValidityPeriod validityPeriod in __ValidityPeriodCollection)
 				{
-					__ValidityPeriod.DepthFirstTraversal(this, context);
+					validityPeriod.DepthFirstTraversal(this, context);
 				}
 			}
 			
 			if(__ReferencedContractCollection  != null)
 			{
-				foreach(Syberix.Ubl2.Common.AggregateComponents.ReferencedContract __ReferencedContract in __ReferencedContractCollection)
+				foreach(Syberix.Ubl2.Common.AggregateComponents.ReferencedContract referencedContract in __ReferencedContractCollection)
 				{
-					__ReferencedContract.DepthFirstTraversal(this, context);
+					referencedContract.DepthFirstTraversal(this, context);
 				}
 			}
 			
 			if(__SignatureCollection  != null)
 			{
-				foreach(Syberix.Ubl2.Common.AggregateComponents.Signature __Signature in __SignatureCollection)
+				foreach(Syberix.Ubl2.Common.AggregateComponents.Signature signature in __SignatureCollection)
 				{
-					__Signature.DepthFirstTraversal(this, context);
+					signature.DepthFirstTraversal(this, context);
 				}
 			}
 			
@@ -532,18 +532,18 @@ namespace Syberix.Ubl2.Catalogue
 			
 			if(__TradingTermsCollection  != null)
 			{
-				foreach(Syberix.Ubl2.Common.AggregateComponents.TradingTerms __TradingTerms in __TradingTermsCollection)
+				foreach(Syberix.Ubl2.Common.AggregateComponents.TradingTerms tradingTerms in __TradingTermsCollection)
 				{
-					__TradingTerms.DepthFirstTraversal(this, context);
+					tradingTerms.DepthFirstTraversal(this, context);
 				}
 			}
 			
 			// Catalogue lines come last, matching their position as the last field.
 			if(__CatalogueLineCollection  != null)
 			{
-				foreach(Syberix.Ubl2.Common.AggregateComponents.CatalogueLine __CatalogueLine in __CatalogueLineCollection)
+				foreach(Syberix.Ubl2.Common.AggregateComponents.CatalogueLine catalogueLine in __CatalogueLineCollection)
 				{
-					__CatalogueLine.DepthFirstTraversal(this, context);
+					catalogueLine.DepthFirstTraversal(this, context);
 				}
 			}
 		}

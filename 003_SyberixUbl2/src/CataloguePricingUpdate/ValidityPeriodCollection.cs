@@ -17,7 +17,7 @@ namespace Syberix.Ubl2.CataloguePricingUpdate
 	{
 		public Syberix.Ubl2.Common.AggregateComponents.ValidityPeriod Add(Syberix.Ubl2.Common.AggregateComponents.ValidityPeriod obj )
 		{
-			base.Add( (object) obj );
+			base.Add( obj );
 			return obj;
 		}
 
@@ -31,12 +31,12 @@ namespace Syberix.Ubl2.CataloguePricingUpdate
 
 		public void Insert(int index, Syberix.Ubl2.Common.AggregateComponents.ValidityPeriod obj)
 		{
-			base.Insert(index, (object) obj);
+			base.Insert(index, obj);
 		}
 
 		public void Remove(Syberix.Ubl2.Common.AggregateComponents.ValidityPeriod obj)
 		{
-			base.Remove( (object) obj);
+			base.Remove( obj);
 		}
 
 		public new Syberix.Ubl2.Common.AggregateComponents.ValidityPeriod this[int index]
@@ -49,7 +49,7 @@ namespace Syberix.Ubl2.CataloguePricingUpdate
 			}
 			set
 			{
-				base[index] = (object) value;
+				base[index] = value;
 			}
 		}
 	}

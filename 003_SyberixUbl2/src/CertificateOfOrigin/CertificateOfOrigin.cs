@@ -133,7 +133,7 @@ namespace Syberix.Ubl2.CertificateOfOrigin
 	[XmlTypeAttribute(TypeName = "CertificateOfOriginType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CertificateOfOrigin-2")]
 	public class CertificateOfOriginType
 	{
-#region Protected Fields
+#region Fields
 		/// <summary>
 		/// Each public field carries the XML mapping, and its property is marked XmlIgnore. The
 		/// serializer reads and writes the fields only, so a null field means the element is left

@@ -526,17 +526,17 @@ namespace Syberix.Ubl2.CreditNote
             {
                 // Add is used in its form with no arguments, which returns the new line so that it
                 // can be completed right away.
-                var cln = this.CreditNoteLineCollection.Add();
-                cln.MakeSchemaCompliant();
+                var newLine = this.CreditNoteLineCollection.Add();
+                newLine.MakeSchemaCompliant();
             }
             else
             {
                 // Existing lines are completed in place. This loop neither adds nor removes lines,
                 // so enumerating the collection while it runs is not disturbed by changes to the
                 // collection.
-                foreach (CreditNoteLine cl in this.CreditNoteLineCollection)
+                foreach (CreditNoteLine line in this.CreditNoteLineCollection)
                 {
-                    cl.MakeSchemaCompliant();
+                    line.MakeSchemaCompliant();
                 }
             }
         }
@@ -577,8 +577,8 @@ namespace Syberix.Ubl2.CreditNote
 			// existing but empty collection is still checked here and simply yields no items to
 			// visit.
 			if (__NoteCollection!=null)
-				foreach (Note __item in __NoteCollection)
-					__item.DepthFirstTraversal(this, context);
+				foreach (Note item in __NoteCollection)
+					item.DepthFirstTraversal(this, context);
 			if (__DocumentCurrencyCode!=null) __DocumentCurrencyCode.DepthFirstTraversal(this, context);
 			if (__TaxCurrencyCode!=null) __TaxCurrencyCode.DepthFirstTraversal(this, context);
 			if (__PricingCurrencyCode!=null) __PricingCurrencyCode.DepthFirstTraversal(this, context);
@@ -588,30 +588,30 @@ namespace Syberix.Ubl2.CreditNote
 			if (__AccountingCost!=null) __AccountingCost.DepthFirstTraversal(this, context);
 			if (__LineCountNumeric!=null) __LineCountNumeric.DepthFirstTraversal(this, context);
 			if (__InvoicePeriodCollection!=null)
-				foreach (InvoicePeriod __item in __InvoicePeriodCollection)
-					__item.DepthFirstTraversal(this, context);
+				foreach (InvoicePeriod item in __InvoicePeriodCollection)
+					item.DepthFirstTraversal(this, context);
 			if (__DiscrepancyResponseCollection!=null)
-				foreach (DiscrepancyResponse __item in __DiscrepancyResponseCollection)
-					__item.DepthFirstTraversal(this, context);
+				foreach (DiscrepancyResponse item in __DiscrepancyResponseCollection)
+					item.DepthFirstTraversal(this, context);
 			if (__OrderReference!=null) __OrderReference.DepthFirstTraversal(this, context);
 			if (__BillingReferenceCollection!=null)
-				foreach (BillingReference __item in __BillingReferenceCollection)
-					__item.DepthFirstTraversal(this, context);
+				foreach (BillingReference item in __BillingReferenceCollection)
+					item.DepthFirstTraversal(this, context);
 			if (__DespatchDocumentReferenceCollection!=null)
-				foreach (DespatchDocumentReference __item in __DespatchDocumentReferenceCollection)
-					__item.DepthFirstTraversal(this, context);
+				foreach (DespatchDocumentReference item in __DespatchDocumentReferenceCollection)
+					item.DepthFirstTraversal(this, context);
 			if (__ReceiptDocumentReferenceCollection!=null)
-				foreach (ReceiptDocumentReference __item in __ReceiptDocumentReferenceCollection)
-					__item.DepthFirstTraversal(this, context);
+				foreach (ReceiptDocumentReference item in __ReceiptDocumentReferenceCollection)
+					item.DepthFirstTraversal(this, context);
 			if (__ContractDocumentReferenceCollection!=null)
-				foreach (ContractDocumentReference __item in __ContractDocumentReferenceCollection)
-					__item.DepthFirstTraversal(this, context);
+				foreach (ContractDocumentReference item in __ContractDocumentReferenceCollection)
+					item.DepthFirstTraversal(this, context);
 			if (__AdditionalDocumentReferenceCollection!=null)
-				foreach (AdditionalDocumentReference __item in __AdditionalDocumentReferenceCollection)
-					__item.DepthFirstTraversal(this, context);
+				foreach (AdditionalDocumentReference item in __AdditionalDocumentReferenceCollection)
+					item.DepthFirstTraversal(this, context);
 			if (__SignatureCollection!=null)
-				foreach (Signature __item in __SignatureCollection)
-					__item.DepthFirstTraversal(this, context);
+				foreach (Signature item in __SignatureCollection)
+					item.DepthFirstTraversal(this, context);
 			// The parties come after the signatures and before the exchange rates, in the same
 			// order as their field declarations.
 			if (__AccountingSupplierParty!=null) __AccountingSupplierParty.DepthFirstTraversal(this, context);
@@ -623,17 +623,17 @@ namespace Syberix.Ubl2.CreditNote
 			if (__PaymentExchangeRate!=null) __PaymentExchangeRate.DepthFirstTraversal(this, context);
 			if (__PaymentAlternativeExchangeRate!=null) __PaymentAlternativeExchangeRate.DepthFirstTraversal(this, context);
 			if (__AllowanceChargeCollection!=null)
-				foreach (AllowanceCharge __item in __AllowanceChargeCollection)
-					__item.DepthFirstTraversal(this, context);
+				foreach (AllowanceCharge item in __AllowanceChargeCollection)
+					item.DepthFirstTraversal(this, context);
 			if (__TaxTotalCollection!=null)
-				foreach (TaxTotal __item in __TaxTotalCollection)
-					__item.DepthFirstTraversal(this, context);
+				foreach (TaxTotal item in __TaxTotalCollection)
+					item.DepthFirstTraversal(this, context);
 			// LegalMonetaryTotal is visited before the lines. A listener that relies on totals
 			// being seen first can depend on this order.
 			if (__LegalMonetaryTotal!=null) __LegalMonetaryTotal.DepthFirstTraversal(this, context);
 			if (__CreditNoteLineCollection!=null)
-				foreach (CreditNoteLine __item in __CreditNoteLineCollection)
-					__item.DepthFirstTraversal(this, context);
+				foreach (CreditNoteLine item in __CreditNoteLineCollection)
+					item.DepthFirstTraversal(this, context);
 		}
 	}
 }

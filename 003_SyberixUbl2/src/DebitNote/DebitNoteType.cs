@@ -62,7 +62,7 @@ namespace Syberix.Ubl2.DebitNote
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Type = typeof(Common.BasicComponents.Note), ElementName = "Note", IsNullable = false, Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public @NoteCollection __NoteCollection;
+        public NoteCollection __NoteCollection;
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Type = typeof(Common.BasicComponents.TaxPointDate), ElementName = "TaxPointDate", IsNullable = false, Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
@@ -102,11 +102,11 @@ namespace Syberix.Ubl2.DebitNote
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Type = typeof(Common.AggregateComponents.InvoicePeriod), ElementName = "InvoicePeriod", IsNullable = false, Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public @InvoicePeriodCollection __InvoicePeriodCollection;
+        public InvoicePeriodCollection __InvoicePeriodCollection;
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Type = typeof(Common.AggregateComponents.DiscrepancyResponse), ElementName = "DiscrepancyResponse", IsNullable = false, Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public @DiscrepancyResponseCollection __DiscrepancyResponseCollection;
+        public DiscrepancyResponseCollection __DiscrepancyResponseCollection;
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Type = typeof(Common.AggregateComponents.OrderReference), ElementName = "OrderReference", IsNullable = false, Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
@@ -114,27 +114,27 @@ namespace Syberix.Ubl2.DebitNote
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Type = typeof(Common.AggregateComponents.BillingReference), ElementName = "BillingReference", IsNullable = false, Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public @BillingReferenceCollection __BillingReferenceCollection;
+        public BillingReferenceCollection __BillingReferenceCollection;
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Type = typeof(Common.AggregateComponents.DespatchDocumentReference), ElementName = "DespatchDocumentReference", IsNullable = false, Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public @DespatchDocumentReferenceCollection __DespatchDocumentReferenceCollection;
+        public DespatchDocumentReferenceCollection __DespatchDocumentReferenceCollection;
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Type = typeof(Common.AggregateComponents.ReceiptDocumentReference), ElementName = "ReceiptDocumentReference", IsNullable = false, Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public @ReceiptDocumentReferenceCollection __ReceiptDocumentReferenceCollection;
+        public ReceiptDocumentReferenceCollection __ReceiptDocumentReferenceCollection;
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Type = typeof(Common.AggregateComponents.ContractDocumentReference), ElementName = "ContractDocumentReference", IsNullable = false, Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public @ContractDocumentReferenceCollection __ContractDocumentReferenceCollection;
+        public ContractDocumentReferenceCollection __ContractDocumentReferenceCollection;
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Type = typeof(Common.AggregateComponents.AdditionalDocumentReference), ElementName = "AdditionalDocumentReference", IsNullable = false, Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public @AdditionalDocumentReferenceCollection __AdditionalDocumentReferenceCollection;
+        public AdditionalDocumentReferenceCollection __AdditionalDocumentReferenceCollection;
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Type = typeof(Common.AggregateComponents.Signature), ElementName = "Signature", IsNullable = false, Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public @SignatureCollection __SignatureCollection;
+        public SignatureCollection __SignatureCollection;
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Type = typeof(Common.AggregateComponents.AccountingSupplierParty), ElementName = "AccountingSupplierParty", IsNullable = false, Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
@@ -154,7 +154,7 @@ namespace Syberix.Ubl2.DebitNote
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Type = typeof(Common.AggregateComponents.PrepaidPayment), ElementName = "PrepaidPayment", IsNullable = false, Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public @PrepaidPaymentCollection __PrepaidPaymentCollection;
+        public PrepaidPaymentCollection __PrepaidPaymentCollection;
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Type = typeof(Common.AggregateComponents.TaxExchangeRate), ElementName = "TaxExchangeRate", IsNullable = false, Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
@@ -174,7 +174,7 @@ namespace Syberix.Ubl2.DebitNote
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Type = typeof(Common.AggregateComponents.TaxTotal), ElementName = "TaxTotal", IsNullable = false, Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public @TaxTotalCollection __TaxTotalCollection;
+        public TaxTotalCollection __TaxTotalCollection;
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Type = typeof(Common.AggregateComponents.RequestedMonetaryTotal), ElementName = "RequestedMonetaryTotal", IsNullable = false, Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
@@ -182,7 +182,7 @@ namespace Syberix.Ubl2.DebitNote
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Type = typeof(Common.AggregateComponents.DebitNoteLine), ElementName = "DebitNoteLine", IsNullable = false, Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public @DebitNoteLineCollection __DebitNoteLineCollection;
+        public DebitNoteLineCollection __DebitNoteLineCollection;
 
 	    [XmlIgnore]
 		public Common.ExtensionComponents.UBLExtensions UBLExtensions

@@ -660,8 +660,6 @@ namespace Syberix.Ubl2.DespatchAdvice
             this.IssueDate.MakeSchemaCompliant();
             this.DespatchSupplierParty.MakeSchemaCompliant();
             this.DeliveryCustomerParty.MakeSchemaCompliant();
-            // Used only when the collection is empty, to hold the newly added line.
-            Common.AggregateComponents.DespatchLine __DespatchLine;
             // Reading DespatchLineCollection here creates the collection if it was null, so Count
             // is 0 rather than a null reference.
             if (this.DespatchLineCollection.Count == 0)
@@ -669,18 +667,18 @@ namespace Syberix.Ubl2.DespatchAdvice
                 // An empty document gets exactly one placeholder line, because the element is
                 // required in multiples of one or more. Existing lines are never replaced or added
                 // to.
-                __DespatchLine = this.DespatchLineCollection.Add();
+                Common.AggregateComponents.DespatchLine newLine = this.DespatchLineCollection.Add();
                 // The new line is made compliant as well, since an empty line would not pass the
                 // schema.
-                __DespatchLine.MakeSchemaCompliant();
+                newLine.MakeSchemaCompliant();
             }
             else
             {
                 // When lines already exist, each one is completed in place and no line is added.
                 // For example, a collection of 3 lines still holds 3 lines afterwards.
-                foreach (Common.AggregateComponents.DespatchLine __LocalVar in this.DespatchLineCollection)
+                foreach (Common.AggregateComponents.DespatchLine line in this.DespatchLineCollection)
                 {
-                    __LocalVar.MakeSchemaCompliant();
+                    line.MakeSchemaCompliant();
                 }
             }
         }
@@ -742,8 +740,8 @@ namespace Syberix.Ubl2.DespatchAdvice
             // Each Note is visited directly with this object as its parent. The collection itself
             // is not reported as a node.
             if (__NoteCollection != null)
-                foreach (Common.BasicComponents.Note __LocalVar in __NoteCollection)
-                    __LocalVar.DepthFirstTraversal(this, context);
+                foreach (Common.BasicComponents.Note note in __NoteCollection)
+                    note.DepthFirstTraversal(this, context);
 
             if (__LineCountNumeric != null)
                 __LineCountNumeric.DepthFirstTraversal(this, context);
@@ -751,16 +749,16 @@ namespace Syberix.Ubl2.DespatchAdvice
             // Items are visited in collection order, which is also the order in which they are
             // serialized.
             if (__OrderReferenceCollection != null)
-                foreach (Common.AggregateComponents.OrderReference __LocalVar in __OrderReferenceCollection)
-                    __LocalVar.DepthFirstTraversal(this, context);
+                foreach (Common.AggregateComponents.OrderReference orderReference in __OrderReferenceCollection)
+                    orderReference.DepthFirstTraversal(this, context);
 
             if (__AdditionalDocumentReferenceCollection != null)
-                foreach (Common.AggregateComponents.AdditionalDocumentReference __LocalVar in __AdditionalDocumentReferenceCollection)
-                    __LocalVar.DepthFirstTraversal(this, context);
+                foreach (Common.AggregateComponents.AdditionalDocumentReference reference in __AdditionalDocumentReferenceCollection)
+                    reference.DepthFirstTraversal(this, context);
 
             if (__SignatureCollection != null)
-                foreach (Common.AggregateComponents.Signature __LocalVar in __SignatureCollection)
-                    __LocalVar.DepthFirstTraversal(this, context);
+                foreach (Common.AggregateComponents.Signature signature in __SignatureCollection)
+                    signature.DepthFirstTraversal(this, context);
 
             if (__DespatchSupplierParty != null)
                 __DespatchSupplierParty.DepthFirstTraversal(this, context);
@@ -783,8 +781,8 @@ namespace Syberix.Ubl2.DespatchAdvice
             // Lines are visited last, as they are the last elements in the document. An empty or
             // null collection produces no visits.
             if (__DespatchLineCollection != null)
-                foreach (Common.AggregateComponents.DespatchLine __LocalVar in __DespatchLineCollection)
-                    __LocalVar.DepthFirstTraversal(this, context);
+                foreach (Common.AggregateComponents.DespatchLine line in __DespatchLineCollection)
+                    line.DepthFirstTraversal(this, context);
         }
     }
 

@@ -957,22 +957,18 @@ namespace Syberix.Ubl2.FreightInvoice {
             AccountingSupplierParty.MakeSchemaCompliant();
             AccountingCustomerParty.MakeSchemaCompliant();
             LegalMonetaryTotal.MakeSchemaCompliant();
-            // Shared by both branches below, so that each line is made compliant the same way
-            // whether it is new or already present.
-            global::Syberix.Ubl2.Common.AggregateComponents.InvoiceLine invoiceLine;
             // The document must carry at least one invoice line. When there are none, one empty
             // line is added and filled to the minimum, so an invoice with no lines still
             // validates. If a caller later adds real lines, this placeholder stays in the
             // collection unless it is removed.
             if ((InvoiceLineCollection.Count == 0)) {
-                invoiceLine = InvoiceLineCollection.Add();
+                global::Syberix.Ubl2.Common.AggregateComponents.InvoiceLine invoiceLine = InvoiceLineCollection.Add();
                 invoiceLine.MakeSchemaCompliant();
             }
             else {
                 // When lines already exist, no placeholder is added. Every existing line is made
                 // compliant, and the loop never changes how many lines there are.
-                foreach (global::Syberix.Ubl2.Common.AggregateComponents.InvoiceLine invoiceLine_loopVariable in InvoiceLineCollection) {
-                    invoiceLine = invoiceLine_loopVariable;
+                foreach (global::Syberix.Ubl2.Common.AggregateComponents.InvoiceLine invoiceLine in InvoiceLineCollection) {
                     invoiceLine.MakeSchemaCompliant();
                 }
             }
@@ -1032,8 +1028,8 @@ namespace Syberix.Ubl2.FreightInvoice {
             // was never created is skipped. An empty collection produces no visits.
             if ((__NoteCollection != null)) {
                 // Each note is visited with this invoice as its parent.
-                foreach (global::Syberix.Ubl2.Common.BasicComponents.Note Note_loopVariable in __NoteCollection) {
-                    Note_loopVariable.DepthFirstTraversal(this, context);
+                foreach (global::Syberix.Ubl2.Common.BasicComponents.Note note in __NoteCollection) {
+                    note.DepthFirstTraversal(this, context);
                 }
             }
             if ((__TaxPointDate != null)) {
@@ -1065,8 +1061,8 @@ namespace Syberix.Ubl2.FreightInvoice {
             }
             if ((__InvoicePeriodCollection != null)) {
                 // Periods are visited in collection order.
-                foreach (global::Syberix.Ubl2.Common.AggregateComponents.InvoicePeriod InvoicePeriod_loopVariable in __InvoicePeriodCollection) {
-                    InvoicePeriod_loopVariable.DepthFirstTraversal(this, context);
+                foreach (global::Syberix.Ubl2.Common.AggregateComponents.InvoicePeriod invoicePeriod in __InvoicePeriodCollection) {
+                    invoicePeriod.DepthFirstTraversal(this, context);
                 }
             }
             if ((__Shipment != null)) {
@@ -1076,38 +1072,38 @@ namespace Syberix.Ubl2.FreightInvoice {
                 __OrderReference.DepthFirstTraversal(this, context);
             }
             if ((__BillingReferenceCollection != null)) {
-                foreach (global::Syberix.Ubl2.Common.AggregateComponents.BillingReference BillingReference_loopVariable in __BillingReferenceCollection) {
-                    BillingReference_loopVariable.DepthFirstTraversal(this, context);
+                foreach (global::Syberix.Ubl2.Common.AggregateComponents.BillingReference billingReference in __BillingReferenceCollection) {
+                    billingReference.DepthFirstTraversal(this, context);
                 }
             }
             if ((__DespatchDocumentReferenceCollection != null)) {
-                foreach (global::Syberix.Ubl2.Common.AggregateComponents.DespatchDocumentReference DespatchDocumentReference_loopVariable in __DespatchDocumentReferenceCollection) {
-                    DespatchDocumentReference_loopVariable.DepthFirstTraversal(this, context);
+                foreach (global::Syberix.Ubl2.Common.AggregateComponents.DespatchDocumentReference despatchDocumentReference in __DespatchDocumentReferenceCollection) {
+                    despatchDocumentReference.DepthFirstTraversal(this, context);
                 }
             }
             if ((__ReceiptDocumentReferenceCollection != null)) {
-                foreach (global::Syberix.Ubl2.Common.AggregateComponents.ReceiptDocumentReference ReceiptDocumentReference_loopVariable in __ReceiptDocumentReferenceCollection) {
-                    ReceiptDocumentReference_loopVariable.DepthFirstTraversal(this, context);
+                foreach (global::Syberix.Ubl2.Common.AggregateComponents.ReceiptDocumentReference receiptDocumentReference in __ReceiptDocumentReferenceCollection) {
+                    receiptDocumentReference.DepthFirstTraversal(this, context);
                 }
             }
             if ((__OriginatorDocumentReferenceCollection != null)) {
-                foreach (global::Syberix.Ubl2.Common.AggregateComponents.OriginatorDocumentReference OriginatorDocumentReference_loopVariable in __OriginatorDocumentReferenceCollection) {
-                    OriginatorDocumentReference_loopVariable.DepthFirstTraversal(this, context);
+                foreach (global::Syberix.Ubl2.Common.AggregateComponents.OriginatorDocumentReference originatorDocumentReference in __OriginatorDocumentReferenceCollection) {
+                    originatorDocumentReference.DepthFirstTraversal(this, context);
                 }
             }
             if ((__ContractDocumentReferenceCollection != null)) {
-                foreach (global::Syberix.Ubl2.Common.AggregateComponents.ContractDocumentReference ContractDocumentReference_loopVariable in __ContractDocumentReferenceCollection) {
-                    ContractDocumentReference_loopVariable.DepthFirstTraversal(this, context);
+                foreach (global::Syberix.Ubl2.Common.AggregateComponents.ContractDocumentReference contractDocumentReference in __ContractDocumentReferenceCollection) {
+                    contractDocumentReference.DepthFirstTraversal(this, context);
                 }
             }
             if ((__AdditionalDocumentReferenceCollection != null)) {
-                foreach (global::Syberix.Ubl2.Common.AggregateComponents.AdditionalDocumentReference AdditionalDocumentReference_loopVariable in __AdditionalDocumentReferenceCollection) {
-                    AdditionalDocumentReference_loopVariable.DepthFirstTraversal(this, context);
+                foreach (global::Syberix.Ubl2.Common.AggregateComponents.AdditionalDocumentReference additionalDocumentReference in __AdditionalDocumentReferenceCollection) {
+                    additionalDocumentReference.DepthFirstTraversal(this, context);
                 }
             }
             if ((__SignatureCollection != null)) {
-                foreach (global::Syberix.Ubl2.Common.AggregateComponents.Signature Signature_loopVariable in __SignatureCollection) {
-                    Signature_loopVariable.DepthFirstTraversal(this, context);
+                foreach (global::Syberix.Ubl2.Common.AggregateComponents.Signature signature in __SignatureCollection) {
+                    signature.DepthFirstTraversal(this, context);
                 }
             }
             // Parties are visited in declaration order: supplier, customer, payee, then tax
@@ -1125,23 +1121,23 @@ namespace Syberix.Ubl2.FreightInvoice {
                 __TaxRepresentativeParty.DepthFirstTraversal(this, context);
             }
             if ((__PaymentMeansCollection != null)) {
-                foreach (global::Syberix.Ubl2.Common.AggregateComponents.PaymentMeans PaymentMeans_loopVariable in __PaymentMeansCollection) {
-                    PaymentMeans_loopVariable.DepthFirstTraversal(this, context);
+                foreach (global::Syberix.Ubl2.Common.AggregateComponents.PaymentMeans paymentMeans in __PaymentMeansCollection) {
+                    paymentMeans.DepthFirstTraversal(this, context);
                 }
             }
             if ((__PaymentTermsCollection != null)) {
-                foreach (global::Syberix.Ubl2.Common.AggregateComponents.PaymentTerms PaymentTerms_loopVariable in __PaymentTermsCollection) {
-                    PaymentTerms_loopVariable.DepthFirstTraversal(this, context);
+                foreach (global::Syberix.Ubl2.Common.AggregateComponents.PaymentTerms paymentTerms in __PaymentTermsCollection) {
+                    paymentTerms.DepthFirstTraversal(this, context);
                 }
             }
             if ((__PrepaidPaymentCollection != null)) {
-                foreach (global::Syberix.Ubl2.Common.AggregateComponents.PrepaidPayment PrepaidPayment_loopVariable in __PrepaidPaymentCollection) {
-                    PrepaidPayment_loopVariable.DepthFirstTraversal(this, context);
+                foreach (global::Syberix.Ubl2.Common.AggregateComponents.PrepaidPayment prepaidPayment in __PrepaidPaymentCollection) {
+                    prepaidPayment.DepthFirstTraversal(this, context);
                 }
             }
             if ((__AllowanceChargeCollection != null)) {
-                foreach (global::Syberix.Ubl2.Common.AggregateComponents.AllowanceCharge AllowanceCharge_loopVariable in __AllowanceChargeCollection) {
-                    AllowanceCharge_loopVariable.DepthFirstTraversal(this, context);
+                foreach (global::Syberix.Ubl2.Common.AggregateComponents.AllowanceCharge allowanceCharge in __AllowanceChargeCollection) {
+                    allowanceCharge.DepthFirstTraversal(this, context);
                 }
             }
             if ((__TaxExchangeRate != null)) {
@@ -1157,8 +1153,8 @@ namespace Syberix.Ubl2.FreightInvoice {
                 __PaymentAlternativeExchangeRate.DepthFirstTraversal(this, context);
             }
             if ((__TaxTotalCollection != null)) {
-                foreach (global::Syberix.Ubl2.Common.AggregateComponents.TaxTotal TaxTotal_loopVariable in __TaxTotalCollection) {
-                    TaxTotal_loopVariable.DepthFirstTraversal(this, context);
+                foreach (global::Syberix.Ubl2.Common.AggregateComponents.TaxTotal taxTotal in __TaxTotalCollection) {
+                    taxTotal.DepthFirstTraversal(this, context);
                 }
             }
             // Visited only when the totals were created, either by a read or by
@@ -1169,8 +1165,8 @@ namespace Syberix.Ubl2.FreightInvoice {
             // Invoice lines come last, matching their place at the end of the element sequence. A
             // placeholder line added by MakeSchemaCompliant is visited like any other line.
             if ((__InvoiceLineCollection != null)) {
-                foreach (global::Syberix.Ubl2.Common.AggregateComponents.InvoiceLine InvoiceLine_loopVariable in __InvoiceLineCollection) {
-                    InvoiceLine_loopVariable.DepthFirstTraversal(this, context);
+                foreach (global::Syberix.Ubl2.Common.AggregateComponents.InvoiceLine invoiceLine in __InvoiceLineCollection) {
+                    invoiceLine.DepthFirstTraversal(this, context);
                 }
             }
         }

@@ -1120,8 +1120,7 @@ namespace Syberix.Ubl2.Invoice
 			{
 				// The schema needs at least one InvoiceLine. An empty invoice therefore gets a
 				// single new line, which is then made compliant in turn.
-				InvoiceLine invoiceLine;
-				invoiceLine = this.InvoiceLineCollection.Add();
+				InvoiceLine invoiceLine = this.InvoiceLineCollection.Add();
 				invoiceLine.MakeSchemaCompliant();
 			}
 			else

@@ -549,11 +549,11 @@ namespace Syberix.Ubl2.OrderCancellation
 			// one. A list that already has entries keeps its count, and each entry is completed in
 			// place.
 			if ( this.OrderReferenceCollection.Count == 0 ) {
-				OrderReference x_OrderReference = this.OrderReferenceCollection.Add();
-				x_OrderReference.MakeSchemaCompliant();
+				OrderReference orderReference = this.OrderReferenceCollection.Add();
+				orderReference.MakeSchemaCompliant();
 			} else {
-				foreach (OrderReference x_OrderReference in this.OrderReferenceCollection) {
-					x_OrderReference.MakeSchemaCompliant();
+				foreach (OrderReference orderReference in this.OrderReferenceCollection) {
+					orderReference.MakeSchemaCompliant();
 				}
 			}
 			this.BuyerCustomerParty.MakeSchemaCompliant();

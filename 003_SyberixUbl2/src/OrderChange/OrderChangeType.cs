@@ -841,14 +841,14 @@ namespace Syberix.Ubl2.OrderChange
 			// Reading OrderLineCollection here also creates the collection if it was null.
 			if (this.OrderLineCollection.Count == 0)
 			{
-				OrderLine oOrderLine = this.OrderLineCollection.Add();
-				oOrderLine.MakeSchemaCompliant();
+				OrderLine orderLine = this.OrderLineCollection.Add();
+				orderLine.MakeSchemaCompliant();
 			}
 			else
 			{
-				foreach (OrderLine oOrderLine in this.OrderLineCollection)
+				foreach (OrderLine orderLine in this.OrderLineCollection)
 				{
-					oOrderLine.MakeSchemaCompliant();
+					orderLine.MakeSchemaCompliant();
 				}
 			}
 		}
@@ -893,8 +893,8 @@ namespace Syberix.Ubl2.OrderChange
 			// Collections are null-checked but not checked for emptiness. An empty collection just
 			// runs no iterations, and each item is visited in list order.
 			if (null != this.__NoteCollection)
-				foreach (Note __NoteItem in this.__NoteCollection)
-					__NoteItem.DepthFirstTraversal(this, context);
+				foreach (Note note in this.__NoteCollection)
+					note.DepthFirstTraversal(this, context);
 			if (null != this.__RequestedInvoiceCurrencyCode) this.__RequestedInvoiceCurrencyCode.DepthFirstTraversal(this, context);
 			if (null != this.__DocumentCurrencyCode) this.__DocumentCurrencyCode.DepthFirstTraversal(this, context);
 			if (null != this.__PricingCurrencyCode) this.__PricingCurrencyCode.DepthFirstTraversal(this, context);
@@ -904,20 +904,20 @@ namespace Syberix.Ubl2.OrderChange
 			if (null != this.__AccountingCost) this.__AccountingCost.DepthFirstTraversal(this, context);
 			if (null != this.__LineCountNumeric) this.__LineCountNumeric.DepthFirstTraversal(this, context);
 			if (null != this.__ValidityPeriodCollection)
-				foreach (ValidityPeriod __ValidityPeriodItem in this.__ValidityPeriodCollection)
-					__ValidityPeriodItem.DepthFirstTraversal(this, context);
+				foreach (ValidityPeriod validityPeriod in this.__ValidityPeriodCollection)
+					validityPeriod.DepthFirstTraversal(this, context);
 			if (null != this.__OrderReference) this.__OrderReference.DepthFirstTraversal(this, context);
 			if (null != this.__QuotationDocumentReference) this.__QuotationDocumentReference.DepthFirstTraversal(this, context);
 			if (null != this.__OriginatorDocumentReference) this.__OriginatorDocumentReference.DepthFirstTraversal(this, context);
 			if (null != this.__AdditionalDocumentReferenceCollection)
-				foreach (AdditionalDocumentReference __AdditionalDocumentReferenceItem in this.__AdditionalDocumentReferenceCollection)
-					__AdditionalDocumentReferenceItem.DepthFirstTraversal(this, context);
+				foreach (AdditionalDocumentReference reference in this.__AdditionalDocumentReferenceCollection)
+					reference.DepthFirstTraversal(this, context);
 			if (null != this.__ContractCollection)
-				foreach (Contract __ContractItem in this.__ContractCollection)
-					__ContractItem.DepthFirstTraversal(this, context);
+				foreach (Contract contract in this.__ContractCollection)
+					contract.DepthFirstTraversal(this, context);
 			if (null != this.__SignatureCollection)
-				foreach (Signature __SignatureItem in this.__SignatureCollection)
-					__SignatureItem.DepthFirstTraversal(this, context);
+				foreach (Signature signature in this.__SignatureCollection)
+					signature.DepthFirstTraversal(this, context);
 			if (null != this.__BuyerCustomerParty) this.__BuyerCustomerParty.DepthFirstTraversal(this, context);
 			if (null != this.__SellerSupplierParty) this.__SellerSupplierParty.DepthFirstTraversal(this, context);
 			if (null != this.__OriginatorCustomerParty) this.__OriginatorCustomerParty.DepthFirstTraversal(this, context);
@@ -925,22 +925,22 @@ namespace Syberix.Ubl2.OrderChange
 			if (null != this.__AccountingCustomerParty) this.__AccountingCustomerParty.DepthFirstTraversal(this, context);
 			if (null != this.__AccountingSupplierParty) this.__AccountingSupplierParty.DepthFirstTraversal(this, context);
 			if (null != this.__DeliveryCollection)
-				foreach (Delivery __DeliveryItem in this.__DeliveryCollection)
-					__DeliveryItem.DepthFirstTraversal(this, context);
+				foreach (Delivery delivery in this.__DeliveryCollection)
+					delivery.DepthFirstTraversal(this, context);
 			if (null != this.__DeliveryTerms) this.__DeliveryTerms.DepthFirstTraversal(this, context);
 			if (null != this.__PaymentMeans) this.__PaymentMeans.DepthFirstTraversal(this, context);
 			if (null != this.__TransactionConditions) this.__TransactionConditions.DepthFirstTraversal(this, context);
 			if (null != this.__AllowanceChargeCollection)
-				foreach (AllowanceCharge __AllowanceChargeItem in this.__AllowanceChargeCollection)
-					__AllowanceChargeItem.DepthFirstTraversal(this, context);
+				foreach (AllowanceCharge allowanceCharge in this.__AllowanceChargeCollection)
+					allowanceCharge.DepthFirstTraversal(this, context);
 			if (null != this.__DestinationCountry) this.__DestinationCountry.DepthFirstTraversal(this, context);
 			if (null != this.__TaxTotalCollection)
-				foreach (TaxTotal __TaxTotalItem in this.__TaxTotalCollection)
-					__TaxTotalItem.DepthFirstTraversal(this, context);
+				foreach (TaxTotal taxTotal in this.__TaxTotalCollection)
+					taxTotal.DepthFirstTraversal(this, context);
 			if (null != this.__AnticipatedMonetaryTotal) this.__AnticipatedMonetaryTotal.DepthFirstTraversal(this, context);
 			if (null != this.__OrderLineCollection)
-				foreach (OrderLine __OrderLineItem in this.__OrderLineCollection)
-					__OrderLineItem.DepthFirstTraversal(this, context);
+				foreach (OrderLine orderLine in this.__OrderLineCollection)
+					orderLine.DepthFirstTraversal(this, context);
 		}
 
 		#endregion

@@ -381,7 +381,7 @@ namespace Syberix.Ubl2.PackingList
 			// foreach casts each item to Note. A null item throws NullReferenceException, and an
 			// item of another type throws InvalidCastException.
 			if (__NoteCollection != null)
-				foreach (Note obj in (ArrayList)__NoteCollection)
+				foreach (Note obj in __NoteCollection)
 					obj.DepthFirstTraversal(this, context);
 			if (__VersionID != null)
 				__VersionID.DepthFirstTraversal(this, context);
@@ -396,13 +396,13 @@ namespace Syberix.Ubl2.PackingList
 			if (__Shipment != null)
 				__Shipment.DepthFirstTraversal(this, context);
 			if (__DocumentReferenceCollection != null)
-				foreach (DocumentReference obj in (ArrayList)__DocumentReferenceCollection)
+				foreach (DocumentReference obj in __DocumentReferenceCollection)
 					obj.DepthFirstTraversal(this, context);
 			if (__DocumentDistributionCollection != null)
-				foreach (DocumentDistribution obj in (ArrayList)__DocumentDistributionCollection)
+				foreach (DocumentDistribution obj in __DocumentDistributionCollection)
 					obj.DepthFirstTraversal(this, context);
 			if (__SignatureCollection != null)
-				foreach (Signature obj in (ArrayList)__SignatureCollection)
+				foreach (Signature obj in __SignatureCollection)
 					obj.DepthFirstTraversal(this, context);
 		}
 	}

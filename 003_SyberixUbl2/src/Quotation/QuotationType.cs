@@ -537,20 +537,19 @@ namespace Syberix.Ubl2.Quotation
       IssueDate.MakeSchemaCompliant();
       SellerSupplierParty.MakeSchemaCompliant();
       QuotedMonetaryTotal.MakeSchemaCompliant();
-      QuotationLine newerQuotationLine;
       // An empty line collection gets exactly one new line that is then made compliant itself; an
       // existing collection keeps its lines and each one is completed in place, so no data already
       // present is discarded.
       if (this.QuotationLineCollection.Count == 0)
       {
-        newerQuotationLine =  this.QuotationLineCollection.Add();
-        newerQuotationLine.MakeSchemaCompliant();
+        QuotationLine newLine = this.QuotationLineCollection.Add();
+        newLine.MakeSchemaCompliant();
       }
       else
       {
-        foreach (QuotationLine QuotationLine in this.QuotationLineCollection)
+        foreach (QuotationLine line in this.QuotationLineCollection)
         {
-          QuotationLine.MakeSchemaCompliant();
+          line.MakeSchemaCompliant();
         }
       }
     }
@@ -559,7 +558,7 @@ namespace Syberix.Ubl2.Quotation
     /// subscribed once is invoked for every QuotationType traversed in the process until it is
     /// removed.
     /// </summary>
-    static DepthFirstTraversalDelegate DepthFirstTraversalInternal;
+    static DepthFirstTraversalDelegate depthFirstTraversalHandlers;
     public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent
     {
       // Synchronized locks on the type for a static accessor, making concurrent subscribe and
@@ -568,12 +567,12 @@ namespace Syberix.Ubl2.Quotation
       [MethodImpl(MethodImplOptions.Synchronized)]
       add
       {
-        DepthFirstTraversalInternal = (DepthFirstTraversalDelegate)System.Delegate.Combine(DepthFirstTraversalInternal,value) ; 
+        depthFirstTraversalHandlers = (DepthFirstTraversalDelegate)System.Delegate.Combine(depthFirstTraversalHandlers,value) ; 
       }
       [MethodImpl(MethodImplOptions.Synchronized)]
       remove
       {
-        DepthFirstTraversalInternal = (DepthFirstTraversalDelegate)System.Delegate.Remove(DepthFirstTraversalInternal,value) ; 
+        depthFirstTraversalHandlers = (DepthFirstTraversalDelegate)System.Delegate.Remove(depthFirstTraversalHandlers,value) ; 
       }
     }
     /// <summary>
@@ -590,7 +589,7 @@ namespace Syberix.Ubl2.Quotation
       // The static delegate is copied into the invocation here without a local snapshot, so a
       // handler removed on another thread between the null test and the call could still run once,
       // or the call could see null if every handler is removed in between.
-      if (DepthFirstTraversalInternal != null) DepthFirstTraversalInternal(this, parent, context);
+      if (depthFirstTraversalHandlers != null) depthFirstTraversalHandlers(this, parent, context);
       if (__UBLExtensions != null) __UBLExtensions.DepthFirstTraversal(this, context);
       if (__UBLVersionID != null) __UBLVersionID.DepthFirstTraversal(this, context);
       if (__CustomizationID != null) __CustomizationID.DepthFirstTraversal(this, context);
@@ -603,42 +602,42 @@ namespace Syberix.Ubl2.Quotation
       // Each Note is visited on its own with this quotation as parent; the collection object
       // itself is never announced to observers.
       if (__NoteCollection != null)
-        foreach (Note Note in __NoteCollection)
-          Note.DepthFirstTraversal(this, context);
+        foreach (Note note in __NoteCollection)
+          note.DepthFirstTraversal(this, context);
       if (__PricingCurrencyCode != null) __PricingCurrencyCode.DepthFirstTraversal(this, context);
       if (__LineCountNumeric != null) __LineCountNumeric.DepthFirstTraversal(this, context);
       if (__ValidityPeriod != null) __ValidityPeriod.DepthFirstTraversal(this, context);
       if (__RequestForQuotationDocumentReference != null) __RequestForQuotationDocumentReference.DepthFirstTraversal(this, context);
       if (__AdditionalDocumentReferenceCollection != null)
-        foreach (AdditionalDocumentReference AdditionalDocumentReference in __AdditionalDocumentReferenceCollection)
-          AdditionalDocumentReference.DepthFirstTraversal(this, context);
+        foreach (AdditionalDocumentReference reference in __AdditionalDocumentReferenceCollection)
+          reference.DepthFirstTraversal(this, context);
       if (__ContractCollection != null)
-        foreach (Contract Contract in __ContractCollection)
-          Contract.DepthFirstTraversal(this, context);
+        foreach (Contract contract in __ContractCollection)
+          contract.DepthFirstTraversal(this, context);
       if (__SignatureCollection != null)
-        foreach (Signature Signature in __SignatureCollection)
-          Signature.DepthFirstTraversal(this, context);
+        foreach (Signature signature in __SignatureCollection)
+          signature.DepthFirstTraversal(this, context);
       if (__SellerSupplierParty != null) __SellerSupplierParty.DepthFirstTraversal(this, context);
       if (__OriginatorCustomerParty != null) __OriginatorCustomerParty.DepthFirstTraversal(this, context);
       if (__DeliveryCollection != null)
-        foreach (Delivery Delivery in __DeliveryCollection)
-          Delivery.DepthFirstTraversal(this, context);
+        foreach (Delivery delivery in __DeliveryCollection)
+          delivery.DepthFirstTraversal(this, context);
       if (__DeliveryTerms != null) __DeliveryTerms.DepthFirstTraversal(this, context);
       if (__PaymentMeans != null) __PaymentMeans.DepthFirstTraversal(this, context);
       if (__TransactionConditions != null) __TransactionConditions.DepthFirstTraversal(this, context);
       if (__AllowanceChargeCollection != null)
-        foreach (AllowanceCharge AllowanceCharge in __AllowanceChargeCollection)
-          AllowanceCharge.DepthFirstTraversal(this, context);
+        foreach (AllowanceCharge allowanceCharge in __AllowanceChargeCollection)
+          allowanceCharge.DepthFirstTraversal(this, context);
       if (__DestinationCountry != null) __DestinationCountry.DepthFirstTraversal(this, context);
       if (__TaxTotalCollection != null)
-        foreach (TaxTotal TaxTotal in __TaxTotalCollection)
-          TaxTotal.DepthFirstTraversal(this, context);
+        foreach (TaxTotal taxTotal in __TaxTotalCollection)
+          taxTotal.DepthFirstTraversal(this, context);
       if (__QuotedMonetaryTotal != null) __QuotedMonetaryTotal.DepthFirstTraversal(this, context);
       // Lines come last, matching their position as the final element of the quotation, so
       // observers that accumulate totals see header parts before any line.
       if (__QuotationLineCollection != null)
-        foreach (QuotationLine QuotationLine in __QuotationLineCollection)
-          QuotationLine.DepthFirstTraversal(this, context);
+        foreach (QuotationLine line in __QuotationLineCollection)
+          line.DepthFirstTraversal(this, context);
     }
   }
 }

@@ -29,10 +29,7 @@ namespace Syberix.Ubl2.ReceiptAdvice
         /// </summary>
         public ReceiptLine Add()
         {
-            // Instantiate the object to be added
-            ReceiptLine obj = new ReceiptLine();
-            // Add object to the collection
-            return this.Add(obj);
+            return this.Add(new ReceiptLine());
         }
         /// <summary>
         /// Insert an instance of ReceiptLine to this collection

@@ -338,15 +338,15 @@ namespace Syberix.Ubl2.Reminder
             if (ReminderLineCollection.Count == 0) {
 			    // Add creates the item inside the collection and returns it, so the new line is
 			    // already part of the document before it is completed.
-			    Syberix.Ubl2.Common.AggregateComponents.ReminderLine __item = ReminderLineCollection.Add();
-			    __item.MakeSchemaCompliant();
+			    Syberix.Ubl2.Common.AggregateComponents.ReminderLine item = ReminderLineCollection.Add();
+			    item.MakeSchemaCompliant();
 			}
 			else
-			foreach (Syberix.Ubl2.Common.AggregateComponents.ReminderLine __item in ReminderLineCollection)
+			foreach (Syberix.Ubl2.Common.AggregateComponents.ReminderLine item in ReminderLineCollection)
 			{
 				// Each existing line completes its own required parts. A line without values still
 				// gets the placeholder elements its own method creates.
-				__item.MakeSchemaCompliant();
+				item.MakeSchemaCompliant();
 			}
 			
         }
@@ -398,9 +398,9 @@ namespace Syberix.Ubl2.Reminder
 			// property only after the null check, so no collection is created here.
 			if (__NoteCollection != null)
             {
-				foreach (Syberix.Ubl2.Common.BasicComponents.Note __item in NoteCollection)
+				foreach (Syberix.Ubl2.Common.BasicComponents.Note item in NoteCollection)
 				{
-					__item.DepthFirstTraversal(this, context);
+					item.DepthFirstTraversal(this, context);
 				}
 			}
 
@@ -424,25 +424,25 @@ namespace Syberix.Ubl2.Reminder
 
 			if (__ReminderPeriodCollection != null)
             {
-				foreach (Syberix.Ubl2.Common.AggregateComponents.ReminderPeriod __item in ReminderPeriodCollection)
+				foreach (Syberix.Ubl2.Common.AggregateComponents.ReminderPeriod item in ReminderPeriodCollection)
 				{
-					__item.DepthFirstTraversal(this, context);
+					item.DepthFirstTraversal(this, context);
 				}
 			}
 
 			if (__AdditionalDocumentReferenceCollection != null)
             {
-				foreach (Syberix.Ubl2.Common.AggregateComponents.AdditionalDocumentReference __item in AdditionalDocumentReferenceCollection)
+				foreach (Syberix.Ubl2.Common.AggregateComponents.AdditionalDocumentReference item in AdditionalDocumentReferenceCollection)
 				{
-					__item.DepthFirstTraversal(this, context);
+					item.DepthFirstTraversal(this, context);
 				}
 			}
 
 			if (__SignatureCollection != null)
             {
-				foreach (Syberix.Ubl2.Common.AggregateComponents.Signature __item in SignatureCollection)
+				foreach (Syberix.Ubl2.Common.AggregateComponents.Signature item in SignatureCollection)
 				{
-					__item.DepthFirstTraversal(this, context);
+					item.DepthFirstTraversal(this, context);
 				}
 			}
 
@@ -458,33 +458,33 @@ namespace Syberix.Ubl2.Reminder
 
 			if (__PaymentMeansCollection != null)
             {
-				foreach (Syberix.Ubl2.Common.AggregateComponents.PaymentMeans __item in PaymentMeansCollection)
+				foreach (Syberix.Ubl2.Common.AggregateComponents.PaymentMeans item in PaymentMeansCollection)
 				{
-					__item.DepthFirstTraversal(this, context);
+					item.DepthFirstTraversal(this, context);
 				}
 			}
 
 			if (__PaymentTermsCollection != null)
             {
-				foreach (Syberix.Ubl2.Common.AggregateComponents.PaymentTerms __item in PaymentTermsCollection)
+				foreach (Syberix.Ubl2.Common.AggregateComponents.PaymentTerms item in PaymentTermsCollection)
 				{
-					__item.DepthFirstTraversal(this, context);
+					item.DepthFirstTraversal(this, context);
 				}
 			}
 
 			if (__PrepaidPaymentCollection != null)
             {
-				foreach (Syberix.Ubl2.Common.AggregateComponents.PrepaidPayment __item in PrepaidPaymentCollection)
+				foreach (Syberix.Ubl2.Common.AggregateComponents.PrepaidPayment item in PrepaidPaymentCollection)
 				{
-					__item.DepthFirstTraversal(this, context);
+					item.DepthFirstTraversal(this, context);
 				}
 			}
 
 			if (__AllowanceChargeCollection != null)
             {
-				foreach (Syberix.Ubl2.Common.AggregateComponents.AllowanceCharge __item in AllowanceChargeCollection)
+				foreach (Syberix.Ubl2.Common.AggregateComponents.AllowanceCharge item in AllowanceChargeCollection)
 				{
-					__item.DepthFirstTraversal(this, context);
+					item.DepthFirstTraversal(this, context);
 				}
 			}
 
@@ -498,9 +498,9 @@ namespace Syberix.Ubl2.Reminder
 
 			if (__TaxTotalCollection != null)
             {
-				foreach (Syberix.Ubl2.Common.AggregateComponents.TaxTotal __item in TaxTotalCollection)
+				foreach (Syberix.Ubl2.Common.AggregateComponents.TaxTotal item in TaxTotalCollection)
 				{
-					__item.DepthFirstTraversal(this, context);
+					item.DepthFirstTraversal(this, context);
 				}
 			}
 
@@ -511,9 +511,9 @@ namespace Syberix.Ubl2.Reminder
 			// Reminder lines are visited last, and each line receives this document as its parent.
 			if (__ReminderLineCollection != null)
             {
-				foreach (Syberix.Ubl2.Common.AggregateComponents.ReminderLine __item in ReminderLineCollection)
+				foreach (Syberix.Ubl2.Common.AggregateComponents.ReminderLine item in ReminderLineCollection)
 				{
-					__item.DepthFirstTraversal(this, context);
+					item.DepthFirstTraversal(this, context);
 				}
 			}
 		}

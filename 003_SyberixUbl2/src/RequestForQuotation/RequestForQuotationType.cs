@@ -2,27 +2,6 @@ using System.Xml.Serialization;
 using Syberix.Ubl2.Common.AggregateComponents;
 using Syberix.Ubl2.Common.BasicComponents;
 using Syberix.Ubl2.Common.ExtensionComponents;
-using CatalogueDocumentReferences = Syberix.Ubl2.Common.AggregateComponents.CatalogueDocumentReference;
-using RequestForQuotationLines = Syberix.Ubl2.Common.AggregateComponents.RequestForQuotationLine;
-using AdditionalDocumentReferences = Syberix.Ubl2.Common.AggregateComponents.AdditionalDocumentReference;
-using Signatures = Syberix.Ubl2.Common.AggregateComponents.Signature;
-using CopyIndicators = Syberix.Ubl2.Common.BasicComponents.CopyIndicator;
-using Contracts = Syberix.Ubl2.Common.AggregateComponents.Contract;
-using OriginatorCustomerParties = Syberix.Ubl2.Common.AggregateComponents.OriginatorCustomerParty;
-using Deliveries = Syberix.Ubl2.Common.AggregateComponents.Delivery;
-using DeliveryTermss = Syberix.Ubl2.Common.AggregateComponents.DeliveryTerms;
-using DestinationCountrys = Syberix.Ubl2.Common.AggregateComponents.DestinationCountry;
-using IssueDates = Syberix.Ubl2.Common.BasicComponents.IssueDate;
-using IssueTimes = Syberix.Ubl2.Common.BasicComponents.IssueTime;
-using Notes = Syberix.Ubl2.Common.BasicComponents.Note;
-using UBLVersionIDs = Syberix.Ubl2.Common.BasicComponents.UBLVersionID;
-using UUIDs = Syberix.Ubl2.Common.BasicComponents.UUID;
-using ProfileIDs = Syberix.Ubl2.Common.BasicComponents.ProfileID;
-using PricingCurrencyCodes = Syberix.Ubl2.Common.BasicComponents.PricingCurrencyCode;
-using CustomizationIDs = Syberix.Ubl2.Common.BasicComponents.CustomizationID;
-using LineCountNumerics = Syberix.Ubl2.Common.BasicComponents.LineCountNumeric;
-using IDs = Syberix.Ubl2.Common.BasicComponents.ID;
-using UBLExtensionss = Syberix.Ubl2.Common.ExtensionComponents.UBLExtensions;
 
 namespace Syberix.Ubl2.RequestForQuotation
 {
@@ -41,8 +20,8 @@ public class RequestForQuotationType
     /// the output.
     /// </summary>
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced),
-     XmlElementAttribute(ElementName="UBLExtensions", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2", Type=typeof(UBLExtensionss), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
-    public UBLExtensionss __UBLExtensions;
+     XmlElementAttribute(ElementName="UBLExtensions", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2", Type=typeof(UBLExtensions), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
+    public UBLExtensions __UBLExtensions;
     
     /// <summary>
     /// Fields are declared in schema sequence order, and XmlSerializer emits elements in
@@ -50,87 +29,87 @@ public class RequestForQuotationType
     /// validation.
     /// </summary>
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced),
-     XmlElementAttribute(ElementName="UBLVersionID", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Type=typeof(UBLVersionIDs), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
-    public UBLVersionIDs __UBLVersionID;
+     XmlElementAttribute(ElementName="UBLVersionID", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Type=typeof(UBLVersionID), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
+    public UBLVersionID __UBLVersionID;
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced),
-     XmlElementAttribute(ElementName="CustomizationID", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Type=typeof(CustomizationIDs), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
-    public CustomizationIDs __CustomizationID;
+     XmlElementAttribute(ElementName="CustomizationID", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Type=typeof(CustomizationID), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
+    public CustomizationID __CustomizationID;
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced),
-     XmlElementAttribute(ElementName="ProfileID", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Type=typeof(ProfileIDs), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
-    public ProfileIDs __ProfileID;
+     XmlElementAttribute(ElementName="ProfileID", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Type=typeof(ProfileID), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
+    public ProfileID __ProfileID;
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced),
-     XmlElementAttribute(ElementName="ID", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Type=typeof(IDs), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
-    public IDs __ID;
+     XmlElementAttribute(ElementName="ID", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Type=typeof(ID), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
+    public ID __ID;
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced),
-     XmlElementAttribute(ElementName="CopyIndicator", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Type=typeof(CopyIndicators), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
-    public CopyIndicators __CopyIndicator;
+     XmlElementAttribute(ElementName="CopyIndicator", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Type=typeof(CopyIndicator), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
+    public CopyIndicator __CopyIndicator;
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced),
-     XmlElementAttribute(ElementName="UUID", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Type=typeof(UUIDs), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
-    public UUIDs __UUID;
+     XmlElementAttribute(ElementName="UUID", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Type=typeof(UUID), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
+    public UUID __UUID;
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced),
-     XmlElementAttribute(ElementName="IssueDate", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Type=typeof(IssueDates), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
-    public IssueDates __IssueDate;
+     XmlElementAttribute(ElementName="IssueDate", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Type=typeof(IssueDate), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
+    public IssueDate __IssueDate;
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced),
-     XmlElementAttribute(ElementName="IssueTime", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Type=typeof(IssueTimes), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
-    public IssueTimes __IssueTime;
+     XmlElementAttribute(ElementName="IssueTime", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Type=typeof(IssueTime), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
+    public IssueTime __IssueTime;
     
     /// <summary>
     /// The attribute Type names the single item class while the field holds a collection, so the
     /// serializer writes one Note element per item rather than a wrapper element.
     /// </summary>
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced),
-     XmlElementAttribute(ElementName="Note", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Type=typeof(Notes), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
+     XmlElementAttribute(ElementName="Note", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Type=typeof(Note), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
     public NoteCollection __NoteCollection;
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced),
-     XmlElementAttribute(ElementName="PricingCurrencyCode", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Type=typeof(PricingCurrencyCodes), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
-    public PricingCurrencyCodes __PricingCurrencyCode;
+     XmlElementAttribute(ElementName="PricingCurrencyCode", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Type=typeof(PricingCurrencyCode), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
+    public PricingCurrencyCode __PricingCurrencyCode;
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced),
-     XmlElementAttribute(ElementName="LineCountNumeric", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Type=typeof(LineCountNumerics), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
-    public LineCountNumerics __LineCountNumeric;
+     XmlElementAttribute(ElementName="LineCountNumeric", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Type=typeof(LineCountNumeric), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
+    public LineCountNumeric __LineCountNumeric;
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced),
-     XmlElementAttribute(ElementName="CatalogueDocumentReference", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Type=typeof(CatalogueDocumentReferences), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
-    public CatalogueDocumentReferences __CatalogueDocumentReference;
+     XmlElementAttribute(ElementName="CatalogueDocumentReference", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Type=typeof(CatalogueDocumentReference), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
+    public CatalogueDocumentReference __CatalogueDocumentReference;
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced),
-     XmlElementAttribute(ElementName="AdditionalDocumentReference", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Type=typeof(AdditionalDocumentReferences), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
+     XmlElementAttribute(ElementName="AdditionalDocumentReference", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Type=typeof(AdditionalDocumentReference), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
     public AdditionalDocumentReferenceCollection __AdditionalDocumentReferenceCollection;
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced),
-     XmlElementAttribute(ElementName="Signature", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Type=typeof(Signatures), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
+     XmlElementAttribute(ElementName="Signature", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Type=typeof(Signature), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
     public SignatureCollection __SignatureCollection;
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced),
-     XmlElementAttribute(ElementName="OriginatorCustomerParty", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Type=typeof(OriginatorCustomerParties), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
-    public OriginatorCustomerParties __OriginatorCustomerParty;
+     XmlElementAttribute(ElementName="OriginatorCustomerParty", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Type=typeof(OriginatorCustomerParty), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
+    public OriginatorCustomerParty __OriginatorCustomerParty;
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced),
      XmlElementAttribute(ElementName="SellerSupplierParty", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Type=typeof(SellerSupplierParty), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
     public SellerSupplierParty __SellerSupplierParty;
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced),
-     XmlElementAttribute(ElementName="Delivery", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Type=typeof(Deliveries), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
+     XmlElementAttribute(ElementName="Delivery", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Type=typeof(Delivery), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
     public DeliveryCollection __DeliveryCollection;
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced),
-     XmlElementAttribute(ElementName="DeliveryTerms", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Type=typeof(DeliveryTermss), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
+     XmlElementAttribute(ElementName="DeliveryTerms", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Type=typeof(DeliveryTerms), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
     public DeliveryTermsCollection __DeliveryTermsCollection;
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced),
-     XmlElementAttribute(ElementName="DestinationCountry", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Type=typeof(DestinationCountrys), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
-    public DestinationCountrys __DestinationCountry;
+     XmlElementAttribute(ElementName="DestinationCountry", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Type=typeof(DestinationCountry), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
+    public DestinationCountry __DestinationCountry;
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced),
-     XmlElementAttribute(ElementName="Contract", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Type=typeof(Contracts), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
+     XmlElementAttribute(ElementName="Contract", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Type=typeof(Contract), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
     public ContractCollection __ContractCollection;
     
     /// <summary>
@@ -138,7 +117,7 @@ public class RequestForQuotationType
     /// collection is empty.
     /// </summary>
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced),
-     XmlElementAttribute(ElementName="RequestForQuotationLine", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Type=typeof(RequestForQuotationLines), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
+     XmlElementAttribute(ElementName="RequestForQuotationLine", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", Type=typeof(RequestForQuotationLine), Form=System.Xml.Schema.XmlSchemaForm.Qualified, IsNullable=false)]
     public RequestForQuotationLineCollection __RequestForQuotationLineCollection;
     
     #region Constructors and Destructors
@@ -171,12 +150,12 @@ public class RequestForQuotationType
 	      {                                                         // If the collection is empty, then
             // An empty collection gets exactly one new line, which is itself made compliant;
             // existing lines are left in place and only completed.
-            RequestForQuotationLines PlaceHolder = this.RequestForQuotationLineCollection.Add(); PlaceHolder.MakeSchemaCompliant();                        // Initialize collection with a single instance
+            RequestForQuotationLine PlaceHolder = this.RequestForQuotationLineCollection.Add(); PlaceHolder.MakeSchemaCompliant();                        // Initialize collection with a single instance
         }
         else                                                      // if the collection has a value then
         {
             // Call Schema Compliance routine
-            foreach (RequestForQuotationLines received in this.RequestForQuotationLineCollection)
+            foreach (RequestForQuotationLine received in this.RequestForQuotationLineCollection)
             {
             	// Initialize all non-optional elements.
             	received.MakeSchemaCompliant();
@@ -222,7 +201,7 @@ public class RequestForQuotationType
         // collection itself is never passed to the event.
         if (null != __NoteCollection)
         {
-        	foreach (Notes traverse in __NoteCollection)
+        	foreach (Note traverse in __NoteCollection)
         	{
             	traverse.DepthFirstTraversal(this, context);        	
             }
@@ -232,14 +211,14 @@ public class RequestForQuotationType
         if (null != __CatalogueDocumentReference)                   __CatalogueDocumentReference.DepthFirstTraversal(this, context); 
         if (null != __AdditionalDocumentReferenceCollection)
         {
-        	foreach (AdditionalDocumentReferences traverse in __AdditionalDocumentReferenceCollection)
+        	foreach (AdditionalDocumentReference traverse in __AdditionalDocumentReferenceCollection)
         	{
             	traverse.DepthFirstTraversal(this, context);        	
             }
         }
         if (null != __SignatureCollection)
         {
-        	foreach (Signatures traverse in __SignatureCollection)
+        	foreach (Signature traverse in __SignatureCollection)
         	{
             	traverse.DepthFirstTraversal(this, context);        	
             }
@@ -248,14 +227,14 @@ public class RequestForQuotationType
         if (null != __SellerSupplierParty)                   __SellerSupplierParty.DepthFirstTraversal(this, context); 
         if (null != __DeliveryCollection)
         {
-        	foreach (Deliveries traverse in __DeliveryCollection)
+        	foreach (Delivery traverse in __DeliveryCollection)
         	{
             	traverse.DepthFirstTraversal(this, context);        	
             }
         }
         if (null != __DeliveryTermsCollection)
         {
-        	foreach (DeliveryTermss traverse in __DeliveryTermsCollection)
+        	foreach (DeliveryTerms traverse in __DeliveryTermsCollection)
         	{
             	traverse.DepthFirstTraversal(this, context);        	
             }
@@ -263,14 +242,14 @@ public class RequestForQuotationType
         if (null != __DestinationCountry)                   __DestinationCountry.DepthFirstTraversal(this, context); 
         if (null != __ContractCollection)
         {
-        	foreach (Contracts traverse in __ContractCollection)
+        	foreach (Contract traverse in __ContractCollection)
         	{
             	traverse.DepthFirstTraversal(this, context);        	
             }
         }
         if (null != __RequestForQuotationLineCollection)
         {
-        	foreach (RequestForQuotationLines traverse in __RequestForQuotationLineCollection)
+        	foreach (RequestForQuotationLine traverse in __RequestForQuotationLineCollection)
         	{
             	traverse.DepthFirstTraversal(this, context);        	
             }
@@ -284,69 +263,69 @@ public class RequestForQuotationType
     /// through its backing field.
     /// </summary>
     [XmlIgnore()]
-    public UBLExtensionss UBLExtensions
+    public UBLExtensions UBLExtensions
     {
         // Reading any property lazily creates the element, so merely inspecting an absent element
         // makes it appear in the serialized output; test the backing field to check for presence.
-        get { if (this.__UBLExtensions == null) this.__UBLExtensions = new UBLExtensionss(); return this.__UBLExtensions;}
+        get { if (this.__UBLExtensions == null) this.__UBLExtensions = new UBLExtensions(); return this.__UBLExtensions;}
         // Setting null removes the element from the output, but the next read of the property
         // recreates an empty instance.
         set { this.__UBLExtensions = value; }
     }
 
     [XmlIgnore()]
-    public UBLVersionIDs UBLVersionID
+    public UBLVersionID UBLVersionID
     {
-        get { if (this.__UBLVersionID == null) this.__UBLVersionID = new UBLVersionIDs(); return this.__UBLVersionID;}
+        get { if (this.__UBLVersionID == null) this.__UBLVersionID = new UBLVersionID(); return this.__UBLVersionID;}
         set { this.__UBLVersionID = value; }
     }
 
     [XmlIgnore()]
-    public CustomizationIDs CustomizationID
+    public CustomizationID CustomizationID
     {
-        get { if (this.__CustomizationID == null) this.__CustomizationID = new CustomizationIDs(); return this.__CustomizationID;}
+        get { if (this.__CustomizationID == null) this.__CustomizationID = new CustomizationID(); return this.__CustomizationID;}
         set { this.__CustomizationID = value; }
     }
 
     [XmlIgnore()]
-    public ProfileIDs ProfileID
+    public ProfileID ProfileID
     {
-        get { if (this.__ProfileID == null) this.__ProfileID = new ProfileIDs(); return this.__ProfileID;}
+        get { if (this.__ProfileID == null) this.__ProfileID = new ProfileID(); return this.__ProfileID;}
         set { this.__ProfileID = value; }
     }
 
     [XmlIgnore()]
-    public IDs ID
+    public ID ID
     {
-        get { if (this.__ID == null) this.__ID = new IDs(); return this.__ID;}
+        get { if (this.__ID == null) this.__ID = new ID(); return this.__ID;}
         set { this.__ID = value; }
     }
 
     [XmlIgnore()]
-    public CopyIndicators CopyIndicator
+    public CopyIndicator CopyIndicator
     {
-        get { if (this.__CopyIndicator == null) this.__CopyIndicator = new CopyIndicators(); return this.__CopyIndicator;}
+        get { if (this.__CopyIndicator == null) this.__CopyIndicator = new CopyIndicator(); return this.__CopyIndicator;}
         set { this.__CopyIndicator = value; }
     }
 
     [XmlIgnore()]
-    public UUIDs UUID
+    public UUID UUID
     {
-        get { if (this.__UUID == null) this.__UUID = new UUIDs(); return this.__UUID;}
+        get { if (this.__UUID == null) this.__UUID = new UUID(); return this.__UUID;}
         set { this.__UUID = value; }
     }
 
     [XmlIgnore()]
-    public IssueDates IssueDate
+    public IssueDate IssueDate
     {
-        get { if (this.__IssueDate == null) this.__IssueDate = new IssueDates(); return this.__IssueDate;}
+        get { if (this.__IssueDate == null) this.__IssueDate = new IssueDate(); return this.__IssueDate;}
         set { this.__IssueDate = value; }
     }
 
     [XmlIgnore()]
-    public IssueTimes IssueTime
+    public IssueTime IssueTime
     {
-        get { if (this.__IssueTime == null) this.__IssueTime = new IssueTimes(); return this.__IssueTime;}
+        get { if (this.__IssueTime == null) this.__IssueTime = new IssueTime(); return this.__IssueTime;}
         set { this.__IssueTime = value; }
     }
 
@@ -358,23 +337,23 @@ public class RequestForQuotationType
     }
 
     [XmlIgnore()]
-    public PricingCurrencyCodes PricingCurrencyCode
+    public PricingCurrencyCode PricingCurrencyCode
     {
-        get { if (this.__PricingCurrencyCode == null) this.__PricingCurrencyCode = new PricingCurrencyCodes(); return this.__PricingCurrencyCode;}
+        get { if (this.__PricingCurrencyCode == null) this.__PricingCurrencyCode = new PricingCurrencyCode(); return this.__PricingCurrencyCode;}
         set { this.__PricingCurrencyCode = value; }
     }
 
     [XmlIgnore()]
-    public LineCountNumerics LineCountNumeric
+    public LineCountNumeric LineCountNumeric
     {
-        get { if (this.__LineCountNumeric == null) this.__LineCountNumeric = new LineCountNumerics(); return this.__LineCountNumeric;}
+        get { if (this.__LineCountNumeric == null) this.__LineCountNumeric = new LineCountNumeric(); return this.__LineCountNumeric;}
         set { this.__LineCountNumeric = value; }
     }
 
     [XmlIgnore()]
-    public CatalogueDocumentReferences CatalogueDocumentReference
+    public CatalogueDocumentReference CatalogueDocumentReference
     {
-        get { if (this.__CatalogueDocumentReference == null) this.__CatalogueDocumentReference = new CatalogueDocumentReferences(); return this.__CatalogueDocumentReference;}
+        get { if (this.__CatalogueDocumentReference == null) this.__CatalogueDocumentReference = new CatalogueDocumentReference(); return this.__CatalogueDocumentReference;}
         set { this.__CatalogueDocumentReference = value; }
     }
 
@@ -402,9 +381,9 @@ public class RequestForQuotationType
     }
 
     [XmlIgnore()]
-    public OriginatorCustomerParties OriginatorCustomerParty
+    public OriginatorCustomerParty OriginatorCustomerParty
     {
-        get { if (this.__OriginatorCustomerParty == null) this.__OriginatorCustomerParty = new OriginatorCustomerParties(); return this.__OriginatorCustomerParty;}
+        get { if (this.__OriginatorCustomerParty == null) this.__OriginatorCustomerParty = new OriginatorCustomerParty(); return this.__OriginatorCustomerParty;}
         set { this.__OriginatorCustomerParty = value; }
     }
 
@@ -430,9 +409,9 @@ public class RequestForQuotationType
     }
 
     [XmlIgnore()]
-    public DestinationCountrys DestinationCountry
+    public DestinationCountry DestinationCountry
     {
-        get { if (this.__DestinationCountry == null) this.__DestinationCountry = new DestinationCountrys(); return this.__DestinationCountry;}
+        get { if (this.__DestinationCountry == null) this.__DestinationCountry = new DestinationCountry(); return this.__DestinationCountry;}
         set { this.__DestinationCountry = value; }
     }
 

@@ -627,15 +627,14 @@ namespace Syberix.Ubl2.SelfBilledCreditNote
       this.LegalMonetaryTotal.MakeSchemaCompliant();
       // The document needs at least one line. With zero lines, one placeholder line is added and
       // completed. Otherwise every existing line is completed, and no extra line is added.
-      Syberix.Ubl2.Common.AggregateComponents.CreditNoteLine allItem;
       // The Count check reads the property, so a null collection is created here and then treated
       // as empty. For example, a fresh instance ends with exactly one line.
       if(CreditNoteLineCollection.Count == 0)
       {
         // Add() is used both to create the new line and to append it to the collection, and its
         // return value is the line that gets completed.
-        allItem = this.CreditNoteLineCollection.Add();
-        allItem.MakeSchemaCompliant();
+        Syberix.Ubl2.Common.AggregateComponents.CreditNoteLine newLine = this.CreditNoteLineCollection.Add();
+        newLine.MakeSchemaCompliant();
       }
       else
       {
