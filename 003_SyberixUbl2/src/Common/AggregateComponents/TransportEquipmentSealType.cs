@@ -27,8 +27,8 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 		[System.Xml.Serialization.XmlElement(ElementName="SealingPartyType",Form=System.Xml.Schema.XmlSchemaForm.Qualified, Type=typeof(Syberix.Ubl2.Common.BasicComponents.SealingPartyType), Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", IsNullable=false),System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public Syberix.Ubl2.Common.BasicComponents.SealingPartyType __SealingPartyType;
 		
-		// ## BEGIN Element Ensure methods
-		/// <summary>EnsureID method instantiates the underlying element if it has not been previously set. UBL 2.0 OccurrenceMinimum=1 OccurrenceMaximum=1</summary>
+		// ## BEGIN Element properties
+		/// <summary>Gets or sets ID; a read creates the element when it is missing. UBL 2.0 OccurrenceMinimum=1 OccurrenceMaximum=1</summary>
 		[System.Xml.Serialization.XmlIgnore]
 		public Syberix.Ubl2.Common.BasicComponents.ID ID {
 			// ID has a minimum occurrence of one for a seal. A seal built without assigning it
@@ -46,7 +46,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			}
 		}
 		
-		/// <summary>EnsureSealIssuerTypeCode method instantiates the underlying element if it has not been previously set. UBL 2.0 OccurrenceMinimum=1 OccurrenceMaximum=1</summary>
+		/// <summary>Gets or sets SealIssuerTypeCode; a read creates the element when it is missing. UBL 2.0 OccurrenceMinimum=1 OccurrenceMaximum=1</summary>
 		[System.Xml.Serialization.XmlIgnore]
 		public Syberix.Ubl2.Common.BasicComponents.SealIssuerTypeCode SealIssuerTypeCode {
 			// SealIssuerTypeCode is also required once, but nothing in this class creates it
@@ -60,7 +60,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			}
 		}
 		
-		/// <summary>EnsureCondition method instantiates the underlying element if it has not been previously set. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
+		/// <summary>Gets or sets Condition; a read creates the element when it is missing. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
 		[System.Xml.Serialization.XmlIgnore]
 		public Syberix.Ubl2.Common.BasicComponents.Condition Condition {
 			// Condition and the two fields after it are optional. Reading any of them still adds
@@ -74,7 +74,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			}
 		}
 		
-		/// <summary>EnsureSealStatusCode method instantiates the underlying element if it has not been previously set. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
+		/// <summary>Gets or sets SealStatusCode; a read creates the element when it is missing. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
 		[System.Xml.Serialization.XmlIgnore]
 		public Syberix.Ubl2.Common.BasicComponents.SealStatusCode SealStatusCode {
 			get {
@@ -86,7 +86,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 			}
 		}
 		
-		/// <summary>EnsureSealingPartyType method instantiates the underlying element if it has not been previously set. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
+		/// <summary>Gets or sets SealingPartyType; a read creates the element when it is missing. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
 		[System.Xml.Serialization.XmlIgnore]
 		public Syberix.Ubl2.Common.BasicComponents.SealingPartyType SealingPartyType {
 			get {
@@ -97,7 +97,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 				this.__SealingPartyType = value;
 			}
 		}
-		// ## END - Element Ensure methods
+		// ## END - Element properties
 
 		public TransportEquipmentSealType () {}
 		/// <summary>This acton makes sure that no empty strings are included in schema mandated enumeration.</summary>

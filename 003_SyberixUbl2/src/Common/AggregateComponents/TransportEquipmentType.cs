@@ -79,7 +79,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 		[System.Xml.Serialization.XmlElement(ElementName="LoadingLocation",Form=System.Xml.Schema.XmlSchemaForm.Qualified, Type=typeof(LoadingLocation), Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", IsNullable=false),System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public LoadingLocation __LoadingLocation;
 		
-		// ## BEGIN Element Ensure methods
+		// ## BEGIN Element properties
 		/// <summary>Gets or sets ID; a read creates the element when it is missing. UBL 2.0 OccurrenceMinimum=0 OccurrenceMaximum=1</summary>
 		[System.Xml.Serialization.XmlIgnore]
 		public Syberix.Ubl2.Common.BasicComponents.ID ID {
@@ -315,7 +315,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 				this.__LoadingLocation = value;
 			}
 		}
-		// ## END - Element Ensure methods
+		// ## END - Element properties
 
 		public TransportEquipmentType () {}
 		/// <summary>This acton makes sure that no empty strings are included in schema mandated enumeration.</summary>
